@@ -1,0 +1,203 @@
+namespace AdvocateManual.Forms {
+    public partial class frmLetterDesign : DevExpress.XtraEditors.XtraForm {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+        #region Designer generated code
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if( disposing && (components != null))
+                components.Dispose();
+            base.Dispose( disposing );
+        }
+        #endregion
+
+        private DevExpress.XtraRichEdit.RichEditControl letterEditor;
+        private DevExpress.XtraBars.BarManager barManager;
+        private DevExpress.XtraBars.BarButtonItem fileMenuButton;
+        private DevExpress.XtraBars.Bar mainBar;
+        private DevExpress.XtraBars.BarDockControl topDock;
+        private DevExpress.XtraBars.BarDockControl bottomDock;
+        private DevExpress.XtraBars.BarDockControl leftDock;
+        private DevExpress.XtraBars.BarDockControl rightDock;
+        private DevExpress.XtraBars.BarButtonItem insertTextButton;
+        private DevExpress.XtraBars.BarButtonItem closeDocumentButton;
+        private DevExpress.XtraBars.BarButtonItem recentFilesButton;
+        private DevExpress.XtraBars.BarEditItem fontNameEditItem;
+        private DevExpress.XtraEditors.Repository.RepositoryItemFontEdit fontNameRepository;
+        private DevExpress.XtraBars.BarButtonItem saveTemplateButton;
+        private DevExpress.XtraBars.BarEditItem fontSizeEditItem;
+        private DevExpress.XtraEditors.Repository.RepositoryItemComboBox fontSizeRepository;
+        private DevExpress.XtraBars.BarEditItem fontColorEditItem;
+        private DevExpress.XtraEditors.Repository.RepositoryItemColorEdit fontColorRepository;
+        private DevExpress.XtraBars.BarButtonItem undoAllButton;
+        private DevExpress.XtraBars.BarButtonItem redoAllButton;
+        private DevExpress.XtraBars.BarButtonItem selectAllButton;
+        private DevExpress.XtraBars.BarButtonItem findNextButton;
+        private DevExpress.XtraBars.BarButtonItem helpButton;
+        private DevExpress.XtraBars.BarLargeButtonItem printLargeButton;
+        private DevExpress.XtraRichEdit.UI.CommonBar commonToolbar;
+        private DevExpress.XtraRichEdit.UI.FileNewItem newFileCommand;
+        private DevExpress.XtraRichEdit.UI.FileOpenItem openFileCommand;
+        private DevExpress.XtraRichEdit.UI.FileSaveItem saveFileCommand;
+        private DevExpress.XtraRichEdit.UI.FileSaveAsItem saveFileAsCommand;
+        private DevExpress.XtraRichEdit.UI.QuickPrintItem quickPrintCommand;
+        private DevExpress.XtraRichEdit.UI.PrintItem printCommand;
+        private DevExpress.XtraRichEdit.UI.PrintPreviewItem printPreviewCommand;
+        private DevExpress.XtraRichEdit.UI.UndoItem undoCommand;
+        private DevExpress.XtraRichEdit.UI.RedoItem redoCommand;
+        private DevExpress.XtraRichEdit.UI.ClipboardBar clipboardToolbar;
+        private DevExpress.XtraRichEdit.UI.CutItem cutCommand;
+        private DevExpress.XtraRichEdit.UI.CopyItem copyCommand;
+        private DevExpress.XtraRichEdit.UI.PasteItem pasteCommand;
+        private DevExpress.XtraRichEdit.UI.FontBar fontToolbar;
+        private DevExpress.XtraRichEdit.UI.ChangeFontNameItem changeFontNameCommand;
+        private DevExpress.XtraEditors.Repository.RepositoryItemFontEdit fontNameEditor;
+        private DevExpress.XtraRichEdit.UI.ChangeFontSizeItem changeFontSizeCommand;
+        private DevExpress.XtraRichEdit.Design.RepositoryItemRichEditFontSizeEdit fontSizeEditor;
+        private DevExpress.XtraRichEdit.UI.ChangeFontColorItem changeFontColorCommand;
+        private DevExpress.XtraRichEdit.UI.ChangeFontBackColorItem changeFontBackColorCommand;
+        private DevExpress.XtraRichEdit.UI.ToggleFontBoldItem toggleBoldCommand;
+        private DevExpress.XtraRichEdit.UI.ToggleFontItalicItem toggleItalicCommand;
+        private DevExpress.XtraRichEdit.UI.ToggleFontUnderlineItem toggleUnderlineCommand;
+        private DevExpress.XtraRichEdit.UI.ToggleFontDoubleUnderlineItem toggleDoubleUnderlineCommand;
+        private DevExpress.XtraRichEdit.UI.ToggleFontStrikeoutItem toggleStrikeoutCommand;
+        private DevExpress.XtraRichEdit.UI.ToggleFontDoubleStrikeoutItem toggleDoubleStrikeoutCommand;
+        private DevExpress.XtraRichEdit.UI.ToggleFontSuperscriptItem toggleSuperscriptCommand;
+        private DevExpress.XtraRichEdit.UI.ToggleFontSubscriptItem toggleSubscriptCommand;
+        private DevExpress.XtraRichEdit.UI.FontSizeIncreaseItem increaseFontSizeCommand;
+        private DevExpress.XtraRichEdit.UI.FontSizeDecreaseItem decreaseFontSizeCommand;
+        private DevExpress.XtraRichEdit.UI.ClearFormattingItem clearFormattingCommand;
+        private DevExpress.XtraRichEdit.UI.ShowFontFormItem showFontFormCommand;
+        private DevExpress.XtraRichEdit.UI.ParagraphBar paragraphToolbar;
+        private DevExpress.XtraRichEdit.UI.ToggleParagraphAlignmentLeftItem alignLeftCommand;
+        private DevExpress.XtraRichEdit.UI.ToggleParagraphAlignmentCenterItem alignCenterCommand;
+        private DevExpress.XtraRichEdit.UI.ToggleParagraphAlignmentRightItem alignRightCommand;
+        private DevExpress.XtraRichEdit.UI.ToggleParagraphAlignmentJustifyItem alignJustifyCommand;
+        private DevExpress.XtraRichEdit.UI.ChangeParagraphLineSpacingItem changeLineSpacingCommand;
+        private DevExpress.XtraRichEdit.UI.SetSingleParagraphSpacingItem setSingleSpacingCommand;
+        private DevExpress.XtraRichEdit.UI.SetSesquialteralParagraphSpacingItem setSesquialteralSpacingCommand;
+        private DevExpress.XtraRichEdit.UI.SetDoubleParagraphSpacingItem setDoubleSpacingCommand;
+        private DevExpress.XtraRichEdit.UI.ShowLineSpacingFormItem showLineSpacingFormCommand;
+        private DevExpress.XtraRichEdit.UI.AddSpacingBeforeParagraphItem addSpacingBeforeCommand;
+        private DevExpress.XtraRichEdit.UI.RemoveSpacingBeforeParagraphItem removeSpacingBeforeCommand;
+        private DevExpress.XtraRichEdit.UI.AddSpacingAfterParagraphItem addSpacingAfterCommand;
+        private DevExpress.XtraRichEdit.UI.RemoveSpacingAfterParagraphItem removeSpacingAfterCommand;
+        private DevExpress.XtraRichEdit.UI.ToggleNumberingListItem toggleNumberingListCommand;
+        private DevExpress.XtraRichEdit.UI.ToggleBulletedListItem toggleBulletedListCommand;
+        private DevExpress.XtraRichEdit.UI.ToggleMultiLevelListItem toggleMultiLevelListCommand;
+        private DevExpress.XtraRichEdit.UI.DecreaseIndentItem decreaseIndentCommand;
+        private DevExpress.XtraRichEdit.UI.IncreaseIndentItem increaseIndentCommand;
+        private DevExpress.XtraRichEdit.UI.ToggleShowWhitespaceItem toggleShowWhitespaceCommand;
+        private DevExpress.XtraRichEdit.UI.ShowParagraphFormItem showParagraphFormCommand;
+        private DevExpress.XtraRichEdit.UI.ChangeStyleItem changeStyleCommand;
+        private DevExpress.XtraRichEdit.Design.RepositoryItemRichEditStyleEdit styleEditor;
+        private DevExpress.XtraRichEdit.UI.FindItem findCommand;
+        private DevExpress.XtraRichEdit.UI.ReplaceItem replaceCommand;
+        private DevExpress.XtraRichEdit.UI.InsertPageBreakItem insertPageBreakCommand;
+        private DevExpress.XtraRichEdit.UI.InsertTableItem insertTableCommand;
+        private DevExpress.XtraRichEdit.UI.InsertPictureItem insertPictureCommand;
+        private DevExpress.XtraRichEdit.UI.InsertBookmarkItem insertBookmarkCommand;
+        private DevExpress.XtraRichEdit.UI.InsertHyperlinkItem insertHyperlinkCommand;
+        private DevExpress.XtraRichEdit.UI.EditPageHeaderItem editPageHeaderCommand;
+        private DevExpress.XtraRichEdit.UI.EditPageFooterItem editPageFooterCommand;
+        private DevExpress.XtraRichEdit.UI.InsertPageNumberItem insertPageNumberCommand;
+        private DevExpress.XtraRichEdit.UI.InsertPageCountItem insertPageCountCommand;
+        private DevExpress.XtraRichEdit.UI.GoToPageHeaderItem goToPageHeaderCommand;
+        private DevExpress.XtraRichEdit.UI.GoToPageFooterItem goToPageFooterCommand;
+        private DevExpress.XtraRichEdit.UI.GoToPreviousHeaderFooterItem goToPreviousHeaderFooterCommand;
+        private DevExpress.XtraRichEdit.UI.GoToNextHeaderFooterItem goToNextHeaderFooterCommand;
+        private DevExpress.XtraRichEdit.UI.ToggleLinkToPreviousItem toggleLinkToPreviousCommand;
+        private DevExpress.XtraRichEdit.UI.ToggleDifferentFirstPageItem toggleDifferentFirstPageCommand;
+        private DevExpress.XtraRichEdit.UI.ToggleDifferentOddAndEvenPagesItem toggleDifferentOddEvenCommand;
+        private DevExpress.XtraRichEdit.UI.HeaderFooterToolsDesignCloseBar headerFooterCloseBar;
+        private DevExpress.XtraRichEdit.UI.ClosePageHeaderFooterItem closeHeaderFooterCommand;
+        private DevExpress.XtraRichEdit.UI.InsertSymbolItem insertSymbolCommand;
+        private DevExpress.XtraRichEdit.UI.ChangeSectionPageMarginsItem changeSectionMarginsCommand;
+        private DevExpress.XtraRichEdit.UI.SetNormalSectionPageMarginsItem setNormalMarginsCommand;
+        private DevExpress.XtraRichEdit.UI.SetNarrowSectionPageMarginsItem setNarrowMarginsCommand;
+        private DevExpress.XtraRichEdit.UI.SetModerateSectionPageMarginsItem setModerateMarginsCommand;
+        private DevExpress.XtraRichEdit.UI.SetWideSectionPageMarginsItem setWideMarginsCommand;
+        private DevExpress.XtraRichEdit.UI.ChangeSectionPageOrientationItem changeOrientationCommand;
+        private DevExpress.XtraRichEdit.UI.SetPortraitPageOrientationItem setPortraitCommand;
+        private DevExpress.XtraRichEdit.UI.SetLandscapePageOrientationItem setLandscapeCommand;
+        private DevExpress.XtraRichEdit.UI.SwitchToSimpleViewItem switchToSimpleViewCommand;
+        private DevExpress.XtraRichEdit.UI.SwitchToDraftViewItem switchToDraftViewCommand;
+        private DevExpress.XtraRichEdit.UI.SwitchToPrintLayoutViewItem switchToPrintLayoutCommand;
+        private DevExpress.XtraRichEdit.UI.ZoomBar zoomToolbar;
+        private DevExpress.XtraRichEdit.UI.ZoomOutItem zoomOutCommand;
+        private DevExpress.XtraRichEdit.UI.ZoomInItem zoomInCommand;
+        private DevExpress.XtraRichEdit.UI.InsertTableRowAboveItem insertRowAboveCommand;
+        private DevExpress.XtraRichEdit.UI.InsertTableRowBelowItem insertRowBelowCommand;
+        private DevExpress.XtraRichEdit.UI.RichEditBarController richEditBarController;
+        private DevExpress.XtraBars.BarButtonItem insertButton;
+        private DevExpress.XtraBars.BarButtonItem tableButton;
+        private DevExpress.XtraBars.BarButtonItem bordersButton;
+        private DevExpress.XtraBars.BarButtonItem shadingButton;
+        private DevExpress.XtraBars.BarButtonItem bulletsButton;
+        private DevExpress.XtraBars.BarButtonItem numberingButton;
+        private DevExpress.XtraBars.BarButtonItem sortButton;
+        private DevExpress.XtraBars.BarButtonItem hyperlinkButton;
+        private DevExpress.XtraBars.BarButtonItem bookmarkButton;
+        private DevExpress.XtraBars.BarButtonItem commentButton;
+        private DevExpress.XtraBars.BarButtonItem trackChangesButton;
+        private DevExpress.XtraBars.BarButtonItem reviewButton;
+        private DevExpress.XtraBars.BarButtonItem spellCheckButton;
+        private DevExpress.XtraBars.BarButtonItem wordCountButton;
+        private DevExpress.XtraBars.BarButtonItem translateButton;
+        private DevExpress.XtraBars.BarButtonItem protectButton;
+        private DevExpress.XtraBars.BarButtonItem restrictEditButton;
+        private DevExpress.XtraBars.BarButtonItem languageButton;
+        private DevExpress.XtraBars.BarButtonItem thesaurusButton;
+        private DevExpress.XtraBars.BarButtonItem researchButton;
+        private DevExpress.XtraBars.BarAndDockingController dockingController;
+        private DevExpress.XtraRichEdit.UI.MailMergeBar mailMergeToolbar;
+        private DevExpress.XtraBars.BarSubItem mailMergeMenu;
+        private DevExpress.XtraBars.BarEditItem mergeFieldEditItem;
+        private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit mergeButtonEditor;
+        private DevExpress.XtraBars.BarButtonItem previewMergeButton;
+        private DevExpress.XtraBars.BarButtonItem finishMergeButton;
+        private DevExpress.XtraRichEdit.UI.InsertMergeFieldItem insertMergeFieldCommand;
+        private DevExpress.XtraRichEdit.UI.ShowAllFieldCodesItem showFieldCodesCommand;
+        private DevExpress.XtraRichEdit.UI.ShowAllFieldResultsItem showFieldResultsCommand;
+        private DevExpress.XtraRichEdit.UI.ToggleViewMergedDataItem toggleViewMergedDataCommand;
+        private DevExpress.XtraBars.BarButtonItem exportButton;
+        private DevExpress.XtraBars.BarEditItem zoomEditItem;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit zoomTextEditor;
+        private DevExpress.XtraBars.Bar statusBar;
+        private DevExpress.XtraBars.BarButtonItem exitButton;
+        private DevExpress.XtraBars.BarButtonItem saveButton;
+        private DevExpress.XtraBars.BarButtonItem settingsButton;
+        private DevExpress.XtraBars.BarButtonItem printSetupButton;
+        private DevExpress.XtraBars.BarButtonItem exportPdfButton;
+        private DevExpress.XtraBars.BarButtonItem emailButton;
+        private DevExpress.XtraBars.BarButtonItem shareButton;
+        private DevExpress.XtraBars.BarButtonItem openTemplateButton;
+        private DevExpress.XtraBars.BarButtonItem saveTemplateAsButton;
+        private DevExpress.XtraBars.BarButtonItem closeTemplateButton;
+        private DevExpress.XtraBars.BarButtonItem pinButton;
+        private DevExpress.XtraBars.BarButtonItem renameButton;
+        private DevExpress.XtraBars.BarButtonItem duplicateButton;
+        private DevExpress.XtraBars.BarButtonItem deleteButton;
+        private DevExpress.XtraBars.BarButtonItem previewButton;
+        private DevExpress.XtraBars.BarButtonItem propertiesButton;
+        private DevExpress.XtraBars.BarButtonItem versionButton;
+        private DevExpress.XtraBars.BarButtonItem historyButton;
+        private DevExpress.XtraBars.BarButtonItem compareButton;
+        private DevExpress.XtraBars.BarButtonItem mergeButton;
+        private DevExpress.XtraBars.BarButtonItem signButton;
+        private DevExpress.XtraBars.BarSubItem letterMenu;
+        private DevExpress.XtraBars.BarButtonItem addressButton;
+        private DevExpress.XtraBars.BarButtonItem signatureButton;
+        private DevExpress.XtraBars.BarButtonItem stampButton;
+        private DevExpress.XtraBars.BarButtonItem watermarkButton;
+        private DevExpress.XtraBars.BarButtonItem headerButton;
+        private string documentPath;
+    }
+}

@@ -1,0 +1,188 @@
+using System;
+using System.Data;
+namespace AdvocateManual
+{
+    /// <summary>
+    /// Summary description for Queries.
+    /// </summary>
+    public class Queries : SQLHelper
+    {
+        private static string _tableName;
+        private static string _historyTableName;
+        public static string TableName
+        {
+            set { _tableName = value; }
+            get { return _tableName; }
+        }
+        public static string HistoryTableName
+        {
+            set { _historyTableName = value; }
+            get { return _historyTableName; }
+        }
+        public Queries()
+        {
+        }
+
+
+        //----- Database Insert operation ---------------
+
+        public static string Insert()
+        {
+            try
+            {
+                CurrentCommand.CommandType = CommandType.Text;
+                CurrentCommand.CommandText = GetQuery(_tableName + "Ins");
+                string _result = ExecuteNonQuery();
+                if (_result == "")
+                {
+                    return "";
+                }
+                else
+                {
+                    return _result;
+                }
+            }
+            catch (Exception _errMsg)
+            {
+                return _errMsg.Message;
+            }
+
+        }
+        public static string Update()
+        {
+            try
+            {
+
+                CurrentCommand.CommandType = CommandType.Text;
+                CurrentCommand.CommandText = GetQuery(_tableName + "Upd");
+                string _result = ExecuteNonQuery();
+                if (_result == "")
+                {
+                    return "";
+                }
+                else
+                {
+                    return _result;
+                }
+            }
+            catch (Exception _errMsg)
+            {
+                return _errMsg.Message;
+            }
+
+        }
+        public static string UpdateByQuery(string _updateQuery)
+        {
+            try
+            {
+
+                CurrentCommand.CommandType = CommandType.Text;
+                CurrentCommand.CommandText = _updateQuery;
+                string _result = ExecuteNonQuery();
+                if (_result == "")
+                {
+                    return "";
+                }
+                else
+                {
+                    return _result;
+                }
+            }
+            catch (Exception _errMsg)
+            {
+                return _errMsg.Message;
+            }
+
+        }
+        public static string Delete()
+        {
+            try
+            {
+                CurrentCommand.CommandType = CommandType.Text;
+                CurrentCommand.CommandText = GetQuery(_tableName + "Del");
+                string _result = ExecuteNonQuery();
+                if (_result == "")
+                {
+                    return "";
+                }
+                else
+                {
+                    return _result;
+                }
+            }
+            catch (Exception _errMsg)
+            {
+                return _errMsg.Message;
+            }
+        }
+        public static string GetQuery(string strRequestQuery)
+        {
+            if (strRequestQuery.ToUpper() == "tbl_Advocate_Menu_Classification_MasterInsAll".ToUpper())
+            {
+                return "Proc_tbl_Advocate_Menu_Classification_MasterInsAll";
+            }
+            else if (strRequestQuery.ToUpper() == "tbl_User_Creation_MasterInsAll".ToUpper())
+            {
+                return "Proc_tbl_User_Creation_MasterInsAll";
+            }
+            else if (strRequestQuery.ToUpper() == "tbl_User_Role_MappingInsAll".ToUpper())
+            {
+                return "Proc_tbl_User_Role_MappingInsAll";
+            }
+            else if (strRequestQuery.ToUpper() == "tbl_User_Role_RightsInsAll".ToUpper())
+            {
+                return "Proc_tbl_User_Role_RightsInsAll";
+            }
+            else if (strRequestQuery.ToUpper() == "tbl_Advocate_Currency_MasterInsAll".ToUpper())
+            {
+                return "Proc_tbl_Advocate_Currency_MasterInsAll";
+            }
+            else if (strRequestQuery.ToUpper() == "tbl_Role_MasterInsAll".ToUpper())
+            {
+                return "Proc_tbl_Role_MasterInsAll";
+            }
+            else if (strRequestQuery.ToUpper() == "tbl_Advocate_Country_MasterInsAll".ToUpper())
+            {
+                return "Proc_tbl_Advocate_Country_MasterInsAll";
+            }
+            else if (strRequestQuery.ToUpper() == "tbl_Advocate_State_MasterInsAll".ToUpper())
+            {
+                return "Proc_tbl_Advocate_State_MasterInsAll";
+            }
+            else if (strRequestQuery.ToUpper() == "tbl_Advocate_City_MasterInsAll".ToUpper())
+            {
+                return "Proc_tbl_Advocate_City_MasterInsAll";
+            }
+            else if (strRequestQuery.ToUpper() == "tbl_Advocate_Area_MasterInsAll".ToUpper())
+            {
+                return "Proc_tbl_Advocate_Area_MasterInsAll";
+            }
+            else if (strRequestQuery.ToUpper() == "tbl_Advocate_Station_MasterInsAll".ToUpper())
+            {
+                return "Proc_tbl_Advocate_Station_MasterInsAll";
+            }
+            else if (strRequestQuery.ToUpper() == "tbl_Advocate_Career_MasterInsAll".ToUpper())
+            {
+                return "Proc_tbl_Advocate_Career_MasterInsAll";
+            }
+            else if (strRequestQuery.ToUpper() == "tbl_Advocate_Designation_MasterInsAll".ToUpper())
+            {
+                return "Proc_tbl_Advocate_Designation_MasterInsAll";
+            }
+            else if (strRequestQuery.ToUpper() == "tbl_Advocate_Department_MasterInsAll".ToUpper())
+            {
+                return "Proc_tbl_Advocate_Department_MasterInsAll";
+            }
+            else if (strRequestQuery.ToUpper() == "tbl_Advocate_Education_MasterInsAll".ToUpper())
+            {
+                return "Proc_tbl_Advocate_Education_MasterInsAll";
+            }
+            else if (strRequestQuery.ToUpper() == "tbl_Advocate_Salutation_MasterInsAll".ToUpper())
+            {
+                return "Proc_tbl_Advocate_Salutation_MasterInsAll";
+            }
+            else
+                return "";
+        }
+    }
+}

@@ -1,0 +1,8 @@
+using System.Collections.Generic;
+
+internal class CodeTable
+{
+	internal static Dictionary<string, int> PrimaryLookup;
+
+	internal static Dictionary<string, int> SecondaryLookup;
+}

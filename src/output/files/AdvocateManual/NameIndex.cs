@@ -1,0 +1,6 @@
+using System.Collections.Generic;
+
+internal class NameIndex
+{
+	internal static Dictionary<string, int> NameLookup;
+}
