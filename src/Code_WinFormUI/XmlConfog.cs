@@ -44,6 +44,7 @@ public static class XmlConfog
                     doc.DocumentElement.AppendChild(node);
                 }
             }
+            Directory.CreateDirectory(path);
             doc.Save(Path.Combine(path, fileName));
             return "";
         }
