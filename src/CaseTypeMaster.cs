@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data.OleDb;
+using AdvocateManual;
 using System.Collections.Generic;
 
 public class frmCaseTypeMaster : DevExpress.XtraEditors.XtraForm {
@@ -52,7 +53,7 @@ public class frmCaseTypeMaster : DevExpress.XtraEditors.XtraForm {
     {
         if (this.grvCaseTypes.FocusedRowHandle >= 0)
         {
-            List<string> values = Functions.GetTableValues("CaseTypeMaster", "CaseTypeName, CaseValue, Description", "IntCaseTypeId=" + this.caseTypeId + "");
+            List<string> values = Functions.GetTableValues("CaseTypeMaster", "IntCaseTypeId, CaseTypeName, Description", "IntCaseTypeId=" + this.caseTypeId + "");
             this.txtRecord.Text = values[0];
             this.txt_CaseTypeName.Text = values[1];
             this.txt_CaseNote.Text = values[2];
@@ -167,7 +168,7 @@ public class frmCaseTypeMaster : DevExpress.XtraEditors.XtraForm {
                         ("Description", this.txt_CaseNote.Text);
                     if (saveMode == Convert.ToInt16(Functions.Savemode.newmode))
                     {
-                        var maxId = Convert.ToInt32(Functions.GetMaxId("IntCaseTypeId", "CaseTypeMaster"));
+                        var maxId = Convert.ToInt32(Functions.GetMaxId("CaseTypeMaster", "IntCaseTypeId"));
                         SQLHelper.CurrentCommand.Parameters["IntCaseTypeId"].Value = maxId;
                         this.errorMessage = Queries.Insert();
                         if (errorMessage != "")

@@ -1,11 +1,20 @@
 using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
 using System.IO;
+using System.Windows.Forms;
 
 /// <summary>
 /// The program's shared helpers for forms, reports and the data file.
 /// </summary>
 public static class Functions
 {
+    public enum Savemode { newmode, editmode }
+
+    // The program's font (config DefaultFont, DefaultFontSize), applied to each form as it loads.
+    public static Font selectFont;
+
     // The data file's default name, in the program's folder under My Documents (XmlConfog.path).
     public const string DataFileName = "advman.mdb";
 
@@ -62,5 +71,128 @@ public static class Functions
                 return error;
         }
         return "";
+    }
+
+    // Gives every control of the form the program's font family, keeping each control's size and style.
+    public static void changeFontSettings(Control parent, Font font)
+    {
+        if (font == null)
+            return;
+        foreach (Control control in parent.Controls)
+        {
+            control.Font = new Font(font.FontFamily, control.Font.Size, control.Font.Style);
+            changeFontSettings(control, font);
+        }
+    }
+
+    // Empties the entry fields: text boxes, combos and check boxes.
+    public static void ClearAllFields(Control parent)
+    {
+        foreach (Control control in parent.Controls)
+        {
+            if (control is TextBoxBase)
+                control.Text = "";
+            else if (control is ComboBox)
+            {
+                ((ComboBox)control).SelectedIndex = -1;
+                control.Text = "";
+            }
+            else if (control is CheckBox)
+                ((CheckBox)control).Checked = false;
+            else
+                ClearAllFields(control);
+        }
+    }
+
+    // Opens or closes the entry fields for typing; buttons and grids stay as they are.
+    public static void ChangeControlsStatus(Control parent, bool status)
+    {
+        foreach (Control control in parent.Controls)
+        {
+            if (control is TextBoxBase || control is ComboBox || control is CheckBox || control is RadioButton || control is DateTimePicker)
+                control.Enabled = status;
+            else
+                ChangeControlsStatus(control, status);
+        }
+    }
+
+    // Sets a master form's buttons after the action whose button caption is given: while a record is
+    // new or edited only Save and Cancel serve; after Save, Delete or Cancel the others serve again
+    // and the Cancel button becomes Exit.
+    public static void SetControls(Control panel, string caption)
+    {
+        string action = caption.Replace("&", "").Trim().ToUpper();
+        bool editing = action == "NEW" || action == "EDIT";
+        foreach (Control control in panel.Controls)
+        {
+            if (!(control is ButtonBase))
+                continue;
+            switch (control.Text.Replace("&", "").Trim().ToUpper())
+            {
+                case "NEW":
+                case "EDIT":
+                case "DELETE":
+                    control.Enabled = !editing;
+                    break;
+                case "SAVE":
+                    control.Enabled = editing;
+                    break;
+                case "CANCEL":
+                case "EXIT":
+                    control.Text = editing ? "&Cancel" : "Exit";
+                    break;
+            }
+        }
+    }
+
+    public static DataTable GetTableData(string sql)
+    {
+        return SQLHelper.FetchDataTable(sql);
+    }
+
+    // The values of the fields of the first row (and of each further row) that meets the criteria.
+    public static List<string> GetTableValues(string tableName, string fieldNames, string criteria)
+    {
+        return SQLHelper.GetMultipleFieldValue(tableName, fieldNames, criteria);
+    }
+
+    // The next id of a table: its highest id plus one.
+    public static int GetMaxId(string tableName, string fieldName)
+    {
+        return SQLHelper.GetUniqueID(tableName, fieldName);
+    }
+
+    public static int GetInt32(string value)
+    {
+        int result;
+        return int.TryParse(value, out result) ? result : 0;
+    }
+
+    // The text of a message code ("1" saved, "2" updated, "3" deleted); any other text is the message itself.
+    public static string Message(string code)
+    {
+        switch (code)
+        {
+            case "1": return "Record saved successfully.";
+            case "2": return "Record updated successfully.";
+            case "3": return "Record deleted successfully.";
+            default: return code;
+        }
+    }
+
+    // Explains a duplicate-key or related-record error of the data file; false when the error is another.
+    public static bool DBKeyErrors(string error)
+    {
+        if (error.IndexOf("UNIQUE constraint", StringComparison.OrdinalIgnoreCase) >= 0 || error.IndexOf("duplicate values", StringComparison.OrdinalIgnoreCase) >= 0)
+        {
+            MessageBox.Show("This entry already exists. Please enter another value.", "Duplicate Entry", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            return true;
+        }
+        if (error.IndexOf("FOREIGN KEY constraint", StringComparison.OrdinalIgnoreCase) >= 0 || error.IndexOf("related records", StringComparison.OrdinalIgnoreCase) >= 0)
+        {
+            MessageBox.Show("Some values are depending on this entry.", "Related Records", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            return true;
+        }
+        return false;
     }
 }

@@ -7,3 +7,25 @@ CREATE TABLE CaseTypeMaster (
     CaseValue DOUBLE,
     Description VARCHAR(255)
 );
+
+CREATE TABLE ClientCategoryMaster (
+    CategoryCode INT PRIMARY KEY,
+    CategoryName VARCHAR(50) UNIQUE,
+    CategoryStatus VARCHAR(50)
+);
+
+CREATE TABLE FormLayout (
+    FormLayoutID INT PRIMARY KEY,
+    FormName VARCHAR(100),
+    SearchUserInputParaValuesOnLoad BIT,
+    LayoutVersion INT
+);
+
+CREATE TABLE GridColumnLayout (
+    GridColumnLayoutID INT PRIMARY KEY,
+    FormLayoutID INT,
+    GridName VARCHAR(100),
+    FieldName VARCHAR(100),
+    ColumnWidth INT,
+    ColumnIndex INT
+);

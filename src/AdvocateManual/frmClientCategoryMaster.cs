@@ -7,6 +7,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Data.OleDb;
+using AdvocateManual;
 public class frmClientCategoryMaster : DevExpress.XtraEditors.XtraForm
 {
 	public const string strTableName = "ClientCategoryMaster";
@@ -280,7 +281,7 @@ public class frmClientCategoryMaster : DevExpress.XtraEditors.XtraForm
 	private void FillControls()
 	{
 		if (this.frmView.FocusedRowHandle >= 0) {
-			List<string> Values = Functions.GetTableValues("*", "ClientCategoryMaster", "CategoryCode = " + SelectedRowId);
+			List<string> Values = Functions.GetTableValues("ClientCategoryMaster", "*", "CategoryCode = " + SelectedRowId);
 			this.txtCategoryCode.Text = Values[0];
 			this.txtCategoryName.Text = Values[1];
 			this.txtCategoryStatus.Text = Values[2];
@@ -314,7 +315,7 @@ public class frmClientCategoryMaster : DevExpress.XtraEditors.XtraForm
 	{
 		if (this.frmView.FocusedRowHandle >= 0) {
 			Savemode = System.Convert.ToInt16(Functions.Savemode.editmode);
-			SelectedRowId = System.Convert.ToInt32(this.frmView.GetFocusedRowCellValue("ID"));
+			SelectedRowId = System.Convert.ToInt32(this.frmView.GetFocusedRowCellValue("CategoryCode"));
 			FillControls();
 			this.cmdDelete.Enabled = true;
 		} else {
@@ -328,7 +329,7 @@ public class frmClientCategoryMaster : DevExpress.XtraEditors.XtraForm
 	{
 		Savemode = System.Convert.ToInt16(Functions.Savemode.editmode);
 		if (this.frmView.SelectedRowsCount >= 1) {
-			SelectedRowId = System.Convert.ToInt32(this.frmView.GetFocusedRowCellValue("ID"));
+			SelectedRowId = System.Convert.ToInt32(this.frmView.GetFocusedRowCellValue("CategoryCode"));
 		} else {
 			return;
 		}
@@ -367,7 +368,7 @@ public class frmClientCategoryMaster : DevExpress.XtraEditors.XtraForm
 			if (Savemode == System.Convert.ToInt16(Functions.Savemode.newmode))
 			{
 				SQLHelper.CurrentCommand.Parameters.AddWithValue("CategoryCode",
-				 System.Convert.ToInt32(Functions.GetMaxId("CategoryCode", "ClientCategoryMaster")));
+				 System.Convert.ToInt32(Functions.GetMaxId("ClientCategoryMaster", "CategoryCode")));
 				SQLHelper.CurrentCommand.Parameters.AddWithValue("CategoryName", this.txtCategoryName.Text);
 				SQLHelper.CurrentCommand.Parameters.AddWithValue("CategoryStatus", this.txtCategoryStatus.Text);
 				strErrorString = Queries.Insert();
@@ -463,7 +464,7 @@ public class frmClientCategoryMaster : DevExpress.XtraEditors.XtraForm
 	{
 		if (this.frmView.FocusedRowHandle >= 0) {
 			Savemode = System.Convert.ToInt16(Functions.Savemode.editmode);
-			SelectedRowId = System.Convert.ToInt32(this.frmView.GetFocusedRowCellValue("ID"));
+			SelectedRowId = System.Convert.ToInt32(this.frmView.GetFocusedRowCellValue("CategoryCode"));
 			FillControls();
 			this.cmdDelete.Enabled = true;
 		} else {

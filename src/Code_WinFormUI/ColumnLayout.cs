@@ -26,7 +26,7 @@ public static class ColumnLayout
             
             if(FormAlreadyExist(objName.Name, out databaseFormID))
             {
-                string strSQL = "update form set LayoutVersion = LayoutVersion + 1 where formID = " + databaseFormID;                
+                string strSQL = "update FormLayout set LayoutVersion = LayoutVersion + 1 where FormLayoutID = " + databaseFormID;                
 
                 SQLHelper.ExecuteSQLStatement(strSQL);
                 databaseFormLayoutID = databaseFormID;
@@ -94,11 +94,11 @@ public static class ColumnLayout
                 GridView gridView = (GridView)alist[i];
                 for (int j = 0; j < gridView.Columns.Count; j++)
                 {
-                    string strForm = "FormLayout";
+                    string strForm = "FormLayout L INNER JOIN GridColumnLayout G ON L.FormLayoutID = G.FormLayoutID";
 
                     string strSQL ="L.FormName = '" + SqlText(objName.Name) + "' and " + 
                         "G.GridName = '" + SqlText(gridView.Name) + "' and " +
-                        "G.FieldName = '" + SqlText(gridView.Columns[j].FieldName) + "'";
+                        "G.FieldName = '" + SqlText(gridView.Columns[j].FieldName) + "' order by G.GridColumnLayoutID desc";
 
                     string strColumnWidth = SQLHelper.GetFieldValue(strForm, "ColumnWidth", strSQL);
 
@@ -123,7 +123,7 @@ public static class ColumnLayout
             int databaseFormLayoutID = 0;
             if (FormAlreadyExist(objName.Name, out databaseFormID))
             {
-                string strSQL = "update form set LayoutVersion = LayoutVersion + 1 where formID = " + databaseFormID;
+                string strSQL = "update FormLayout set LayoutVersion = LayoutVersion + 1 where FormLayoutID = " + databaseFormID;
 
                 SQLHelper.ExecuteSQLStatement(strSQL);
                 databaseFormLayoutID = databaseFormID;
@@ -166,11 +166,11 @@ public static class ColumnLayout
         {
             for (int j = 0; j < GridName.Columns.Count; j++)
             {
-                string strForm = "FormLayout";
+                string strForm = "FormLayout L INNER JOIN GridColumnLayout G ON L.FormLayoutID = G.FormLayoutID";
 
                 string strSQL = "L.FormName = '" + SqlText(objName.Name) + "' and " + 
                     "G.GridName = '" + SqlText(GridName.Name) + "' and " +
-                    "G.FieldName = '" + SqlText(GridName.Columns[j].FieldName) + "'";
+                    "G.FieldName = '" + SqlText(GridName.Columns[j].FieldName) + "' order by G.GridColumnLayoutID desc";
 
                 string strColumnWidth = SQLHelper.GetFieldValue(strForm, "ColumnWidth", strSQL);
 

@@ -181,6 +181,30 @@ namespace AdvocateManual
             {
                 return "Proc_tbl_Advocate_Salutation_MasterInsAll";
             }
+            else if (strRequestQuery.ToUpper() == "CaseTypeMasterIns".ToUpper())
+            {
+                return "INSERT INTO CaseTypeMaster (IntCaseTypeId, CaseTypeName, Description) VALUES (?, ?, ?)";
+            }
+            else if (strRequestQuery.ToUpper() == "CaseTypeMasterUpd".ToUpper())
+            {
+                return "UPDATE CaseTypeMaster SET CaseTypeName = ?, Description = ? WHERE IntCaseTypeId = ?";
+            }
+            else if (strRequestQuery.ToUpper() == "CaseTypeMasterDel".ToUpper())
+            {
+                return "DELETE FROM CaseTypeMaster WHERE IntCaseTypeId = ?";
+            }
+            else if (strRequestQuery.ToUpper() == "ClientCategoryMasterIns".ToUpper())
+            {
+                return "INSERT INTO ClientCategoryMaster (CategoryCode, CategoryName, CategoryStatus) VALUES (?, ?, ?)";
+            }
+            else if (strRequestQuery.ToUpper() == "ClientCategoryMasterUpd".ToUpper())
+            {
+                return "UPDATE ClientCategoryMaster SET CategoryName = ?, CategoryStatus = ? WHERE CategoryCode = ?";
+            }
+            else if (strRequestQuery.ToUpper() == "ClientCategoryMasterDel".ToUpper())
+            {
+                return "DELETE FROM ClientCategoryMaster WHERE CategoryCode = ?";
+            }
             else
                 return "";
         }

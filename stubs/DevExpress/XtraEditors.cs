@@ -1,0 +1,102 @@
+// Stand-in for DevExpress.XtraEditors (DevExpress WinForms, not served by any registry): each
+// editor derives from the nearest Windows Forms control and does the work of the members the
+// program calls.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.Utils
+{
+    public class AppearanceOptions
+    {
+        public bool UseFont { get; set; }
+        public bool UseForeColor { get; set; }
+        public bool UseBackColor { get; set; }
+    }
+
+    /// <summary>The look of a control: setting a value applies it to the control.</summary>
+    public class AppearanceObject
+    {
+        private readonly Control owner;
+        public AppearanceObject(Control owner) { this.owner = owner; }
+        public AppearanceOptions Options { get; } = new AppearanceOptions();
+        public Font Font { get { return owner.Font; } set { owner.Font = value; } }
+        public Color ForeColor { get { return owner.ForeColor; } set { owner.ForeColor = value; } }
+        public Color BackColor { get { return owner.BackColor; } set { owner.BackColor = value; } }
+    }
+}
+
+namespace DevExpress.XtraEditors.Controls
+{
+    public enum BorderStyles { NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003, Default }
+}
+
+namespace DevExpress.XtraEditors.Repository
+{
+    public class RepositoryItem : ISupportInitialize
+    {
+        protected readonly Control Owner;
+        public RepositoryItem(Control owner) { Owner = owner; Appearance = new AppearanceObject(owner); }
+        public AppearanceObject Appearance { get; private set; }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public class RepositoryItemTextEdit : RepositoryItem
+    {
+        public RepositoryItemTextEdit(TextBox owner) : base(owner) { }
+        public int MaxLength { get { return ((TextBox)Owner).MaxLength; } set { ((TextBox)Owner).MaxLength = value == 0 ? 32767 : value; } }
+    }
+
+    public class RepositoryItemComboBox : RepositoryItem
+    {
+        public RepositoryItemComboBox(ComboBox owner) : base(owner) { }
+        public ComboBox.ObjectCollection Items { get { return ((ComboBox)Owner).Items; } }
+    }
+}
+
+namespace DevExpress.XtraEditors
+{
+    public class XtraForm : Form
+    {
+    }
+
+    public class TextEdit : TextBox
+    {
+        public TextEdit() { Properties = new RepositoryItemTextEdit(this); }
+        public RepositoryItemTextEdit Properties { get; private set; }
+        public object EditValue { get { return Text; } set { Text = value == null ? "" : value.ToString(); } }
+    }
+
+    public class ComboBoxEdit : ComboBox
+    {
+        public ComboBoxEdit() { Properties = new RepositoryItemComboBox(this); }
+        public RepositoryItemComboBox Properties { get; private set; }
+    }
+
+    public class SimpleButton : Button
+    {
+        public SimpleButton() { Appearance = new AppearanceObject(this); }
+        public AppearanceObject Appearance { get; private set; }
+    }
+
+    public class PanelControl : Panel, ISupportInitialize
+    {
+        private DevExpress.XtraEditors.Controls.BorderStyles borderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Default;
+        public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle
+        {
+            get { return borderStyle; }
+            set
+            {
+                borderStyle = value;
+                base.BorderStyle = value == DevExpress.XtraEditors.Controls.BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None
+                    : value == DevExpress.XtraEditors.Controls.BorderStyles.Style3D ? System.Windows.Forms.BorderStyle.Fixed3D : System.Windows.Forms.BorderStyle.FixedSingle;
+            }
+        }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+}

@@ -1,0 +1,308 @@
+// Stand-in for DevExpress.XtraGrid (DevExpress WinForms, not served by any registry): GridControl
+// is a DataGridView; its GridView keeps the columns, the focused row and the view's API over the
+// rows of the bound data, and raises the view's events.
+using System;
+using System.Collections.ObjectModel;
+using System.ComponentModel;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+
+namespace DevExpress.XtraGrid
+{
+    public class GridControl : DataGridView
+    {
+        public const int InvalidRowHandle = int.MinValue;
+        private BaseView mainView;
+        private object dataSource;
+
+        public GridControl()
+        {
+            AutoGenerateColumns = false;
+            AllowUserToAddRows = false;
+            AllowUserToDeleteRows = false;
+            MultiSelect = false;
+            SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            RowHeadersVisible = false;
+        }
+
+        public ViewRepositoryCollection ViewCollection { get; } = new ViewRepositoryCollection();
+
+        public BaseView MainView
+        {
+            get { return mainView; }
+            set { mainView = value; if (value != null && value.GridControl != this) value.GridControl = this; }
+        }
+
+        public new object DataSource
+        {
+            get { return dataSource; }
+            set
+            {
+                dataSource = value;
+                base.DataSource = value;
+                if (mainView != null) mainView.OnDataSourceChanged();
+            }
+        }
+    }
+
+    public class ViewRepositoryCollection : Collection<BaseView>
+    {
+        public void AddRange(BaseView[] views) { foreach (BaseView view in views) Add(view); }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    public class FocusedRowChangedEventArgs : EventArgs
+    {
+        public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle)
+        {
+            PrevFocusedRowHandle = prevFocusedRowHandle;
+            FocusedRowHandle = focusedRowHandle;
+        }
+        public int PrevFocusedRowHandle { get; private set; }
+        public int FocusedRowHandle { get; private set; }
+    }
+
+    public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
+
+    public abstract class BaseView : Component, ISupportInitialize
+    {
+        private GridControl gridControl;
+        public string Name { get; set; }
+
+        public GridControl GridControl
+        {
+            get { return gridControl; }
+            set
+            {
+                gridControl = value;
+                if (value.MainView != this) value.MainView = this;
+                OnAttached();
+            }
+        }
+
+        protected virtual void OnAttached() { }
+        internal protected virtual void OnDataSourceChanged() { }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+}
+
+namespace DevExpress.XtraGrid.Columns
+{
+    /// <summary>A column of the view, shown as a column of the DataGridView.</summary>
+    public class GridColumn
+    {
+        internal readonly DataGridViewTextBoxColumn Column = new DataGridViewTextBoxColumn();
+        private int pendingIndex = -1;
+
+        public GridColumn() { Column.SortMode = DataGridViewColumnSortMode.Automatic; }
+
+        public string Name { get { return Column.Name; } set { Column.Name = value; } }
+        public string FieldName { get { return Column.DataPropertyName; } set { Column.DataPropertyName = value; } }
+        public string Caption { get { return Column.HeaderText; } set { Column.HeaderText = value; } }
+        public bool Visible { get { return Column.Visible; } set { Column.Visible = value; } }
+        public int Width { get { return Column.Width; } set { Column.Width = Math.Max(value, Column.MinimumWidth); } }
+        public int VisibleWidth { get { return Visible ? Width : 0; } }
+
+        // The position among the visible columns; -1 hides the column.
+        public int VisibleIndex
+        {
+            get
+            {
+                if (!Visible) return -1;
+                if (Column.DataGridView == null) return pendingIndex;
+                return Column.DataGridView.Columns.Cast<DataGridViewColumn>().Count(c => c.Visible && c.DisplayIndex < Column.DisplayIndex);
+            }
+            set
+            {
+                Visible = value >= 0;
+                pendingIndex = value;
+                if (value >= 0 && Column.DataGridView != null)
+                    Column.DisplayIndex = Math.Min(value, Column.DataGridView.Columns.Count - 1);
+            }
+        }
+
+        internal void ApplyPendingIndex() { if (pendingIndex >= 0) VisibleIndex = pendingIndex; }
+    }
+
+    public class GridColumnCollection : Collection<GridColumn>
+    {
+        private readonly GridView view;
+        internal GridColumnCollection(GridView view) { this.view = view; }
+
+        public GridColumn this[string fieldName] { get { return this.FirstOrDefault(c => c.FieldName == fieldName); } }
+
+        public void AddRange(GridColumn[] columns) { foreach (GridColumn column in columns) Add(column); }
+
+        protected override void InsertItem(int index, GridColumn item)
+        {
+            base.InsertItem(index, item);
+            view.ShowColumn(item);
+        }
+
+        protected override void RemoveItem(int index)
+        {
+            view.HideColumn(this[index]);
+            base.RemoveItem(index);
+        }
+
+        protected override void ClearItems()
+        {
+            foreach (GridColumn column in this) view.HideColumn(column);
+            base.ClearItems();
+        }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public enum DrawFocusRectStyle { None, CellFocus, RowFocus }
+
+    public class GridOptionsBehavior
+    {
+        private readonly GridView view;
+        internal GridOptionsBehavior(GridView view) { this.view = view; }
+        public bool Editable { get { return !view.Grid(g => g.ReadOnly, false); } set { view.Grid(g => g.ReadOnly = !value, false); view.editable = value; } }
+    }
+
+    public class GridOptionsCustomization { public bool AllowGroup { get; set; } = true; }
+    public class GridOptionsDetail { public bool ShowDetailTabs { get; set; } = true; }
+    public class GridOptionsFilter { public bool AllowColumnMRUFilterList { get; set; } = true; public bool AllowMRUFilterList { get; set; } = true; }
+    public class GridOptionsMenu { public bool EnableColumnMenu { get; set; } = true; public bool EnableFooterMenu { get; set; } = true; public bool EnableGroupPanelMenu { get; set; } = true; }
+    public class GridOptionsNavigation { public bool UseTabKey { get; set; } = true; }
+    public class GridOptionsSelection { public bool EnableAppearanceFocusedCell { get; set; } = true; }
+
+    public class GridOptionsView
+    {
+        private readonly GridView view;
+        internal GridOptionsView(GridView view) { this.view = view; }
+        public bool ShowAutoFilterRow { get; set; }
+        public bool ShowChildrenInGroupPanel { get; set; }
+        public bool ShowGroupPanel { get; set; } = true;
+        public bool ShowIndicator { get { return view.indicator; } set { view.indicator = value; view.Grid(g => g.RowHeadersVisible = value, false); } }
+    }
+
+    public class GridView : BaseView
+    {
+        internal bool editable = true, indicator;
+        private int focusedRowHandle = GridControl.InvalidRowHandle;
+        private bool syncing;
+
+        public GridView()
+        {
+            Columns = new GridColumnCollection(this);
+            OptionsBehavior = new GridOptionsBehavior(this);
+            OptionsView = new GridOptionsView(this);
+        }
+
+        public GridColumnCollection Columns { get; private set; }
+        public DrawFocusRectStyle FocusRectStyle { get; set; }
+        public GridOptionsBehavior OptionsBehavior { get; private set; }
+        public GridOptionsCustomization OptionsCustomization { get; } = new GridOptionsCustomization();
+        public GridOptionsDetail OptionsDetail { get; } = new GridOptionsDetail();
+        public GridOptionsFilter OptionsFilter { get; } = new GridOptionsFilter();
+        public GridOptionsMenu OptionsMenu { get; } = new GridOptionsMenu();
+        public GridOptionsNavigation OptionsNavigation { get; } = new GridOptionsNavigation();
+        public GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
+        public GridOptionsView OptionsView { get; private set; }
+
+        public event FocusedRowChangedEventHandler FocusedRowChanged;
+        public event EventHandler Click;
+
+        internal T Grid<T>(Func<GridControl, T> action, T otherwise) { return GridControl == null ? otherwise : action(GridControl); }
+
+        private DataView Rows { get { return GridControl == null ? null : GridControl.DataSource is DataTable ? ((DataTable)GridControl.DataSource).DefaultView : GridControl.DataSource as DataView; } }
+
+        public int RowCount { get { return Rows == null ? 0 : Rows.Count; } }
+
+        public int SelectedRowsCount { get { return FocusedRowHandle >= 0 ? 1 : 0; } }
+
+        public int FocusedRowHandle
+        {
+            get { return focusedRowHandle; }
+            set
+            {
+                if (value >= RowCount) value = RowCount > 0 ? RowCount - 1 : GridControl.InvalidRowHandle;
+                int previous = focusedRowHandle;
+                focusedRowHandle = value;
+                SelectGridRow();
+                if (previous != value && FocusedRowChanged != null)
+                    FocusedRowChanged(this, new FocusedRowChangedEventArgs(previous, value));
+            }
+        }
+
+        public object GetRowCellValue(int rowHandle, string fieldName)
+        {
+            if (rowHandle < 0 || rowHandle >= RowCount || !Rows.Table.Columns.Contains(fieldName)) return null;
+            return Rows[rowHandle][fieldName];
+        }
+
+        public object GetRowCellValue(int rowHandle, GridColumn column) { return GetRowCellValue(rowHandle, column.FieldName); }
+        public object GetFocusedRowCellValue(string fieldName) { return GetRowCellValue(FocusedRowHandle, fieldName); }
+        public object GetFocusedRowCellValue(GridColumn column) { return GetRowCellValue(FocusedRowHandle, column.FieldName); }
+
+        public Export.BaseExportLink CreateExportLink(XtraExport.IExportProvider provider) { return new Export.GridViewExportLink(this, provider); }
+
+        public void PopulateColumns()
+        {
+            Columns.Clear();
+            if (Rows == null) return;
+            foreach (DataColumn dataColumn in Rows.Table.Columns)
+                Columns.Add(new GridColumn { FieldName = dataColumn.ColumnName, Name = "col" + dataColumn.ColumnName, Caption = dataColumn.ColumnName, VisibleIndex = Columns.Count });
+        }
+
+        internal void ShowColumn(GridColumn column)
+        {
+            if (GridControl == null || column.Column.DataGridView != null) return;
+            GridControl.Columns.Add(column.Column);
+            column.ApplyPendingIndex();
+        }
+
+        internal void HideColumn(GridColumn column)
+        {
+            if (column.Column.DataGridView != null) column.Column.DataGridView.Columns.Remove(column.Column);
+        }
+
+        protected override void OnAttached()
+        {
+            GridControl.ReadOnly = !editable;
+            GridControl.RowHeadersVisible = indicator;
+            foreach (GridColumn column in Columns) ShowColumn(column);
+            GridControl.CurrentCellChanged += (s, e) =>
+            {
+                if (!syncing && GridControl.CurrentCell != null) FocusedRowHandle = GridControl.CurrentCell.RowIndex;
+            };
+            GridControl.Click += (s, e) => { if (Click != null) Click(this, e); };
+        }
+
+        protected internal override void OnDataSourceChanged()
+        {
+            if (Columns.Count == 0) PopulateColumns();
+            FocusedRowHandle = RowCount > 0 ? 0 : GridControl.InvalidRowHandle;
+            SelectGridRow();
+        }
+
+        // Shows the focused row as the grid's current row.
+        private void SelectGridRow()
+        {
+            if (GridControl == null || syncing) return;
+            syncing = true;
+            try
+            {
+                if (focusedRowHandle >= 0 && focusedRowHandle < GridControl.Rows.Count)
+                {
+                    DataGridViewCell cell = GridControl.Rows[focusedRowHandle].Cells.Cast<DataGridViewCell>().FirstOrDefault(c => c.Visible);
+                    if (cell != null) GridControl.CurrentCell = cell;
+                }
+            }
+            catch (InvalidOperationException) { }
+            finally { syncing = false; }
+        }
+    }
+}
