@@ -12,8 +12,11 @@ public static class Functions
 {
     public enum Savemode { newmode, editmode }
 
-    // The program's font (config DefaultFont, DefaultFontSize), applied to each form as it loads.
-    public static Font selectFont;
+    // The program's font (config DefaultFont, DefaultFontSize), applied to each form as it loads; the
+    // reports' font; a Latin font. Until the start sets them they are the start's fallback font.
+    public static Font selectFont = new Font("Times New Roman", 8);
+    public static Font ReportselectFont = new Font("Times New Roman", 8);
+    public static Font EnglishFont = new Font("Times New Roman", 8);
 
     // The data file's default name, in the program's folder under My Documents (XmlConfog.path).
     public const string DataFileName = "advman.mdb";
@@ -194,5 +197,28 @@ public static class Functions
             return true;
         }
         return false;
+    }
+
+    // Gives the controls of a report section the report font family, keeping each control's size and style.
+    public static void ChangeFont(DataDynamics.ActiveReports.ControlCollection controls)
+    {
+        if (ReportselectFont == null)
+            return;
+        foreach (DataDynamics.ActiveReports.ARControl control in controls)
+            control.Font = new Font(ReportselectFont.FontFamily, control.Font.Size, control.Font.Style);
+    }
+
+    // Shows a report's pages in a viewer window.
+    public static void openReport(DataDynamics.ActiveReports.Document.Document document, string title)
+    {
+        Form viewerForm = new Form { Text = title, Size = new Size(1000, 750), WindowState = FormWindowState.Maximized };
+        viewerForm.Controls.Add(new DataDynamics.ActiveReports.Viewer.Viewer { Dock = DockStyle.Fill, Document = document });
+        viewerForm.Show();
+    }
+
+    // The logo image that the main window's Change Logo keeps in the config.
+    public static string getLogoImagePath()
+    {
+        return XmlConfog.Read("LogoImage");
     }
 }

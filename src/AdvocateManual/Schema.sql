@@ -8,6 +8,20 @@ CREATE TABLE CaseTypeMaster (
     Description VARCHAR(255)
 );
 
+CREATE TABLE Court (
+    CourtId INT PRIMARY KEY,
+    CourtName VARCHAR(100),
+    CourtLevel VARCHAR(50),
+    Area VARCHAR(255),
+    Ddist VARCHAR(100),
+    Distcty VARCHAR(100),
+    State VARCHAR(50),
+    Zip VARCHAR(20),
+    Phone VARCHAR(50),
+    Generatedby VARCHAR(100),
+    Tagline VARCHAR(255)
+);
+
 CREATE TABLE ClientCategoryMaster (
     CategoryCode INT PRIMARY KEY,
     CategoryName VARCHAR(50) UNIQUE,

@@ -275,7 +275,7 @@ namespace AdvocateManual.Reports {
             this.txtLevel.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
             this.txtLevel.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
             this.txtLevel.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-            this.txtLevel.DataField = "courtLevel";
+            this.txtLevel.DataField = "Level";
             this.txtLevel.DistinctField = null;
             this.txtLevel.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
             this.txtLevel.Location = ((System.Drawing.PointF)(resources.GetObject("txtLevel.Location")));
@@ -290,7 +290,7 @@ namespace AdvocateManual.Reports {
             this.txtName.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
             this.txtName.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
             this.txtName.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-            this.txtName.DataField = "courtName";
+            this.txtName.DataField = "Name";
             this.txtName.DistinctField = null;
             this.txtName.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
             this.txtName.Location = ((System.Drawing.PointF)(resources.GetObject("txtName.Location")));
@@ -305,7 +305,7 @@ namespace AdvocateManual.Reports {
             this.txtAddress.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
             this.txtAddress.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
             this.txtAddress.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-            this.txtAddress.DataField = "courtAddress";
+            this.txtAddress.DataField = "Address";
             this.txtAddress.DistinctField = null;
             this.txtAddress.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
             this.txtAddress.Location = ((System.Drawing.PointF)(resources.GetObject("txtAddress.Location")));
@@ -320,7 +320,7 @@ namespace AdvocateManual.Reports {
             this.txtState.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
             this.txtState.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
             this.txtState.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-            this.txtState.DataField = "courtState";
+            this.txtState.DataField = "State";
             this.txtState.DistinctField = null;
             this.txtState.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
             this.txtState.Location = ((System.Drawing.PointF)(resources.GetObject("txtState.Location")));
@@ -335,7 +335,7 @@ namespace AdvocateManual.Reports {
             this.txtCity.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
             this.txtCity.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
             this.txtCity.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-            this.txtCity.DataField = "courtCity";
+            this.txtCity.DataField = "City";
             this.txtCity.DistinctField = null;
             this.txtCity.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
             this.txtCity.Location = ((System.Drawing.PointF)(resources.GetObject("txtCity.Location")));
@@ -350,7 +350,7 @@ namespace AdvocateManual.Reports {
             this.txtZip.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
             this.txtZip.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
             this.txtZip.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-            this.txtZip.DataField = "courtZip";
+            this.txtZip.DataField = "Zip";
             this.txtZip.DistinctField = null;
             this.txtZip.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
             this.txtZip.Location = ((System.Drawing.PointF)(resources.GetObject("txtZip.Location")));
@@ -365,7 +365,7 @@ namespace AdvocateManual.Reports {
             this.txtPhone.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
             this.txtPhone.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
             this.txtPhone.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-            this.txtPhone.DataField = "courtPhone";
+            this.txtPhone.DataField = "Phone";
             this.txtPhone.DistinctField = null;
             this.txtPhone.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
             this.txtPhone.Location = ((System.Drawing.PointF)(resources.GetObject("txtPhone.Location")));

@@ -82,7 +82,7 @@ namespace AdvocateManual.Reports
 			this.txtCompanyName.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
 			this.txtCompanyName.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
 			this.txtCompanyName.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.txtCompanyName.DataField = "CourtName";
+			this.txtCompanyName.DataField = "SHORT_NAME";
 			this.txtCompanyName.Font = new System.Drawing.Font("Times New Roman", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.txtCompanyName.HyperLink = null;
 			this.txtCompanyName.Location = ((System.Drawing.PointF)(resources.GetObject("txtCompanyName.Location")));
@@ -96,7 +96,7 @@ namespace AdvocateManual.Reports
 			this.txtAddress.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
 			this.txtAddress.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
 			this.txtAddress.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.txtAddress.DataField = "Area";
+			this.txtAddress.DataField = "ADDRESS";
 			this.txtAddress.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.txtAddress.HyperLink = null;
 			this.txtAddress.Location = ((System.Drawing.PointF)(resources.GetObject("txtAddress.Location")));
@@ -110,7 +110,7 @@ namespace AdvocateManual.Reports
 			this.label21.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
 			this.label21.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
 			this.label21.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.label21.DataField = "Ddist";
+			this.label21.DataField = "STATE_NAME";
 			this.label21.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.label21.HyperLink = null;
 			this.label21.Location = ((System.Drawing.PointF)(resources.GetObject("label21.Location")));
@@ -124,7 +124,7 @@ namespace AdvocateManual.Reports
 			this.label20.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
 			this.label20.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
 			this.label20.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.label20.DataField = "Distcty";
+			this.label20.DataField = "DISTCT_NAME";
 			this.label20.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.label20.HyperLink = null;
 			this.label20.Location = ((System.Drawing.PointF)(resources.GetObject("label20.Location")));
@@ -138,7 +138,7 @@ namespace AdvocateManual.Reports
 			this.label17.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
 			this.label17.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
 			this.label17.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.label17.DataField = "Generatedby";
+			this.label17.DataField = "Tagline";
 			this.label17.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.label17.HyperLink = null;
 			this.label17.Location = ((System.Drawing.PointF)(resources.GetObject("label17.Location")));
@@ -224,6 +224,7 @@ namespace AdvocateManual.Reports
 			Fields.Add("PIN");
 			Fields.Add("GSTN");
 			Fields.Add("Tel");
+			Fields.Add("Tagline");
 			ChangeFonts();
 		}
 
@@ -247,7 +248,7 @@ namespace AdvocateManual.Reports
                 Fields["LONG_NAME"].Value = dtCompany.Rows[0]["CourtName"].ToString() + dtCompany.Rows[0]["CourtName"].ToString();
                 Fields["SHORT_NAME"].Value = dtCompany.Rows[0]["CourtName"].ToString();
                 Fields["ADDRESS"].Value = dtCompany.Rows[0]["Area"].ToString() + dtCompany.Rows[0]["Ddist"].ToString() + ", " + dtCompany.Rows[0]["Distcty"].ToString() + ", " + dtCompany.Rows[0]["Generatedby"].ToString() + ", " + dtCompany.Rows[0]["Distcty"].ToString();
-                Fields["STATE_NAME"].Value = Fields["STATE_NAME"].Value.ToString().Replace(" RT Addr", "");
+                Fields["STATE_NAME"].Value = Convert.ToString(Fields["STATE_NAME"].Value).Replace(" RT Addr", "");
                 Fields["ADDRESS"].Value = "";
 
                 if (dtCompany.Rows[0]["Area"].ToString().Length > 0)
