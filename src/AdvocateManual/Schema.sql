@@ -43,3 +43,24 @@ CREATE TABLE GridColumnLayout (
     ColumnWidth INT,
     ColumnIndex INT
 );
+
+CREATE TABLE TaskMaster (
+    id INT PRIMARY KEY,
+    Task VARCHAR(255),
+    duration VARCHAR(20),
+    priority VARCHAR(50),
+    taskdate VARCHAR(10),
+    filledby VARCHAR(50),
+    status VARCHAR(50),
+    CategoryType VARCHAR(50),
+    IsNotification VARCHAR(255),
+    TransNo VARCHAR(50)
+);
+
+-- The tasks of TaskMaster as the tasks report reads them (taskdate is kept as dd/MM/yyyy text).
+CREATE VIEW Tasks AS
+SELECT id AS AppId, duration AS CommitTime, filledby AS CommitTo,
+    substr(taskdate, 7, 4) || substr(taskdate, 4, 2) || substr(taskdate, 1, 2) AS EntryDate,
+    Task AS Matter, IsNotification AS Remarks, CategoryType AS RespondingTo, taskdate AS RoDueDate,
+    priority AS Staff, status AS Status
+FROM TaskMaster;

@@ -34,5 +34,31 @@ namespace AdvocateManual.Tests
             Assert.Contains(pages[0], t => t.Contains("Fort"));
             Assert.Contains("Justice for all", pages[0]);
         }
+    
+        [Fact]
+        public void LetterHead_PrintsTheCourtOfTheLetterHead()
+        {
+            TestData.NewDataFile();
+            AddCourts();
+            string[][] pages = Run(new rptLetterHead());
+            Assert.Single(pages);
+            Assert.Contains("Bombay High Court", pages[0]);
+            Assert.Contains("Adv. R. Kulkarni", pages[0]);
+        }
+
+        [Fact]
+        public void Tasks_BeforeTheDateOnly()
+        {
+            TestData.NewDataFile();
+            AddCourts();
+            SQLHelper.ExecuteSQLStatement("INSERT INTO TaskMaster (id, Task, duration, priority, taskdate, filledby, status, CategoryType, IsNotification, TransNo) VALUES (1, 'Draft plaint', '2', 'Advocate', '05/12/2026', 'RK', 'Open', 'Vakalat', 'File by Friday', 'T1')");
+            SQLHelper.ExecuteSQLStatement("INSERT INTO TaskMaster (id, Task, duration, priority, taskdate, filledby, status, CategoryType, IsNotification, TransNo) VALUES (2, 'Reply notice', '1', 'Client', '20/12/2026', 'SK', 'Done', 'Others', 'Later task', 'T2')");
+            string[][] pages = Run(new rptTasks("20261210", "10/12/2026"));
+            Assert.Contains("Print Date : 10/12/2026", pages[0]);
+            Assert.Contains("File by Friday", pages[0]);
+            Assert.Contains("Open", pages[0]);
+            Assert.DoesNotContain("Later task", pages[0]);
+            Assert.Contains("Bombay High Court", pages[0]);
+        }
     }
 }
