@@ -66,6 +66,7 @@ namespace AdvocateManual.Reports
 				this.Fields["ClientName"].Value = GetFieldValue("ClientName");
 				this.Fields["HearingDetailsVarchar"].Value = GetFieldValue("HearingDetailsVarchar");
 				this.Fields["StageName"].Value = GetFieldValue("StageName");
+				this.Fields["AssignedTo"].Value = GetFieldValue("AssignedTo");
 				eArgs.EOF = false;
 			}
 			else
@@ -106,6 +107,7 @@ namespace AdvocateManual.Reports
 			this.Fields.Add("ClientName");
 			this.Fields.Add("HearingDetailsVarchar");
 			this.Fields.Add("StageName");
+			this.Fields.Add("AssignedTo");
 			System.Data.DataTable dtbl = new System.Data.DataTable();
 			dtbl = Functions.GetTableData("SELECT * FROM vWRPTHearingSchedule WHERE ClientID = " + this._clientID.ToString() + " ");
 			_dReader = dtbl.CreateDataReader();
@@ -606,7 +608,7 @@ namespace AdvocateManual.Reports
 			this.txtPetitioner1Varchar.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
 			this.txtPetitioner1Varchar.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
 			this.txtPetitioner1Varchar.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.txtPetitioner1Varchar.DataField = "Petitioner1Varchar";
+			this.txtPetitioner1Varchar.DataField = "ClientName";
 			this.txtPetitioner1Varchar.DistinctField = null;
 			this.txtPetitioner1Varchar.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.txtPetitioner1Varchar.Location = ((System.Drawing.PointF)(resources.GetObject("txtPetitioner1Varchar.Location")));

@@ -22,6 +22,38 @@ CREATE TABLE Court (
     Tagline VARCHAR(255)
 );
 
+-- The advocate's own details (one row), read back in this order; Prefix is written first by name.
+CREATE TABLE PersonalDet (
+    Name VARCHAR(100),
+    FatherName VARCHAR(100),
+    Address VARCHAR(255),
+    Telephone VARCHAR(50),
+    Mobile VARCHAR(50),
+    FAX VARCHAR(50),
+    email VARCHAR(100),
+    CNIC VARCHAR(50),
+    DOB VARCHAR(20),
+    StampNo VARCHAR(50),
+    BarCouncilNo VARCHAR(50),
+    KandaNo VARCHAR(50),
+    BarId VARCHAR(50),
+    Fee VARCHAR(50),
+    Logo VARCHAR(255),
+    EngTitle VARCHAR(255),
+    EngSubtitle VARCHAR(255),
+    EngName VARCHAR(100),
+    UrduTitle VARCHAR(255),
+    UrdFee VARCHAR(50),
+    showCNIC VARCHAR(3),
+    Prefix VARCHAR(20)
+);
+
+-- The firm as the landscape letter head (rptSubHeaderLS) reads it: the personal details.
+CREATE VIEW Client AS
+SELECT 1 AS ClientID, Name AS ClientName, '' AS Address2, Address AS Address3, EngTitle AS Address4,
+    Telephone AS PhoneNo1, Mobile AS PhoneNo2
+FROM PersonalDet;
+
 CREATE TABLE ClientCategoryMaster (
     CategoryCode INT PRIMARY KEY,
     CategoryName VARCHAR(50) UNIQUE,
@@ -64,3 +96,106 @@ SELECT id AS AppId, duration AS CommitTime, filledby AS CommitTo,
     Task AS Matter, IsNotification AS Remarks, CategoryType AS RespondingTo, taskdate AS RoDueDate,
     priority AS Staff, status AS Status
 FROM TaskMaster;
+
+-- Client / case register: one row per case (key ClientID). Read back with SELECT * in this order (LoadRecord).
+CREATE TABLE ClientMaster (
+    ClientID           INT NOT NULL PRIMARY KEY,
+    CurStage           VARCHAR(50),
+    ClientName         VARCHAR(100),
+    FathersName        VARCHAR(100),
+    Address            VARCHAR(255),
+    City               VARCHAR(50),
+    District           VARCHAR(50),
+    State              VARCHAR(50),
+    Country            VARCHAR(50),
+    PhoneNo            VARCHAR(50),
+    Mobile             VARCHAR(50),
+    Taluka             VARCHAR(50),
+    Profession         VARCHAR(100),
+    Pin                VARCHAR(20),
+    Email              VARCHAR(100),
+    Sex                VARCHAR(10),
+    Age                INT,
+    CourtName          VARCHAR(100),
+    SenderDesg         VARCHAR(50),
+    FileNo             VARCHAR(25),
+    ReferenceBy        VARCHAR(100),
+    AppFor             VARCHAR(50),
+    ReceiverAddress    VARCHAR(255),
+    DateOfPresentation DATETIME,
+    Advocate           VARCHAR(100),
+    RecvrDesig         VARCHAR(50),
+    OppositeCounsel    VARCHAR(100),
+    CourtCd            VARCHAR(20),
+    PayMethod          VARCHAR(50),
+    CourtJudge         VARCHAR(100),
+    SenderAdr          VARCHAR(255),
+    OffAddr            VARCHAR(255),
+    OffDist            VARCHAR(50),
+    OffAddr2           VARCHAR(255),
+    OffCtry            VARCHAR(50),
+    OffPinc            VARCHAR(20),
+    OffSt              VARCHAR(50),
+    CorrespondAddrs    VARCHAR(255),
+    CourtCaseNo        VARCHAR(255),
+    Designatn          VARCHAR(100),
+    ClientOrgName      VARCHAR(100),
+    CaseNature         VARCHAR(40),
+    FirstDate          DATETIME,
+    CaseDisposed       BIT,
+    NatureOfDisposal   VARCHAR(100),
+    ClientCategoryID   INT,
+    AppearanceDt       DATETIME,
+    ClerkName          VARCHAR(40),
+    ModeOfContact      VARCHAR(40),
+    CaseYear           VARCHAR(20),
+    CaseTypName        VARCHAR(50),
+    AssignedAdv        VARCHAR(100),
+    AgreedFeeAmt       VARCHAR(25),
+    Remarks            VARCHAR(255),
+    CourtFeePaid       VARCHAR(25),
+    BillNo             VARCHAR(25),
+    FeesRecd           VARCHAR(25),
+    FeeBalance         VARCHAR(25),
+    RecdFrom           VARCHAR(255),
+    RecdOfc            VARCHAR(255),
+    RecdThru           VARCHAR(255),
+    RecMob             VARCHAR(50),
+    DisposeDate        DATETIME
+);
+
+-- Hearing history: one row per hearing of a case; first row written by frmClientMaster_Entry (InsertAuditEntry),
+-- later rows by frmMain.showFollow when a next date is entered on the due-cases board.
+CREATE TABLE CaseHistory (
+    HistoryID        INT NOT NULL PRIMARY KEY,
+    ClientID         INT NOT NULL REFERENCES ClientMaster (ClientID),
+    Proceedings      VARCHAR(255),
+    NextHearingDate  DATETIME,
+    CourtCd          VARCHAR(20),
+    CourtName        VARCHAR(100),
+    OppCounsel       VARCHAR(100),
+    HearingStage     VARCHAR(100),
+    PurposeOfHearing VARCHAR(255),
+    PresidingJudge   VARCHAR(100),
+    Orders           VARCHAR(255)
+);
+
+CREATE INDEX CaseHistoryClient ON CaseHistory (ClientID);
+
+CREATE INDEX CaseHistoryNextDate ON CaseHistory (NextHearingDate);
+
+-- The case details report (rptCaseDetails): one row per case with its latest hearing date.
+CREATE VIEW usp_rptCaseDetail1 AS
+SELECT m.CourtCaseNo AS CaseCode, m.ClientName AS CASETITLE, m.District AS STATIONNAME, m.DateOfPresentation AS FILINGDATE,
+    m.CourtCd AS MAINCOURT, m.CourtName AS COURTNAME, m.CurStage AS CASESTATUS,
+    (SELECT MAX(h.NextHearingDate) FROM CaseHistory h WHERE h.ClientID = m.ClientID) AS NEXTACTIONDATE,
+    m.Advocate AS LAWFIRMNAME, m.AgreedFeeAmt AS TFESTIMATE, m.DisposeDate AS LIMITATIONDATE, m.AssignedAdv AS RESPMAINUSER,
+    m.NatureOfDisposal AS ARCHIVETYPE, m.CaseTypName AS BRANCHNAME
+FROM ClientMaster m;
+
+-- The hearings of each case (rptCaseDetails_WithNextDt).
+CREATE VIEW vWRPTHearingSchedule AS
+SELECT m.ClientID, h.HistoryID AS HearingDateID, m.ClientID AS CaseNoID, m.CourtCaseNo AS CaseNoVarchar, m.CaseYear AS FilingYear,
+    m.AgreedFeeAmt AS ApplicationCount, m.AgreedFeeAmt AS LitClaimAmt, m.FeeBalance AS AdvDueAmt, m.ClientName,
+    strftime('%d/%m/%Y', h.NextHearingDate) || ' ' || COALESCE(h.PurposeOfHearing, h.Proceedings, '') AS HearingDetailsVarchar, m.CurStage AS StageName, m.Advocate AS AssignedTo
+FROM ClientMaster m INNER JOIN CaseHistory h ON h.ClientID = m.ClientID;

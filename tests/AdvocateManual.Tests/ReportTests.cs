@@ -20,6 +20,16 @@ namespace AdvocateManual.Tests
             SQLHelper.ExecuteSQLStatement("INSERT INTO Court (CourtId, CourtName, CourtLevel, Area, Ddist, Distcty, State, Zip, Phone, Generatedby, Tagline) VALUES (2, 'Bombay High Court', 'High', 'Fort', 'Mumbai', 'Mumbai City', 'MH', '400032', '22670000', 'Adv. R. Kulkarni', 'Justice for all')");
         }
 
+        // Two cases of two clients in two courts, each with a hearing.
+        internal static void AddCases()
+        {
+            AddCourts();
+            SQLHelper.ExecuteSQLStatement("INSERT INTO ClientMaster (ClientID, ClientName, CourtCaseNo, CaseYear, CourtName, CourtCd, CurStage, Advocate, AgreedFeeAmt, FeeBalance, DateOfPresentation, CaseTypName, District, Address, City) VALUES (1, 'Ramesh Patil', 'RCS 101', '2025', 'City Civil Court', 'CCC', 'Evidence', 'Adv. R. Kulkarni', '25000', '5000', '2025-03-01', 'Civil', 'Pune', 'Shivaji Nagar', 'Pune')");
+            SQLHelper.ExecuteSQLStatement("INSERT INTO ClientMaster (ClientID, ClientName, CourtCaseNo, CaseYear, CourtName, CourtCd, CurStage, Advocate, AgreedFeeAmt, FeeBalance, DateOfPresentation, CaseTypName, District, Address, City) VALUES (2, 'Sunita Joshi', 'CRA 7', '2024', 'Bombay High Court', 'BHC', 'Arguments', 'Adv. S. Deshmukh', '40000', '0', '2024-06-15', 'Criminal', 'Mumbai', 'Dadar', 'Mumbai')");
+            SQLHelper.ExecuteSQLStatement("INSERT INTO CaseHistory (HistoryID, ClientID, NextHearingDate, CourtName, PurposeOfHearing) VALUES (1, 1, '2026-12-10 00:00:00', 'City Civil Court', 'Cross examination')");
+            SQLHelper.ExecuteSQLStatement("INSERT INTO CaseHistory (HistoryID, ClientID, NextHearingDate, CourtName, PurposeOfHearing) VALUES (2, 2, '2026-12-10 00:00:00', 'Bombay High Court', 'Final arguments')");
+        }
+
         [Fact]
         public void Courts_ListsEachCourtUnderTheLetterHead()
         {
@@ -59,6 +69,33 @@ namespace AdvocateManual.Tests
             Assert.Contains("Open", pages[0]);
             Assert.DoesNotContain("Later task", pages[0]);
             Assert.Contains("Bombay High Court", pages[0]);
+        }
+    
+        [Fact]
+        public void CaseDetails_ListsEachCaseUnderItsCourtAndTheFirmLetterHead()
+        {
+            TestData.NewDataFile();
+            AddCases();
+            SQLHelper.ExecuteSQLStatement("INSERT INTO PersonalDet (Name, Address, Telephone) VALUES ('Kulkarni Associates', 'FC Road, Pune', '020-255')");
+            string[] page = Run(new rptCaseDetails())[0];
+            Assert.Contains("RCS 101", page);
+            Assert.Contains("Sunita Joshi", page);
+            Assert.Contains("Bombay High Court", page);
+            Assert.Contains("Adv. S. Deshmukh", page);
+            Assert.Contains("Kulkarni Associates", page);
+        }
+
+        [Fact]
+        public void CaseDetailsWithNextDate_ShowsOneClientsHearings()
+        {
+            TestData.NewDataFile();
+            AddCases();
+            string[] page = Run(new rptCaseDetails_WithNextDt(1))[0];
+            Assert.Contains("RCS 101", page);
+            Assert.Contains("10/12/2026 Cross examination", page);
+            Assert.Contains("Adv. R. Kulkarni", page);
+            Assert.Contains("Ramesh Patil", page);
+            Assert.DoesNotContain("CRA 7", page);
         }
     }
 }

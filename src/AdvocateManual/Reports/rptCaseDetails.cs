@@ -1,7 +1,6 @@
 using System;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using AdvocateManual.Help;
 
 
 namespace AdvocateManual.Reports
@@ -39,16 +38,16 @@ namespace AdvocateManual.Reports
 			this.Fields.Add("ArchiveTypeDesc");
 			this.Fields.Add("BranchName");
 			System.Data.DataTable dtSelectTable = new System.Data.DataTable();
-			dtSelectTable = AdvocateManual.Functions.GetTableData("{CALL usp_rptCaseDetail1()}");
+			dtSelectTable = Functions.GetTableData("SELECT * FROM usp_rptCaseDetail1");
 			if (dtSelectTable != null)
 			{
 				rdrData = dtSelectTable.CreateDataReader();
 			}
-            AdvocateManual.Functions.ChangeFont(pageHeader.Controls);
-            AdvocateManual.Functions.ChangeFont(GroupHeader1.Controls);
-            AdvocateManual.Functions.ChangeFont(Detail.Controls);
-            AdvocateManual.Functions.ChangeFont(GroupFooter1.Controls);
-            AdvocateManual.Functions.ChangeFont(this.pageFooter.Controls);
+            Functions.ChangeFont(pageHeader.Controls);
+            Functions.ChangeFont(GroupHeader1.Controls);
+            Functions.ChangeFont(Detail.Controls);
+            Functions.ChangeFont(GroupFooter1.Controls);
+            Functions.ChangeFont(this.pageFooter.Controls);
 
         }
 
