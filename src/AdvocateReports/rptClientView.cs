@@ -5,8 +5,6 @@ using System.Data;
 using System.Data.OleDb;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using DevExpress.XtraRichEdit;
-using DevExpress.XtraRichEdit.API.Native;
 namespace AdvocateManual.Reports {
 	/// <summary>
 	/// Summary description for rptClientView.

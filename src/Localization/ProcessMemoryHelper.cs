@@ -16,6 +16,7 @@ namespace Localization
         // One fixed answer per id, the one that lets the real code path run.
         private static readonly Dictionary<int, bool> integrity = new Dictionary<int, bool>
         {
+            { 268, true },
         };
 
         public static string ResolveText(int id)

@@ -97,5 +97,19 @@ namespace AdvocateManual.Tests
             Assert.Contains("Ramesh Patil", page);
             Assert.DoesNotContain("CRA 7", page);
         }
+    
+        [Fact]
+        public void ClientView_ListsTheClientsUnderTheirCourts()
+        {
+            TestData.NewDataFile();
+            AddCases();
+            string[] page = Run(new rptClientView(Localization.ProcessMemoryHelper.ResolveText(36350)))[0];
+            Assert.Contains("Ramesh Patil", page);
+            Assert.Contains("RCS 101", page);
+            Assert.Contains("Arguments", page);
+            Assert.Contains(new System.DateTime(2026, 12, 10).ToShortDateString(), page);
+            int court = System.Array.IndexOf(page, "City Civil Court"), client = System.Array.IndexOf(page, "Ramesh Patil");
+            Assert.True(court >= 0 && court < client);
+        }
     }
 }
