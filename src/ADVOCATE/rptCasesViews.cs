@@ -86,8 +86,9 @@ namespace AdvocateManual.Reports
             this.Fields.Add("AIntrmRelief");
             this.Fields.Add("ACaseNoAndYear");
             this.Fields.Add("SLNO");
+            this.Fields.Add("ACourtName");
             DataTable _data = new DataTable();
-            _data = Functions.GetTableData("Select '' as SLNO,'' as AType,'' as AAdvName,'' as AAdvNameView,'' as AAdvCode,'' as AAdvNameAndCode,'' as AOAdvName,'' as AOAdvNameCode,'' as AOAdvCode,'' as AOAdvMCI, '' as ACaseType,'' as ACaseNo,'' as ACaseNoAndYear,'' as AYear ,'' as ACaseYear,'' as AFileNo,'' as AFileYear,'' as AFILENOANDYEAR,'' as ACitationval,'' as ASttested,'' as AFnlHrng,'' as AStatus,'' as AStatusDt,'' as ACourtResult,'' as AIntrmRelief,'' as ACaseTitle,'' as ACourtName" + selClients);
+            _data = Functions.GetTableData("SELECT * FROM CasesView WHERE ClientID IN (" + selClients + ") ORDER BY CourtName, ClientID");
 
             if (_data != null) conn = _data.CreateDataReader();
             label9.Text = "Number of Cases :" + (_data != null ? _data.Rows.Count : 0).ToString();
@@ -120,10 +121,10 @@ namespace AdvocateManual.Reports
                     string _t = "";
                     if ((Fields["AType"].Value).ToString().Length > 0)
                     {
-                        _t = SQLHelper.GetFieldValue("[shortName]", "rammaster", "[code] =" + SqlNumber((Fields["AType"].Value).ToString()) + " and type=1");
+                        _t = SQLHelper.GetFieldValue("rammaster", "[shortName]", "[code] =" + SqlNumber((Fields["AType"].Value).ToString()) + " and type=1");
                         _t = _t + " ," + ConvertNullable("CaseNo");
 
-                        _t = _t + ", " + SQLHelper.GetFieldValue("shortname", "rammaster", "type=75 and code=" + SqlNumber((Fields["ACaseYear"].Value).ToString()));
+                        _t = _t + ", " + SQLHelper.GetFieldValue("rammaster", "shortname", "type=75 and code=" + SqlNumber((Fields["ACaseYear"].Value).ToString()));
 
                         if ((ConvertNullable("CourtName")).Trim().Length > 0)
                             _t = _t + ", " + ConvertNullable("CourtName");
@@ -144,6 +145,7 @@ namespace AdvocateManual.Reports
                     Fields["ASttested"].Value = ConvertNullable("Stagetested");
                     Fields["AFnlHrng"].Value = ConvertNullable("FinalHearingStage");
                     Fields["AIntrmRelief"].Value = ConvertNullable("InterimRelief");
+                    Fields["ACourtName"].Value = ConvertNullable("CourtName");
 
                     textBox1.Font = new System.Drawing.Font(Functions.ReportselectFont.Name, Functions.ReportselectFont.Size, System.Drawing.FontStyle.Bold );
                     textBox2.Font = new System.Drawing.Font(Functions.ReportselectFont.Name, Functions.ReportselectFont.Size, System.Drawing.FontStyle.Regular);
@@ -533,7 +535,7 @@ this.txtOname.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.No
 this.txtOname.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
 this.txtOname.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
 this.txtOname.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-this.txtOname.DataField = "AdvName";
+this.txtOname.DataField = "ACaseNo";
 this.txtOname.DistinctField = null;
 this.txtOname.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 this.txtOname.Location = ((System.Drawing.PointF)(resources.GetObject("txtOname.Location")));
@@ -548,7 +550,7 @@ this.textBox1.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.No
 this.textBox1.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
 this.textBox1.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
 this.textBox1.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-this.textBox1.DataField = "CaseNoAndYear";
+this.textBox1.DataField = "ACaseNoAndYear";
 this.textBox1.DistinctField = null;
 this.textBox1.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 this.textBox1.Location = ((System.Drawing.PointF)(resources.GetObject("textBox1.Location")));
@@ -563,7 +565,7 @@ this.Ostarteddate.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyl
 this.Ostarteddate.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
 this.Ostarteddate.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
 this.Ostarteddate.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-this.Ostarteddate.DataField = "StatusDate";
+this.Ostarteddate.DataField = "AStatusDt";
 this.Ostarteddate.DistinctField = null;
 this.Ostarteddate.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 this.Ostarteddate.Location = ((System.Drawing.PointF)(resources.GetObject("Ostarteddate.Location")));
@@ -579,7 +581,7 @@ this.textBox2.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.No
 this.textBox2.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
 this.textBox2.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
 this.textBox2.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-this.textBox2.DataField = "FILENOANDYEAR";
+this.textBox2.DataField = "ACaseTitle";
 this.textBox2.DistinctField = null;
 this.textBox2.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 this.textBox2.Location = ((System.Drawing.PointF)(resources.GetObject("textBox2.Location")));
@@ -594,7 +596,7 @@ this.Oname.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
 this.Oname.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
 this.Oname.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
 this.Oname.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-this.Oname.DataField = "CaseNoAndYear";
+this.Oname.DataField = "ACaseType";
 this.Oname.DistinctField = null;
 this.Oname.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 this.Oname.Location = ((System.Drawing.PointF)(resources.GetObject("Oname.Location")));
@@ -609,7 +611,7 @@ this.Oview.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
 this.Oview.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
 this.Oview.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
 this.Oview.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-this.Oview.DataField = "adv";
+this.Oview.DataField = "AAdvName";
 this.Oview.DistinctField = null;
 this.Oview.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 this.Oview.Location = ((System.Drawing.PointF)(resources.GetObject("Oview.Location")));
@@ -624,7 +626,7 @@ this.txtOtype.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.No
 this.txtOtype.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
 this.txtOtype.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
 this.txtOtype.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-this.txtOtype.DataField = "advocate";
+this.txtOtype.DataField = "ACaseYear";
 this.txtOtype.DistinctField = null;
 this.txtOtype.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 this.txtOtype.Location = ((System.Drawing.PointF)(resources.GetObject("txtOtype.Location")));
@@ -639,7 +641,7 @@ this.strttested.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.
 this.strttested.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
 this.strttested.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
 this.strttested.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-this.strttested.DataField = "Stagetested";
+this.strttested.DataField = "ASttested";
 this.strttested.DistinctField = null;
 this.strttested.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 this.strttested.Location = ((System.Drawing.PointF)(resources.GetObject("strttested.Location")));
@@ -724,7 +726,7 @@ this.txtCourt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.No
 this.txtCourt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
 this.txtCourt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
 this.txtCourt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-this.txtCourt.DataField = "CourtName";
+this.txtCourt.DataField = "ACourtName";
 this.txtCourt.DistinctField = null;
 this.txtCourt.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 this.txtCourt.Location = ((System.Drawing.PointF)(resources.GetObject("txtCourt.Location")));
@@ -775,7 +777,7 @@ this.Line23,
 this.Line16,
 this.Line19,
 this.Line22});
-this.grParents.DataField = "CourtId";
+this.grParents.DataField = "ACourtName";
 this.grParents.Height = 0.2604167F;
 this.grParents.Name = "grParents";
 // 

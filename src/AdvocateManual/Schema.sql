@@ -199,3 +199,16 @@ SELECT m.ClientID, h.HistoryID AS HearingDateID, m.ClientID AS CaseNoID, m.Court
     m.AgreedFeeAmt AS ApplicationCount, m.AgreedFeeAmt AS LitClaimAmt, m.FeeBalance AS AdvDueAmt, m.ClientName,
     strftime('%d/%m/%Y', h.NextHearingDate) || ' ' || COALESCE(h.PurposeOfHearing, h.Proceedings, '') AS HearingDetailsVarchar, m.CurStage AS StageName, m.Advocate AS AssignedTo
 FROM ClientMaster m INNER JOIN CaseHistory h ON h.ClientID = m.ClientID;
+
+-- The cases view report (rptCasesViews): a case as that report reads it, and the short names it looks up
+-- (type 1: case types by id; type 75: case years).
+CREATE VIEW CasesView AS
+SELECT m.ClientID, c.CourtId, t.IntCaseTypeId AS CaseType, m.Advocate AS Name, m.AssignedAdv AS Advocate,
+    m.CaseTypName AS ShortName, m.CourtCaseNo AS CaseNo, m.CaseYear AS Caseyear, m.CourtName, m.FileNo AS To_FILENO,
+    m.CaseYear AS To_FILEYEAR, '' AS Citationval, m.CurStage AS Status, m.DateOfPresentation AS StatusDate,
+    m.ClientName AS CaseTitle, m.CurStage AS Stagetested, m.NatureOfDisposal AS FinalHearingStage, m.Remarks AS InterimRelief
+FROM (ClientMaster m LEFT JOIN Court c ON c.CourtName = m.CourtName) LEFT JOIN CaseTypeMaster t ON t.CaseTypeName = m.CaseTypName;
+
+CREATE VIEW rammaster AS
+SELECT IntCaseTypeId AS code, CaseTypeName AS shortName, 1 AS type FROM CaseTypeMaster
+UNION SELECT DISTINCT CaseYear, CaseYear, 75 FROM ClientMaster;

@@ -178,6 +178,7 @@ namespace DataDynamics.ActiveReports
     public class Shape : ARControl
     {
         public float LineWeight { get; set; } = 1;
+        public Color BackColor { get; set; }
     }
 
     public class Picture : ARControl

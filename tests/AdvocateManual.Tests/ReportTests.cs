@@ -111,5 +111,20 @@ namespace AdvocateManual.Tests
             int court = System.Array.IndexOf(page, "City Civil Court"), client = System.Array.IndexOf(page, "Ramesh Patil");
             Assert.True(court >= 0 && court < client);
         }
+    
+        [Fact]
+        public void CasesView_ListsTheCasesGivenByTheirIds()
+        {
+            TestData.NewDataFile();
+            AddCases();
+            SQLHelper.ExecuteSQLStatement("INSERT INTO CaseTypeMaster (IntCaseTypeId, CaseTypeName) VALUES (3, 'Civil')");
+            SQLHelper.ExecuteSQLStatement("INSERT INTO ClientMaster (ClientID, ClientName, CourtCaseNo, CaseYear, CourtName) VALUES (3, 'Not Asked', 'X 1', '2020', 'City Civil Court')");
+            string[] page = Run(new rptCasesViews("1,2"))[0];
+            Assert.Contains("Number of Cases :2", page);
+            Assert.Contains("Civil ,RCS 101, 2025, City Civil Court", page);
+            Assert.Contains("Sunita Joshi", page);
+            Assert.Contains("Bombay High Court", page);
+            Assert.DoesNotContain("Not Asked", page);
+        }
     }
 }
