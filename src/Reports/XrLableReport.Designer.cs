@@ -326,7 +326,7 @@ namespace AdvocateManual.Reports
         {
             ByLocation = "";
             InitializeComponent();
-            ByLocation = ReportType;
+            ByLocation = ReportType == "Clients" ? "CT" : ReportType;
         }
         //Code Initializing Fields and Data
         private void Report_DataInitialize(object sender, EventArgs eArgs)
@@ -336,9 +336,9 @@ namespace AdvocateManual.Reports
                Fields.Add("Field" + i.ToString());
            
             if (ByLocation == "CT")
-                dtTemplate = Functions.GetTableData("Select Party.SylaniaID,Party.PartyID,FirstName,MiddleName,LastName,Address1,Address2,City,State,Zip From PartyName,ClientMatter,Party Where ClientMatter.PartyID=PartyName.PartyID and Party.PartyID=PartyName.PartyID  and IsNull(ClientMatter.StatusCode,'O')<>'C' and Active= 1  Order By LastName");
+                dtTemplate = Functions.GetTableData("Select ClientID AS SylaniaID, ClientID AS PartyID, ClientName AS FirstName, '' AS MiddleName, FathersName AS LastName, Address AS Address1, Taluka AS Address2, City, State, Pin AS Zip From ClientMaster Where CaseDisposed IS NULL OR CaseDisposed = 0 Order By ClientName");
             else 
-                dtTemplate = Functions.GetTableData("Select Party.SylaniaID,Party.PartyID, FirstName,MiddleName,LastName,Address1,Address2,City,State,Zip From PartyName,LorrilorCaseParty,Party Where Party.PartyID=LorrilorCaseParty.PartyID And Party.SylaniaID=LorrilorCaseParty.SylaniaID And Party.PartyID=PartyName.PartyID  and IsNull(LorrilorCaseParty.IsExSheriff,0)=0 and IsNull(LorrilorCaseParty.StatusCode,'O')<>'C' and Active= 1  Order By LastName");
+                dtTemplate = Functions.GetTableData("Select ClientID AS SylaniaID, ClientID AS PartyID, OppositeCounsel AS FirstName, '' AS MiddleName, '' AS LastName, SenderAdr AS Address1, '' AS Address2, '' AS City, '' AS State, '' AS Zip From ClientMaster Where OppositeCounsel <> '' Order By OppositeCounsel");
 
             Functions.ChangeFont(PageHeader.Controls);
             Functions.ChangeFont(Detail.Controls);

@@ -126,5 +126,20 @@ namespace AdvocateManual.Tests
             Assert.Contains("Bombay High Court", page);
             Assert.DoesNotContain("Not Asked", page);
         }
+    
+        [Fact]
+        public void Labels_ClientsAndOtherPartiesTwoToARow()
+        {
+            TestData.NewDataFile();
+            AddCases();
+            SQLHelper.ExecuteSQLStatement("UPDATE ClientMaster SET OppositeCounsel = 'Adv. P. Shah', SenderAdr = 'Camp, Pune' WHERE ClientID = 1");
+            string[] clients = Run(new rptLableReport(Localization.ProcessMemoryHelper.ResolveText(27940)))[0];
+            Assert.Contains("Ramesh Patil,Shivaji Nagar ", clients);
+            Assert.Contains("Pune", clients);
+            Assert.Contains("Sunita Joshi,Dadar ", clients);
+            string[] others = Run(new rptLableReport(Localization.ProcessMemoryHelper.ResolveText(28298)))[0];
+            Assert.Contains("Adv. P. Shah,Camp, Pune ", others);
+            Assert.DoesNotContain("Ramesh Patil,Shivaji Nagar ", others);
+        }
     }
 }
