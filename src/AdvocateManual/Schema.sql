@@ -212,3 +212,30 @@ FROM (ClientMaster m LEFT JOIN Court c ON c.CourtName = m.CourtName) LEFT JOIN C
 CREATE VIEW rammaster AS
 SELECT IntCaseTypeId AS code, CaseTypeName AS shortName, 1 AS type FROM CaseTypeMaster
 UNION SELECT DISTINCT CaseYear, CaseYear, 75 FROM ClientMaster;
+
+-- Citations served in a client's case (rptClientCitation reads them through vwClientCitation).
+CREATE TABLE ClientCitation (
+    CitationID INT PRIMARY KEY,
+    ClientID INT,
+    WhoHasCase VARCHAR(100),
+    PartyName VARCHAR(100),
+    PartyAddress VARCHAR(255),
+    FirmName VARCHAR(100),
+    FirmAddress VARCHAR(255),
+    FirmContact VARCHAR(100),
+    FirmPhone VARCHAR(50),
+    AttorneyName VARCHAR(100),
+    CaseNumber VARCHAR(50),
+    OfficialNumber VARCHAR(50),
+    Phone VARCHAR(50),
+    Email VARCHAR(100),
+    BarNumber VARCHAR(50),
+    IsSelfRepresented BIT,
+    IsActive BIT,
+    LastCommunicationDate DATETIME,
+    Priority INT
+);
+
+CREATE VIEW vwClientCitation AS
+SELECT c.*, c.ClientID AS CaseID, m.ClientName
+FROM ClientCitation c LEFT JOIN ClientMaster m ON m.ClientID = c.ClientID;

@@ -178,9 +178,14 @@ namespace System.Data.OleDb
     // The Jet SQL forms the program's own statements use, in the form SQLite runs.
     internal static class JetSql
     {
-        // Each "?" or "@name" outside quotes becomes the next positional parameter @p0, @p1, ...
+        private static readonly System.Text.RegularExpressions.Regex Top =
+            new System.Text.RegularExpressions.Regex(@"^\s*SELECT\s+TOP\s+(\d+)\s+(.*?)\s*;?\s*$", System.Text.RegularExpressions.RegexOptions.IgnoreCase | System.Text.RegularExpressions.RegexOptions.Singleline);
+
+        // SELECT TOP n ... becomes SELECT ... LIMIT n; each "?" or "@name" outside quotes becomes the next
+        // positional parameter @p0, @p1, ...
         internal static string Translate(string sql, out int parameterCount)
         {
+            sql = Top.Replace(sql, "SELECT $2 LIMIT $1");
             StringBuilder result = new StringBuilder(sql.Length);
             parameterCount = 0;
             for (int i = 0; i < sql.Length; i++)

@@ -45,6 +45,7 @@ namespace AdvocateManual.Tests
             Assert.Equal(3, SQLHelper.GetUniqueID("CaseTypeMaster", "IntCaseTypeId"));
 
             Assert.Equal("IPC", SQLHelper.GetFieldValue("CaseTypeMaster", "Description", "IntCaseTypeId = 2"));
+            Assert.Equal("Criminal", SQLHelper.GetFieldValue("CaseTypeMaster", "TOP 1 CaseTypeName", "IntCaseTypeId > 0 ORDER BY CaseTypeName DESC"));
             Assert.Equal("Civil", SQLHelper.GetFieldValue("CaseTypeMaster", "MIN(CaseTypeName)"));
             Assert.Equal(new[] { "Criminal", "IPC" }, SQLHelper.GetMultipleFieldValue("CaseTypeMaster", "CaseTypeName,Description", "IntCaseTypeId = 2").ToArray());
             Assert.Null(SQLHelper.GetMultipleFieldValue("CaseTypeMaster", "CaseTypeName,", "IntCaseTypeId = 2"));

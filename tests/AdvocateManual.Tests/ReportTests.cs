@@ -96,6 +96,7 @@ namespace AdvocateManual.Tests
             Assert.Contains("Adv. R. Kulkarni", page);
             Assert.Contains("Ramesh Patil", page);
             Assert.DoesNotContain("CRA 7", page);
+            Assert.Contains("Justice for all", page);
         }
     
         [Fact]
@@ -107,6 +108,7 @@ namespace AdvocateManual.Tests
             Assert.Contains("Ramesh Patil", page);
             Assert.Contains("RCS 101", page);
             Assert.Contains("Arguments", page);
+            Assert.Contains("Justice for all", page);
             Assert.Contains(new System.DateTime(2026, 12, 10).ToShortDateString(), page);
             int court = System.Array.IndexOf(page, "City Civil Court"), client = System.Array.IndexOf(page, "Ramesh Patil");
             Assert.True(court >= 0 && court < client);
@@ -125,6 +127,7 @@ namespace AdvocateManual.Tests
             Assert.Contains("Sunita Joshi", page);
             Assert.Contains("Bombay High Court", page);
             Assert.DoesNotContain("Not Asked", page);
+            Assert.Contains("Justice for all", page);
         }
     
         [Fact]
@@ -140,6 +143,24 @@ namespace AdvocateManual.Tests
             string[] others = Run(new rptLableReport(Localization.ProcessMemoryHelper.ResolveText(28298)))[0];
             Assert.Contains("Adv. P. Shah,Camp, Pune ", others);
             Assert.DoesNotContain("Ramesh Patil,Shivaji Nagar ", others);
+        }
+    
+        [Fact]
+        public void ClientCitation_ForAllClientsPrintsTheFirstActiveRepresentedCitation()
+        {
+            TestData.NewDataFile();
+            AddCases();
+            SQLHelper.ExecuteSQLStatement("INSERT INTO ClientCitation (CitationID, ClientID, WhoHasCase, PartyName, FirmName, AttorneyName, CaseNumber, IsSelfRepresented, IsActive, LastCommunicationDate, Priority) VALUES (1, 2, 'Opponent', 'Mahesh Rao', 'Rao and Co', 'Adv. K. Rao', 'CRA 7', 0, 1, '2026-11-01', 1)");
+            SQLHelper.ExecuteSQLStatement("INSERT INTO ClientCitation (CitationID, ClientID, WhoHasCase, PartyName, IsSelfRepresented, IsActive, LastCommunicationDate, Priority) VALUES (2, 1, 'Litigant', 'Later Party', 0, 1, '2026-12-01', 1)");
+            SQLHelper.ExecuteSQLStatement("INSERT INTO ClientCitation (CitationID, ClientID, WhoHasCase, PartyName, IsSelfRepresented, IsActive, LastCommunicationDate, Priority) VALUES (3, 1, 'Litigant', 'Inactive Party', 0, 0, '2026-01-01', 1)");
+            string[] page = Run(new rptClientCitation(0))[0];
+            Assert.Contains("Client Citation Report", page);
+            Assert.Contains("Mahesh Rao", page);
+            Assert.Contains("Adv. K. Rao", page);
+            Assert.Contains("CRA 7", page);
+            Assert.DoesNotContain("Later Party", page);
+            Assert.Contains("Justice for all", page);
+            Assert.DoesNotContain("Inactive Party", page);
         }
     }
 }

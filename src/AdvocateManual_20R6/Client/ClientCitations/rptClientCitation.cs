@@ -79,8 +79,8 @@ namespace AdvocateManual.Reports {
 
             System.Data.DataTable loTbl = new System.Data.DataTable();
             if (clientID > 0) loTbl = Functions.GetTableData("SELECT TOP 1 * FROM vwClientCitation WHERE ClientID=" + clientID + " ORDER BY LastCommunicationDate, Priority"); //get the first row
-            else if (clientID == -99) loTbl = Functions.GetTableData("SELECT TOP 1 * FROM vwClientCitation WHERE IsSelfRepresented = 1 AND (dbo.ClientTable.IsActive = 1) ORDER BY LastCommunicationDate, Priority");   //self represented
-            else loTbl = Functions.GetTableData("SELECT TOP 1 * FROM vwClientCitation WHERE IsSelfRepresented = 0  AND (dbo.ClientTable.IsActive = 1) ORDER BY LastCommunicationDate, Priority");  //represented
+            else if (clientID == -99) loTbl = Functions.GetTableData("SELECT TOP 1 * FROM vwClientCitation WHERE IsSelfRepresented = 1 AND (IsActive = 1) ORDER BY LastCommunicationDate, Priority");   //self represented
+            else loTbl = Functions.GetTableData("SELECT TOP 1 * FROM vwClientCitation WHERE IsSelfRepresented = 0  AND (IsActive = 1) ORDER BY LastCommunicationDate, Priority");  //represented
 
             reportData = loTbl.CreateDataReader();
 
