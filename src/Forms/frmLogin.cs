@@ -265,6 +265,11 @@ namespace AdvocateManual.Forms
             }
             else
             {
+                if (XmlConfog.Read("LoginID") == "")
+                {
+                    XmlConfog.Write("LoginID", this.txtLoginID.Text);
+                    XmlConfog.Write("Password", this.txtPassword.Text);
+                }
                 if (XmlConfog.Read("LoginID").ToString() == this.txtLoginID.Text &&
                     XmlConfog.Read("Password").ToString() == this.txtPassword.Text)
                 {

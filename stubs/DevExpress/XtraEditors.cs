@@ -49,6 +49,14 @@ namespace DevExpress.XtraEditors.Repository
     {
         public RepositoryItemTextEdit(TextBox owner) : base(owner) { }
         public int MaxLength { get { return ((TextBox)Owner).MaxLength; } set { ((TextBox)Owner).MaxLength = value == 0 ? 32767 : value; } }
+        public char PasswordChar { get { return ((TextBox)Owner).PasswordChar; } set { ((TextBox)Owner).PasswordChar = value; } }
+        public bool ReadOnly { get { return ((TextBox)Owner).ReadOnly; } set { ((TextBox)Owner).ReadOnly = value; } }
+    }
+
+    public class RepositoryItemCheckEdit : RepositoryItem
+    {
+        public RepositoryItemCheckEdit(CheckBox owner) : base(owner) { }
+        public string Caption { get { return Owner.Text; } set { Owner.Text = value; } }
     }
 
     public class RepositoryItemComboBox : RepositoryItem
@@ -60,8 +68,25 @@ namespace DevExpress.XtraEditors.Repository
 
 namespace DevExpress.XtraEditors
 {
+    public class LookAndFeelSettings
+    {
+        public bool UseDefaultLookAndFeel { get; set; } = true;
+    }
+
     public class XtraForm : Form
     {
+        public XtraForm() { Appearance = new AppearanceObject(this); }
+        public AppearanceObject Appearance { get; private set; }
+        public LookAndFeelSettings LookAndFeel { get; } = new LookAndFeelSettings();
+        public bool AllowFormSkin { get; set; } = true;
+        public Image BackgroundImageStore { get { return BackgroundImage; } set { BackgroundImage = value; } }
+        public ImageLayout BackgroundImageLayoutStore { get { return BackgroundImageLayout; } set { BackgroundImageLayout = value; } }
+    }
+
+    public class CheckEdit : CheckBox
+    {
+        public CheckEdit() { Properties = new RepositoryItemCheckEdit(this); }
+        public RepositoryItemCheckEdit Properties { get; private set; }
     }
 
     public class TextEdit : TextBox

@@ -110,8 +110,8 @@ namespace AdvocateManual.Forms
 
             rtbHelp.HideSelection = false;
 
-            if ( File.Exists(Application.StartupPath + @"\help.rtf") )
-                rtbHelp.LoadFile( Application.StartupPath + @"\help.rtf");
+            if ( File.Exists(Path.Combine(Application.StartupPath, "help.rtf")) )
+                rtbHelp.LoadFile( Path.Combine(Application.StartupPath, "help.rtf"));
 
         }
 

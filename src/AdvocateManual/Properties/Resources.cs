@@ -1,0 +1,20 @@
+using System.Drawing;
+
+namespace AdvocateManual.Properties
+{
+    /// <summary>
+    /// The program's images. The image files are not part of the sources, so each is a blank placeholder
+    /// of the size the program shows it at.
+    /// </summary>
+    internal static class Resources
+    {
+        private static Bitmap Blank(int width, int height)
+        {
+            return new Bitmap(width, height);
+        }
+
+        internal static Bitmap accept22 { get { return Blank(22, 22); } }
+        internal static Bitmap delete22 { get { return Blank(22, 22); } }
+        internal static Bitmap login_png_png123_copy { get { return Blank(404, 210); } }
+    }
+}
