@@ -76,7 +76,7 @@ namespace AdvocateManual.Forms
             this.cmdCancel.Size = new System.Drawing.Size(49, 24);
             this.cmdCancel.TabIndex = 1;
             this.cmdCancel.Text = "&Close";
-            this.cmdCancel.Click += new System.EventHandler(this.cmdAdd_Click);
+            this.cmdCancel.Click += new System.EventHandler(this.cmdCancel_Click);
             // 
             // lstPatches
             // 
@@ -96,7 +96,8 @@ namespace AdvocateManual.Forms
             this.cmdAdd.Size = new System.Drawing.Size(49, 24);
             this.cmdAdd.TabIndex = 2;
             this.cmdAdd.Text = "&Add";
-            this.cmdAdd.Click += new System.EventHandler(this.cmdDelete_Click);
+            this.cmdAdd.Click += new System.EventHandler(this.cmdAdd_Click);
+            this.lstPatches.DoubleClick += new System.EventHandler(this.cmdDelete_Click);
             // 
             // txtPatchDescription
             // 
@@ -332,7 +333,7 @@ namespace AdvocateManual.Forms
             }
             if (lstPatches.SelectedIndex >= 0)
             {
-                int wizardID = int.Parse((string)SQLHelper.GetFieldValue("select max(UpgradeID)", "UpgradeWizardSQL", "Description='" + lstPatches.Text.Replace("'", "''") + "'"));
+                int wizardID = int.Parse((string)SQLHelper.GetFieldValue("UpgradeWizardSQL", "max(UpgradeID)", "Description='" + lstPatches.Text.Replace("'", "''") + "'"));
                 for (int i = 0; i < grvSQL.RowCount; i++)
                 {
                     if (grvSQL.GetRowCellValue(i, "apply").ToString().ToUpper() == "TRUE")
@@ -352,6 +353,11 @@ namespace AdvocateManual.Forms
 
         private void cmdExecuteScripts_Click(object sender, EventArgs e)
         {
+            string errors = "";
+            for (int i = 0; i < grvSQL.RowCount; i++)
+                if (grvSQL.GetRowCellValue(i, "apply").ToString().ToUpper() == "TRUE")
+                    errors += SQLHelper.ExecuteSQLStatement(grvSQL.GetRowCellValue(i, "sqlscript").ToString());
+            MessageBox.Show(errors == "" ? "Scripts executed." : errors, "Execute Scripts", MessageBoxButtons.OK, errors == "" ? MessageBoxIcon.Information : MessageBoxIcon.Error);
             Close();
         }
     }

@@ -239,3 +239,12 @@ CREATE TABLE ClientCitation (
 CREATE VIEW vwClientCitation AS
 SELECT c.*, c.ClientID AS CaseID, m.ClientName
 FROM ClientCitation c LEFT JOIN ClientMaster m ON m.ClientID = c.ClientID;
+
+-- Database patches of the upgrade wizard.
+CREATE TABLE UpgradeWizardSQL (
+    UpgradeID INT PRIMARY KEY,
+    Description VARCHAR(30),
+    sqlscript TEXT,
+    APPLIED BIT,
+    applydate DATETIME
+);

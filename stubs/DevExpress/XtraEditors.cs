@@ -10,8 +10,16 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.Utils
 {
+    public enum WordWrap { Default, Wrap, NoWrap }
+
+    public class TextOptions
+    {
+        public WordWrap WordWrap { get; set; }
+    }
+
     public class AppearanceOptions
     {
+        public bool UseTextOptions { get; set; }
         public bool UseFont { get; set; }
         public bool UseForeColor { get; set; }
         public bool UseBackColor { get; set; }
@@ -23,6 +31,7 @@ namespace DevExpress.Utils
         private readonly Control owner;
         public AppearanceObject(Control owner) { this.owner = owner; }
         public AppearanceOptions Options { get; } = new AppearanceOptions();
+        public TextOptions TextOptions { get; } = new TextOptions();
         public Font Font { get { return owner.Font; } set { owner.Font = value; } }
         public Color ForeColor { get { return owner.ForeColor; } set { owner.ForeColor = value; } }
         public Color BackColor { get { return owner.BackColor; } set { owner.BackColor = value; } }
@@ -81,6 +90,23 @@ namespace DevExpress.XtraEditors
         public bool AllowFormSkin { get; set; } = true;
         public Image BackgroundImageStore { get { return BackgroundImage; } set { BackgroundImage = value; } }
         public ImageLayout BackgroundImageLayoutStore { get { return BackgroundImageLayout; } set { BackgroundImageLayout = value; } }
+    }
+
+    public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
+
+    public class LabelControl : Label
+    {
+        public LabelControl() { Appearance = new AppearanceObject(this); }
+        public AppearanceObject Appearance { get; private set; }
+        public LabelAutoSizeMode AutoSizeMode { get { return AutoSize ? LabelAutoSizeMode.Horizontal : LabelAutoSizeMode.None; } set { AutoSize = value != LabelAutoSizeMode.None && value != LabelAutoSizeMode.Vertical; } }
+    }
+
+    public class ListBoxControl : ListBox, ISupportInitialize
+    {
+        public ListBoxControl() { Appearance = new AppearanceObject(this); }
+        public AppearanceObject Appearance { get; private set; }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 
     public class CheckEdit : CheckBox

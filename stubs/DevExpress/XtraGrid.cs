@@ -70,6 +70,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
 
+    public enum ShowFilterPanelMode { Default, ShowAlways, Never }
+
     public abstract class BaseView : Component, ISupportInitialize
     {
         private GridControl gridControl;
@@ -98,10 +100,15 @@ namespace DevExpress.XtraGrid.Columns
     /// <summary>A column of the view, shown as a column of the DataGridView.</summary>
     public class GridColumn
     {
-        internal readonly DataGridViewTextBoxColumn Column = new DataGridViewTextBoxColumn();
+        internal DataGridViewColumn Column = new DataGridViewTextBoxColumn();
         private int pendingIndex = -1;
 
         public GridColumn() { Column.SortMode = DataGridViewColumnSortMode.Automatic; }
+
+        internal GridColumn(bool checkBox) : this()
+        {
+            if (checkBox) Column = new DataGridViewCheckBoxColumn { SortMode = DataGridViewColumnSortMode.Automatic };
+        }
 
         public string Name { get { return Column.Name; } set { Column.Name = value; } }
         public string FieldName { get { return Column.DataPropertyName; } set { Column.DataPropertyName = value; } }
@@ -136,7 +143,7 @@ namespace DevExpress.XtraGrid.Columns
         private readonly GridView view;
         internal GridColumnCollection(GridView view) { this.view = view; }
 
-        public GridColumn this[string fieldName] { get { return this.FirstOrDefault(c => c.FieldName == fieldName); } }
+        public GridColumn this[string fieldName] { get { return this.FirstOrDefault(c => string.Equals(c.FieldName, fieldName, StringComparison.OrdinalIgnoreCase)); } }
 
         public void AddRange(GridColumn[] columns) { foreach (GridColumn column in columns) Add(column); }
 
@@ -183,6 +190,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         private readonly GridView view;
         internal GridOptionsView(GridView view) { this.view = view; }
         public bool ShowAutoFilterRow { get; set; }
+        public Views.Base.ShowFilterPanelMode ShowFilterPanelMode { get; set; }
         public bool ShowChildrenInGroupPanel { get; set; }
         public bool ShowGroupPanel { get; set; } = true;
         public bool ShowIndicator { get { return view.indicator; } set { view.indicator = value; view.Grid(g => g.RowHeadersVisible = value, false); } }
@@ -221,6 +229,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public int RowCount { get { return Rows == null ? 0 : Rows.Count; } }
 
+        public bool Focus() { return GridControl != null && GridControl.Focus(); }
+
         public int SelectedRowsCount { get { return FocusedRowHandle >= 0 ? 1 : 0; } }
 
         public int FocusedRowHandle
@@ -244,6 +254,12 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         public object GetRowCellValue(int rowHandle, GridColumn column) { return GetRowCellValue(rowHandle, column.FieldName); }
+
+        public void SetRowCellValue(int rowHandle, string fieldName, object value)
+        {
+            if (rowHandle < 0 || rowHandle >= RowCount) return;
+            Rows[rowHandle][fieldName] = value ?? DBNull.Value;
+        }
         public object GetFocusedRowCellValue(string fieldName) { return GetRowCellValue(FocusedRowHandle, fieldName); }
         public object GetFocusedRowCellValue(GridColumn column) { return GetRowCellValue(FocusedRowHandle, column.FieldName); }
 
@@ -254,7 +270,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             Columns.Clear();
             if (Rows == null) return;
             foreach (DataColumn dataColumn in Rows.Table.Columns)
-                Columns.Add(new GridColumn { FieldName = dataColumn.ColumnName, Name = "col" + dataColumn.ColumnName, Caption = dataColumn.ColumnName, VisibleIndex = Columns.Count });
+                Columns.Add(new GridColumn(dataColumn.DataType == typeof(bool)) { FieldName = dataColumn.ColumnName, Name = "col" + dataColumn.ColumnName, Caption = dataColumn.ColumnName, VisibleIndex = Columns.Count });
         }
 
         internal void ShowColumn(GridColumn column)
