@@ -148,6 +148,26 @@ public static class Functions
         }
     }
 
+    // Binds a combo to a query: displayMember is shown, valueMember is the SelectedValue; a non-empty
+    // defaultText comes first with defaultValue. Nothing is selected but that default.
+    public static void Fill_Combo(ComboBox combo, string sql, string displayMember, string valueMember, string defaultText, string defaultValue)
+    {
+        DataTable table = GetTableData(sql) ?? new DataTable();
+        if (defaultText != "" && table.Columns.Contains(displayMember) && table.Columns.Contains(valueMember))
+        {
+            DataRow row = table.NewRow();
+            row[displayMember] = defaultText;
+            row[valueMember] = Convert.ChangeType(defaultValue, table.Columns[valueMember].DataType);
+            table.Rows.InsertAt(row, 0);
+        }
+        combo.DataSource = null;
+        combo.Sorted = false;
+        combo.DisplayMember = displayMember;
+        combo.ValueMember = valueMember;
+        combo.DataSource = table;
+        combo.SelectedIndex = defaultText != "" && table.Rows.Count > 0 ? 0 : -1;
+    }
+
     public static DataTable GetTableData(string sql)
     {
         return SQLHelper.FetchDataTable(sql);

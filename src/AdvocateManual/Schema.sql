@@ -12,6 +12,7 @@ CREATE TABLE Court (
     CourtId INT PRIMARY KEY,
     CourtName VARCHAR(100),
     CourtLevel VARCHAR(50),
+    Abbrev VARCHAR(20),
     Area VARCHAR(255),
     Ddist VARCHAR(100),
     Distcty VARCHAR(100),

@@ -25,6 +25,15 @@ namespace DevExpress.Utils
         public bool UseBackColor { get; set; }
     }
 
+    /// <summary>Tool tips with a title: each control's title and text show as its tool tip.</summary>
+    public class ToolTipController : System.ComponentModel.Component
+    {
+        private readonly ToolTip toolTip = new ToolTip();
+        public ToolTipController(System.ComponentModel.IContainer container) { if (container != null) container.Add(this); }
+        public void SetTitle(Control control, string title) { toolTip.ToolTipTitle = title; }
+        public void SetToolTip(Control control, string text) { toolTip.SetToolTip(control, text); }
+    }
+
     /// <summary>The look of a control: setting a value applies it to the control.</summary>
     public class AppearanceObject
     {

@@ -97,13 +97,22 @@ namespace DevExpress.XtraGrid.Views.Base
 
 namespace DevExpress.XtraGrid.Columns
 {
+    public class OptionsColumn
+    {
+        private readonly GridColumn column;
+        internal OptionsColumn(GridColumn column) { this.column = column; }
+        public bool AllowEdit { get { return !column.Column.ReadOnly; } set { column.Column.ReadOnly = !value; } }
+    }
+
     /// <summary>A column of the view, shown as a column of the DataGridView.</summary>
     public class GridColumn
     {
         internal DataGridViewColumn Column = new DataGridViewTextBoxColumn();
         private int pendingIndex = -1;
 
-        public GridColumn() { Column.SortMode = DataGridViewColumnSortMode.Automatic; }
+        public GridColumn() { Column.SortMode = DataGridViewColumnSortMode.Automatic; OptionsColumn = new OptionsColumn(this); }
+
+        public OptionsColumn OptionsColumn { get; private set; }
 
         internal GridColumn(bool checkBox) : this()
         {

@@ -301,7 +301,7 @@ namespace AdvocateManual.Forms
             {
                 for (int x = 0; x < gridView2.RowCount; x++)
                 {
-                    if (gridView2.GetRowCellValue(x, "ValueHolder").ToString().ToUpper() == "YES")
+                    if (gridView2.GetRowCellValue(x, "ValueHolder").ToString().ToUpper() == "TRUE")
                         selectedCount++;
                 }
             }
@@ -309,7 +309,7 @@ namespace AdvocateManual.Forms
             {
                 for (int x = 0; x < gridView3.RowCount; x++) 
                 {
-                    if (gridView3.GetRowCellValue(x, "ValueHolder").ToString().ToUpper() == "YES")
+                    if (gridView3.GetRowCellValue(x, "ValueHolder").ToString().ToUpper() == "TRUE")
                         selectedCount++;
                 }
             }
@@ -356,7 +356,7 @@ namespace AdvocateManual.Forms
                         CourtCode = gridView3.GetRowCellValue(index, "Code").ToString().ToUpper();
                     }
 
-                    if (checkedValue == "YES")
+                    if (checkedValue == "TRUE")
                     {
                         string sql;
                         if (useAllRows)
@@ -407,11 +407,11 @@ namespace AdvocateManual.Forms
         {
             Functions.changeFontSettings(this, Functions.selectFont);
             #region Load Current Courts
-            Functions.Fill_Combo(ddlCourt1, "SELECT DISTINCT CourtIndex, CurrentCourt FROM " + Variables.TablePrefix + "T_CaseInformation WHERE InUse = '1' AND ISNULL(CurrentCourt,0) > 0 ORDER BY CurrentCourt ",
-                                            "CourtIndex", "CurrentCourt", "0", "Select A Court");
+            Functions.Fill_Combo(ddlCourt1, "SELECT CourtId, CourtName FROM Court ORDER BY CourtName",
+                                            "CourtName", "CourtId", "", "");
 
-            Functions.Fill_Combo(ddlCourt2, "SELECT DISTINCT CourtIndex, CurrentCourt FROM " + Variables.TablePrefix + "T_CaseInformation WHERE InUse = '1' AND ISNULL(CurrentCourt,0) > 0 ORDER BY CurrentCourt ",
-                                            "CourtIndex", "CurrentCourt", "999", "Select A Court");
+            Functions.Fill_Combo(ddlCourt2, "SELECT CourtId, CourtName FROM Court ORDER BY CourtName",
+                                            "CourtName", "CourtId", "", "");
             #endregion
 
             this.Cursor = Cursors.Default;
@@ -454,10 +454,10 @@ namespace AdvocateManual.Forms
 
         private void createLeftGrid(string courtName)
         {
-            DataTable dt1 = Functions.GetTableData("SELECT * FROM CentralDB.dbo.CT_CentralCourts WHERE dbo.fnuSplitWords_PyNames(CourtName, 'LEFT') = dbo.fnuSplitWords_PyNames('" + escapeSql(courtName) + "', 'LEFT') ");
+            DataTable dt1 = Functions.GetTableData("SELECT ClientID AS Code, CourtCaseNo AS ShortName, ClientName AS [Name], CaseYear, CourtName AS SourceCode, CourtCd AS CourtCode FROM ClientMaster WHERE CourtName = '" + escapeSql(courtName) + "' ORDER BY ClientID");
             if (dt1 != null)
             {
-                dt1.Columns.Add("ValueHolder", System.Type.GetType("System.String"));
+                dt1.Columns.Add("ValueHolder", System.Type.GetType("System.Boolean"));
 
                 dgvCourt1.DataSource = dt1;
                 gridView2.PopulateColumns();
@@ -480,10 +480,10 @@ namespace AdvocateManual.Forms
 
         private void createRightGrid(string courtName)
         {
-            DataTable dt = Functions.GetTableData("SELECT * FROM CentralDB.dbo.CT_CentralCourts WHERE dbo.fnuSplitWords_PyNames(CourtName, 'LEFT') = dbo.fnuSplitWords_PyNames('" + escapeSql(courtName) + "', 'LEFT') ");
+            DataTable dt = Functions.GetTableData("SELECT ClientID AS Code, CourtCaseNo AS ShortName, ClientName AS [Name], CaseYear, CourtName AS SourceCode, CourtCd AS CourtCode FROM ClientMaster WHERE CourtName = '" + escapeSql(courtName) + "' ORDER BY ClientID");
             if (dt != null)
             {
-                dt.Columns.Add("ValueHolder", System.Type.GetType("System.String"));
+                dt.Columns.Add("ValueHolder", System.Type.GetType("System.Boolean"));
                 dt.Columns[dt.Columns.Count - 1].DefaultValue = false;
 
                 dgvCourt2.DataSource = dt;
