@@ -179,6 +179,12 @@ public static class Functions
         return SQLHelper.GetMultipleFieldValue(tableName, fieldNames, criteria);
     }
 
+    // The values of the first row (and of each further row) of a query.
+    public static List<string> GetTableValues(string sql)
+    {
+        return SQLHelper.GetMultipleFieldValue(sql, "", "");
+    }
+
     // The next id of a table: its highest id plus one.
     public static int GetMaxId(string tableName, string fieldName)
     {

@@ -11,10 +11,26 @@ using DevExpress.XtraEditors.Repository;
 namespace DevExpress.Utils
 {
     public enum WordWrap { Default, Wrap, NoWrap }
+    public enum HorzAlignment { Default, Near, Center, Far }
 
     public class TextOptions
     {
+        private readonly Control owner;
+        private HorzAlignment hAlignment;
+        internal TextOptions(Control owner) { this.owner = owner; }
         public WordWrap WordWrap { get; set; }
+
+        // Far and Center align a text box's text.
+        public HorzAlignment HAlignment
+        {
+            get { return hAlignment; }
+            set
+            {
+                hAlignment = value;
+                TextBox box = owner as TextBox;
+                if (box != null) box.TextAlign = value == HorzAlignment.Far ? HorizontalAlignment.Right : value == HorzAlignment.Center ? HorizontalAlignment.Center : HorizontalAlignment.Left;
+            }
+        }
     }
 
     public class AppearanceOptions
@@ -23,6 +39,27 @@ namespace DevExpress.Utils
         public bool UseFont { get; set; }
         public bool UseForeColor { get; set; }
         public bool UseBackColor { get; set; }
+    }
+
+    public enum FormatType { None, Numeric, DateTime, Custom }
+
+    public class FormatInfo
+    {
+        public string FormatString { get; set; } = "";
+        public FormatType FormatType { get; set; }
+    }
+
+    /// <summary>A "please wait" box shown while a form loads.</summary>
+    public class WaitDialogForm : Form
+    {
+        public WaitDialogForm(string caption, string title)
+        {
+            Text = title;
+            FormBorderStyle = FormBorderStyle.FixedToolWindow;
+            StartPosition = FormStartPosition.CenterScreen;
+            ClientSize = new Size(260, 50);
+            Controls.Add(new Label { Text = caption, Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleCenter });
+        }
     }
 
     /// <summary>Tool tips with a title: each control's title and text show as its tool tip.</summary>
@@ -40,16 +77,43 @@ namespace DevExpress.Utils
         private readonly Control owner;
         public AppearanceObject(Control owner) { this.owner = owner; }
         public AppearanceOptions Options { get; } = new AppearanceOptions();
-        public TextOptions TextOptions { get; } = new TextOptions();
+        public TextOptions TextOptions { get { return textOptions ?? (textOptions = new TextOptions(owner)); } }
+        private TextOptions textOptions;
+        public Color BackColor2 { get; set; }
+        public System.Drawing.Drawing2D.LinearGradientMode GradientMode { get; set; }
         public Font Font { get { return owner.Font; } set { owner.Font = value; } }
         public Color ForeColor { get { return owner.ForeColor; } set { owner.ForeColor = value; } }
-        public Color BackColor { get { return owner.BackColor; } set { owner.BackColor = value; } }
+        // A transparent colour only where the control can show one.
+        public Color BackColor
+        {
+            get { return owner.BackColor; }
+            set { try { owner.BackColor = value; } catch (ArgumentException) { } }
+        }
     }
+}
+
+namespace DevExpress.XtraEditors.Mask
+{
+    public enum MaskType { None, Numeric, DateTime, DateTimeAdvancingCaret, RegEx, Regular, Simple, Custom }
 }
 
 namespace DevExpress.XtraEditors.Controls
 {
     public enum BorderStyles { NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003, Default }
+    public enum ButtonPredefines { Ellipsis, Combo, Close, OK }
+    public enum PictureSizeMode { Clip, Stretch, Zoom, Squeeze }
+
+    public class EditorButton
+    {
+        public EditorButton() : this(ButtonPredefines.Ellipsis) { }
+        public EditorButton(ButtonPredefines kind) { Kind = kind; }
+        public ButtonPredefines Kind { get; private set; }
+    }
+
+    public class EditorButtonCollection : System.Collections.ObjectModel.Collection<EditorButton>
+    {
+        public void AddRange(EditorButton[] buttons) { foreach (EditorButton button in buttons) Add(button); }
+    }
 }
 
 namespace DevExpress.XtraEditors.Repository
@@ -69,6 +133,37 @@ namespace DevExpress.XtraEditors.Repository
         public int MaxLength { get { return ((TextBox)Owner).MaxLength; } set { ((TextBox)Owner).MaxLength = value == 0 ? 32767 : value; } }
         public char PasswordChar { get { return ((TextBox)Owner).PasswordChar; } set { ((TextBox)Owner).PasswordChar = value; } }
         public bool ReadOnly { get { return ((TextBox)Owner).ReadOnly; } set { ((TextBox)Owner).ReadOnly = value; } }
+        public string NullText { get; set; }
+        public FormatInfo DisplayFormat { get; } = new FormatInfo();
+        public FormatInfo EditFormat { get; } = new FormatInfo();
+        public MaskProperties Mask { get; } = new MaskProperties();
+    }
+
+    public class MaskProperties
+    {
+        public string EditMask { get; set; } = "";
+        public Mask.MaskType MaskType { get; set; }
+    }
+
+    public class RepositoryItemDateEdit : RepositoryItemTextEdit
+    {
+        public RepositoryItemDateEdit(TextBox owner) : base(owner) { VistaTimeProperties = this; }
+        public Controls.EditorButtonCollection Buttons { get; } = new Controls.EditorButtonCollection();
+        public RepositoryItemDateEdit VistaTimeProperties { get; private set; }
+    }
+
+    public class RepositoryItemPictureEdit : RepositoryItem
+    {
+        public RepositoryItemPictureEdit(PictureBox owner) : base(owner) { }
+        public bool AllowFocused { get { return Owner.TabStop; } set { Owner.TabStop = value; } }
+        public string NullText { get; set; }
+        public bool ReadOnly { get; set; }
+        public bool ShowMenu { get; set; }
+        public Controls.PictureSizeMode SizeMode
+        {
+            get { return ((PictureBox)Owner).SizeMode == PictureBoxSizeMode.Zoom ? Controls.PictureSizeMode.Zoom : Controls.PictureSizeMode.Clip; }
+            set { ((PictureBox)Owner).SizeMode = value == Controls.PictureSizeMode.Zoom ? PictureBoxSizeMode.Zoom : value == Controls.PictureSizeMode.Stretch ? PictureBoxSizeMode.StretchImage : PictureBoxSizeMode.Normal; }
+        }
     }
 
     public class RepositoryItemCheckEdit : RepositoryItem
@@ -80,6 +175,8 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemComboBox : RepositoryItem
     {
         public RepositoryItemComboBox(ComboBox owner) : base(owner) { }
+        public int MaxLength { get { return ((ComboBox)Owner).MaxLength; } set { ((ComboBox)Owner).MaxLength = value; } }
+        public Controls.EditorButtonCollection Buttons { get; } = new Controls.EditorButtonCollection();
         public ComboBox.ObjectCollection Items { get { return ((ComboBox)Owner).Items; } }
     }
 }
@@ -131,6 +228,49 @@ namespace DevExpress.XtraEditors
         public object EditValue { get { return Text; } set { Text = value == null ? "" : value.ToString(); } }
     }
 
+    public class MemoEdit : TextEdit
+    {
+        public MemoEdit() { Multiline = true; ScrollBars = ScrollBars.Vertical; }
+    }
+
+    /// <summary>A date typed or shown in the display format; empty is DateTime.MinValue (EditValue null).</summary>
+    public class DateEdit : TextEdit
+    {
+        public DateEdit() { Properties = new RepositoryItemDateEdit(this); }
+        public new RepositoryItemDateEdit Properties { get; private set; }
+
+        public DateTime DateTime
+        {
+            get
+            {
+                DateTime value;
+                string format = Properties.DisplayFormat.FormatString;
+                if (format.Length > 1 && DateTime.TryParseExact(Text.Trim(), format, null, System.Globalization.DateTimeStyles.None, out value)) return value;
+                return DateTime.TryParse(Text, out value) ? value : DateTime.MinValue;
+            }
+            set { EditValue = value; }
+        }
+
+        public new object EditValue
+        {
+            get { return DateTime == DateTime.MinValue ? null : (object)DateTime; }
+            set
+            {
+                DateTime date = value is DateTime ? (DateTime)value : DateTime.MinValue;
+                string format = Properties.DisplayFormat.FormatString;
+                Text = date == DateTime.MinValue ? "" : format.Length > 0 ? date.ToString(format) : date.ToShortDateString();
+            }
+        }
+    }
+
+    public class PictureEdit : PictureBox
+    {
+        public PictureEdit() { Properties = new RepositoryItemPictureEdit(this); }
+        public RepositoryItemPictureEdit Properties { get; private set; }
+        public event EventHandler ImageChanged;
+        public new Image Image { get { return base.Image; } set { base.Image = value; ImageChanged?.Invoke(this, EventArgs.Empty); } }
+    }
+
     public class ComboBoxEdit : ComboBox
     {
         public ComboBoxEdit() { Properties = new RepositoryItemComboBox(this); }
@@ -145,6 +285,9 @@ namespace DevExpress.XtraEditors
 
     public class PanelControl : Panel, ISupportInitialize
     {
+        public PanelControl() { Appearance = new AppearanceObject(this); }
+        public AppearanceObject Appearance { get; private set; }
+        public LookAndFeelSettings LookAndFeel { get; } = new LookAndFeelSettings();
         private DevExpress.XtraEditors.Controls.BorderStyles borderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Default;
         public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle
         {

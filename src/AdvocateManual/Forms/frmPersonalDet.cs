@@ -6,7 +6,6 @@ using System.IO;
 using System.Windows.Forms;
 using System.Data.OleDb;
 using DevExpress.XtraEditors;
-using AdvocateManual.Design;
 using AdvocateManual.Forms;
 using Localization;
 

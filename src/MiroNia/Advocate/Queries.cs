@@ -205,6 +205,14 @@ namespace AdvocateManual
             {
                 return "DELETE FROM ClientCategoryMaster WHERE CategoryCode = ?";
             }
+            else if (strRequestQuery.ToUpper() == "PersonalDetIns".ToUpper())
+            {
+                return "INSERT INTO PersonalDet (Prefix, Name, FatherName, Address, Telephone, Mobile, FAX, email, CNIC, DOB, StampNo, BarCouncilNo, KandaNo, BarId, Fee, Logo, EngTitle, EngSubtitle, EngName, UrduTitle, UrdFee, showCNIC) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)";
+            }
+            else if (strRequestQuery.ToUpper() == "PersonalDetDel".ToUpper())
+            {
+                return "DELETE FROM PersonalDet";
+            }
             else
                 return "";
         }
