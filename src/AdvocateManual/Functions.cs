@@ -10,7 +10,7 @@ using System.Windows.Forms;
 /// </summary>
 public static class Functions
 {
-    public enum Savemode { newmode, editmode }
+    public enum Savemode { newmode, editmode, addmode = newmode }
 
     // The program's font (config DefaultFont, DefaultFontSize), applied to each form as it loads; the
     // reports' font; a Latin font. Until the start sets them they are the start's fallback font.
@@ -189,6 +189,35 @@ public static class Functions
     public static int GetMaxId(string tableName, string fieldName)
     {
         return SQLHelper.GetUniqueID(tableName, fieldName);
+    }
+
+    // The first value a query returns; null when it returns nothing or fails.
+    public static object GetSingleValue(string sql)
+    {
+        DataTable table = GetTableData(sql);
+        return table != null && table.Rows.Count > 0 ? table.Rows[0][0] : null;
+    }
+
+    // Adds a typed value to its pick list (table UL_<list>) once.
+    public static void AddInUniqueList(string listName, string value)
+    {
+        value = (value ?? "").Trim().Replace("'", "''");
+        if (value == "" || SQLHelper.GetRecordCount("UL_" + listName, "ListItem = '" + value + "'") != 0)
+            return;
+        SQLHelper.ExecuteSQLStatement("INSERT INTO UL_" + listName + " (ListItem) VALUES ('" + value + "')");
+    }
+
+    public static short GetInt16(string value)
+    {
+        short result;
+        return short.TryParse(value, out result) ? result : (short)0;
+    }
+
+    // A date read from the data file; DateTime.MinValue (an empty date) when there is none.
+    public static DateTime GetDate(string value)
+    {
+        DateTime result;
+        return DateTime.TryParse(value, out result) ? result : DateTime.MinValue;
     }
 
     public static int GetInt32(string value)

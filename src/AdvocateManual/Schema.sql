@@ -249,3 +249,77 @@ CREATE TABLE UpgradeWizardSQL (
     APPLIED BIT,
     applydate DATETIME
 );
+
+-- Case types as the case-type combo reads them (value and display names within the hidden lengths 8 and 11).
+CREATE VIEW CaseTypes AS
+SELECT IntCaseTypeId AS TypeId, CaseTypeName AS CaseTypName
+FROM CaseTypeMaster;
+
+-- The office's advocates, for the Advocate combo (no form edits it yet; frmPersonalDet's Name is the first one).
+CREATE TABLE AdvocateMaster (
+    AdvocateID INT NOT NULL PRIMARY KEY,
+    Advocate VARCHAR(100) NOT NULL UNIQUE,
+    Mobile VARCHAR(50),
+    EnrolmentNo VARCHAR(50)
+);
+
+-- Pick lists (BindComboBox: 'SELECT ListItem FROM UL_' + list; Functions.AddInUniqueList adds typed values).
+CREATE TABLE UL_ClientName (
+    ListItem VARCHAR(255) NOT NULL PRIMARY KEY
+);
+
+CREATE TABLE UL_CourtJudge (
+    ListItem VARCHAR(255) NOT NULL PRIMARY KEY
+);
+
+CREATE TABLE UL_OppositeCounsel (
+    ListItem VARCHAR(255) NOT NULL PRIMARY KEY
+);
+
+CREATE TABLE UL_City (
+    ListItem VARCHAR(255) NOT NULL PRIMARY KEY
+);
+
+CREATE TABLE UL_District (
+    ListItem VARCHAR(255) NOT NULL PRIMARY KEY
+);
+
+CREATE TABLE UL_State (
+    ListItem VARCHAR(255) NOT NULL PRIMARY KEY
+);
+
+CREATE TABLE UL_Country (
+    ListItem VARCHAR(255) NOT NULL PRIMARY KEY
+);
+
+CREATE TABLE UL_CurStage (
+    ListItem VARCHAR(255) NOT NULL PRIMARY KEY
+);
+
+CREATE TABLE UL_FathersName (
+    ListItem VARCHAR(255) NOT NULL PRIMARY KEY
+);
+
+CREATE TABLE UL_AppFor (
+    ListItem VARCHAR(255) NOT NULL PRIMARY KEY
+);
+
+CREATE TABLE UL_NatureOfDisposal (
+    ListItem VARCHAR(255) NOT NULL PRIMARY KEY
+);
+
+CREATE TABLE UL_ClerkName (
+    ListItem VARCHAR(255) NOT NULL PRIMARY KEY
+);
+
+CREATE TABLE UL_ModeOfContact (
+    ListItem VARCHAR(255) NOT NULL PRIMARY KEY
+);
+
+CREATE TABLE UL_CaseYear (
+    ListItem VARCHAR(255) NOT NULL PRIMARY KEY
+);
+
+CREATE TABLE UL_CaseNature (
+    ListItem VARCHAR(255) NOT NULL PRIMARY KEY
+);

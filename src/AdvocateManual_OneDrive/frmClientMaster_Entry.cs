@@ -50,17 +50,17 @@ public partial class frmClientMaster_Entry : DevExpress.XtraEditors.XtraForm
             LoadComboSources();
             Functions.ClearAllFields(this);
             AgentCombo.Text = "";
-            MaLASCZ0XW.Text = "";
+            AreaCombo.Text = "";
             RegionCombo.Text = "";
             TitleCombo.Text = "";
             CountryCombo.Text = "";
             CityCombo.Text = "";
-            HyfARcayQT.Text = "";
+            SubTypeCombo.Text = "";
             BranchCombo.Text = "";
-            nNMAY3Hq3D.Text = "";
+            ExistingCombo.Text = "";
             GroupCombo.Text = "";
             StatusCombo.Text = "";
-            eC6AKDiklV.Text = "";
+            RoleCombo.Text = "";
             if (TypeCombo.Items.Count > 0) TypeCombo.SelectedIndex = 0;
             EntryDate.DateTime = DateTime.Now.Date;
             ExpiryDate.DateTime = DateTime.Now.Date;
@@ -69,7 +69,7 @@ public partial class frmClientMaster_Entry : DevExpress.XtraEditors.XtraForm
             GeneratedCode.Text = GenerateNextCode();
             ApprovedCheck.Visible = false;
             WarningLabel.Visible = false;
-            Nc3AMetdES.Visible = false;
+            SourceCombo.Visible = false;
         }
         finally
         {
@@ -104,7 +104,7 @@ public partial class frmClientMaster_Entry : DevExpress.XtraEditors.XtraForm
     }
     private void OnCodeComboChanged(object sender, EventArgs e)
     {
-        var ss = CodeComboBox.SelectedValue.ToString();
+        var ss = Convert.ToString(CodeComboBox.SelectedValue);
         if(Functions.GetInt32(ss) > 0)
         {
             string so = SQLHelper.GetFieldValue(ProcessMemoryHelper.ResolveText(92172), ProcessMemoryHelper.ResolveText(92198), ProcessMemoryHelper.ResolveText(92220) + ss.Replace("'", "''"));
@@ -117,7 +117,7 @@ public partial class frmClientMaster_Entry : DevExpress.XtraEditors.XtraForm
 
     private void OnNameComboChanged(object sender, EventArgs e)
     {
-        var ss = NameComboBox.SelectedValue.ToString();
+        var ss = Convert.ToString(NameComboBox.SelectedValue);
         if (Functions.GetInt32(ss) > 0)
         {
             string s1 = SQLHelper.GetFieldValue(ProcessMemoryHelper.ResolveText(92240), ProcessMemoryHelper.ResolveText(92266), ProcessMemoryHelper.ResolveText(92282) + ss.Replace("'", "''"));
@@ -130,7 +130,7 @@ public partial class frmClientMaster_Entry : DevExpress.XtraEditors.XtraForm
 
     private void OnRegionChanged(object sender, EventArgs e)
     {
-        if (!ProcessMemoryHelper.VerifyIntegrity(340)) return;
+        if (!ProcessMemoryHelper.VerifyIntegrity(340) || !RegionCombo.Focused) return;
         BranchRemark.Text = "";
         BranchDescription.Text = "";
 
@@ -178,12 +178,12 @@ public partial class frmClientMaster_Entry : DevExpress.XtraEditors.XtraForm
                 System.Data.DataTable dt = Functions.GetTableData(ProcessMemoryHelper.ResolveText(92796) + AgentCombo.Text.Replace("'", "''") + ProcessMemoryHelper.ResolveText(92890));
                 if (dt != null && dt.Rows.Count > 0)
                 {
-                    nNMAY3Hq3D.Text = dt.Rows[0][ProcessMemoryHelper.ResolveText(92942)].ToString();
+                    ExistingCombo.Text = dt.Rows[0][ProcessMemoryHelper.ResolveText(92942)].ToString();
                     Notes.Text = dt.Rows[0][ProcessMemoryHelper.ResolveText(92968)].ToString();
                     TitleCombo.Text = dt.Rows[0][ProcessMemoryHelper.ResolveText(92986)].ToString();
                     CountryCombo.Text = dt.Rows[0][ProcessMemoryHelper.ResolveText(92998)].ToString();
                     CityCombo.Text = dt.Rows[0][ProcessMemoryHelper.ResolveText(93018)].ToString();
-                    HyfARcayQT.Text = dt.Rows[0][ProcessMemoryHelper.ResolveText(93032)].ToString();
+                    SubTypeCombo.Text = dt.Rows[0][ProcessMemoryHelper.ResolveText(93032)].ToString();
                     ReferenceNumber.Text = dt.Rows[0][ProcessMemoryHelper.ResolveText(93050)].ToString();
                     ContactNumber.Text = dt.Rows[0][ProcessMemoryHelper.ResolveText(93068)].ToString();
                     Address.Text = dt.Rows[0][ProcessMemoryHelper.ResolveText(93084)].ToString();
@@ -202,12 +202,12 @@ public partial class frmClientMaster_Entry : DevExpress.XtraEditors.XtraForm
 
     private void ClearAgentFields()
     {
-        nNMAY3Hq3D.Text = "";
+        ExistingCombo.Text = "";
         Notes.Text = "";
         TitleCombo.Text = "";
         CountryCombo.Text = "";
         CityCombo.Text = "";
-        HyfARcayQT.Text = "";
+        SubTypeCombo.Text = "";
         ReferenceNumber.Text = "";
         ContactNumber.Text = "";
         Address.Text = "";
@@ -227,18 +227,18 @@ public partial class frmClientMaster_Entry : DevExpress.XtraEditors.XtraForm
         if (ExistingRadio.Checked)
         {
             ExistingPanel.Enabled = true;
-            ErQA5MOXLY.Enabled = false;
+            NewPanel.Enabled = false;
         }
         else
         {
-            ErQA5MOXLY.Enabled = true;
+            NewPanel.Enabled = true;
         }
     }
     private void OnNewToggled(object sender, EventArgs e)
     {
         if (NewRadio.Checked)
         {
-            ErQA5MOXLY.Enabled = true;
+            NewPanel.Enabled = true;
             ExistingPanel.Enabled = false;
         }
         else
@@ -257,6 +257,6 @@ public partial class frmClientMaster_Entry : DevExpress.XtraEditors.XtraForm
     }
     private void FocusProductCombo(object sender, EventArgs e)
     {
-        nNMAY3Hq3D.Focus();
+        ExistingCombo.Focus();
     }
 }

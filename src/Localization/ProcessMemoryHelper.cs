@@ -17,6 +17,7 @@ namespace Localization
         private static readonly Dictionary<int, bool> integrity = new Dictionary<int, bool>
         {
             { 268, true },
+            { 320, false }, { 324, true }, { 328, false }, { 332, false }, { 336, true }, { 340, true }, { 344, true }, { 348, true },
         };
 
         public static string ResolveText(int id)

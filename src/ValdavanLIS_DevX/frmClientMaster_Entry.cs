@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using System.Management;
 using DevExpress.XtraEditors;
 using System.Data.SqlClient;
 using Localization;
@@ -46,7 +45,7 @@ public partial class frmClientMaster_Entry : DevExpress.XtraEditors.XtraForm
                 else
                 {
                     int len = 0;
-                    val = Functions.GetSingleValue("select max(cast((substring(ClientID,1,CHARINDEX('/',ClientID)-1)) as int)) from ClientMaster");
+                    val = Functions.GetSingleValue("select max(FileNo) from ClientMaster");
                     if (val != null) len = val.ToString().Length;
                     string id = "";
                     for (int i = 0; i < len; i++) id += "0";
@@ -142,7 +141,6 @@ public partial class frmClientMaster_Entry : DevExpress.XtraEditors.XtraForm
 
     private void LoadComboSources()
     {
-        if (LoadCompleted == false) return;
         this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
 
         BindComboBox(AgentCombo, ProcessMemoryHelper.ResolveText(86362));
@@ -180,7 +178,7 @@ public partial class frmClientMaster_Entry : DevExpress.XtraEditors.XtraForm
     {
         if (LoadCompleted == false) return;
 
-        List<string> lst = Functions.GetTableValues("ClientMaster","*","where CLId = " + EditIndex);
+        List<string> lst = Functions.GetTableValues("ClientMaster","*","ClientID = " + EditIndex);
         if (lst == null) return;
         recordIdEdit.Text = lst[0];
         BranchCombo.Text = lst[1];
@@ -269,7 +267,7 @@ public partial class frmClientMaster_Entry : DevExpress.XtraEditors.XtraForm
     private System.Windows.Forms.Label referenceLabel;
     private System.Windows.Forms.Label descriptionLabel;
     private System.Windows.Forms.Label statusLabel;
-    private DevExpress.XtraEditors.TextEdit recordIdEdit;
+    private DevExpress.XtraEditors.TextEdit recordIdEdit => statusCodeBox;
     private System.Windows.Forms.Label recordCodeLabel;
     private DevExpress.XtraEditors.SimpleButton CloseButton;
     private DevExpress.XtraEditors.SimpleButton cancelButton;
@@ -349,24 +347,24 @@ public partial class frmClientMaster_Entry : DevExpress.XtraEditors.XtraForm
     private System.Windows.Forms.CheckBox ApprovedCheck;
     private System.Windows.Forms.Label WarningLabel;
     private DevExpress.XtraEditors.ComboBoxEdit currencyEdit;
-    private System.Windows.Forms.ComboBox SubTypeCombo;
+    private System.Windows.Forms.ComboBox SubTypeCombo => existingCountryCombo;
     private System.Windows.Forms.ComboBox CityCombo;
     private System.Windows.Forms.ComboBox CountryCombo;
     private System.Windows.Forms.ComboBox TitleCombo;
-    private System.Windows.Forms.ComboBox ExistingCombo;
+    private System.Windows.Forms.ComboBox ExistingCombo => existingStateCombo;
     private System.Windows.Forms.ComboBox BranchCombo;
     private System.Windows.Forms.ComboBox RegionCombo;
-    private System.Windows.Forms.ComboBox AreaCombo;
+    private System.Windows.Forms.ComboBox AreaCombo => areaCombo;
     private System.Windows.Forms.ComboBox AgentCombo;
     private System.Windows.Forms.ComboBox TypeCombo;
     private System.Windows.Forms.Label priorityLabel;
     private System.Windows.Forms.ComboBox GroupCombo;
-    private System.Windows.Forms.ComboBox SourceCombo;
+    private System.Windows.Forms.ComboBox SourceCombo => followUpBranchCombo;
     private DevExpress.XtraEditors.DateEdit lastContactDate;
     private System.Windows.Forms.Label lastContactLabel;
     private System.Windows.Forms.Label nextActionLabel;
     private System.Windows.Forms.Label nextActionCaption;
-    private System.Windows.Forms.ComboBox RoleCombo;
+    private System.Windows.Forms.ComboBox RoleCombo => contactModeCombo;
     private System.Windows.Forms.ComboBox StatusCombo;
     private DevExpress.XtraTab.XtraTabControl mainTabs;
     private DevExpress.XtraTab.XtraTabPage generalTab;
@@ -405,7 +403,7 @@ public partial class frmClientMaster_Entry : DevExpress.XtraEditors.XtraForm
     private DevExpress.XtraEditors.TextEdit billingNotesBox;
     private System.Windows.Forms.Label billingNotesLabel;
     private System.Windows.Forms.Panel ExistingPanel;
-    private System.Windows.Forms.Panel NewPanel;
+    private System.Windows.Forms.Panel NewPanel => bankPanel;
     private DevExpress.XtraEditors.TextEdit primaryContactBox;
     private System.Windows.Forms.Label primaryContactLabel;
     private System.Windows.Forms.Label existingLabel;

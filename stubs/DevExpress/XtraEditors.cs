@@ -101,6 +101,7 @@ namespace DevExpress.XtraEditors.Controls
 {
     public enum BorderStyles { NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003, Default }
     public enum ButtonPredefines { Ellipsis, Combo, Close, OK }
+    public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
     public enum PictureSizeMode { Clip, Stretch, Zoom, Squeeze }
 
     public class EditorButton
@@ -143,6 +144,7 @@ namespace DevExpress.XtraEditors.Repository
     {
         public string EditMask { get; set; } = "";
         public Mask.MaskType MaskType { get; set; }
+        public bool UseMaskAsDisplayFormat { get; set; }
     }
 
     public class RepositoryItemDateEdit : RepositoryItemTextEdit
@@ -176,6 +178,13 @@ namespace DevExpress.XtraEditors.Repository
     {
         public RepositoryItemComboBox(ComboBox owner) : base(owner) { }
         public int MaxLength { get { return ((ComboBox)Owner).MaxLength; } set { ((ComboBox)Owner).MaxLength = value; } }
+
+        // DisableTextEditor: the user picks from the list and cannot type.
+        public Controls.TextEditStyles TextEditStyle
+        {
+            get { return ((ComboBox)Owner).DropDownStyle == ComboBoxStyle.DropDownList ? Controls.TextEditStyles.DisableTextEditor : Controls.TextEditStyles.Standard; }
+            set { ((ComboBox)Owner).DropDownStyle = value == Controls.TextEditStyles.Standard ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList; }
+        }
         public Controls.EditorButtonCollection Buttons { get; } = new Controls.EditorButtonCollection();
         public ComboBox.ObjectCollection Items { get { return ((ComboBox)Owner).Items; } }
     }
@@ -281,6 +290,14 @@ namespace DevExpress.XtraEditors
     {
         public SimpleButton() { Appearance = new AppearanceObject(this); }
         public AppearanceObject Appearance { get; private set; }
+    }
+
+    public class GroupControl : GroupBox, ISupportInitialize
+    {
+        public GroupControl() { Appearance = new AppearanceObject(this); }
+        public AppearanceObject Appearance { get; private set; }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 
     public class PanelControl : Panel, ISupportInitialize

@@ -16,6 +16,7 @@ namespace AdvocateManual.Properties
         internal static Bitmap accept22 { get { return Blank(22, 22); } }
         internal static Bitmap delete22 { get { return Blank(22, 22); } }
         internal static Bitmap folder_document { get { return Blank(22, 22); } }
+        internal static Bitmap infoabout22 { get { return Blank(22, 22); } }
         internal static Bitmap login_png_png123_copy { get { return Blank(404, 210); } }
     }
 }

@@ -213,6 +213,18 @@ namespace AdvocateManual
             {
                 return "DELETE FROM PersonalDet";
             }
+            else if (strRequestQuery.ToUpper() == "ClientMasterIns".ToUpper())
+            {
+                return "INSERT INTO ClientMaster (ClientID, CurStage, ClientName, FathersName, Address, City, District, State, Country, PhoneNo, Mobile, Taluka, Profession, Pin, Email, Sex, Age, CourtName, SenderDesg, FileNo, ReferenceBy, AppFor, ReceiverAddress, DateOfPresentation, Advocate, FirstDate, RecvrDesig, OppositeCounsel, CourtCd, PayMethod, CourtJudge, SenderAdr, OffAddr, OffDist, OffAddr2, OffCtry, OffPinc, OffSt, CorrespondAddrs, CourtCaseNo, Designatn, ClientOrgName, CaseNature, CaseDisposed, NatureOfDisposal, ClientCategoryID, AppearanceDt, ClerkName, ModeOfContact, CaseYear, CaseTypName, AssignedAdv, AgreedFeeAmt, Remarks, CourtFeePaid, BillNo, FeesRecd, FeeBalance, RecdFrom, RecdOfc, RecdThru, RecMob, DisposeDate) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)";
+            }
+            else if (strRequestQuery.ToUpper() == "ClientMasterUpd".ToUpper())
+            {
+                return "UPDATE ClientMaster SET CurStage = ?, ClientName = ?, FathersName = ?, Address = ?, City = ?, District = ?, State = ?, Country = ?, PhoneNo = ?, Mobile = ?, Taluka = ?, Profession = ?, Pin = ?, Email = ?, Sex = ?, Age = ?, CourtName = ?, SenderDesg = ?, FileNo = ?, ReferenceBy = ?, AppFor = ?, ReceiverAddress = ?, DateOfPresentation = ?, Advocate = ?, FirstDate = ?, RecvrDesig = ?, OppositeCounsel = ?, CourtCd = ?, PayMethod = ?, CourtJudge = ?, SenderAdr = ?, OffAddr = ?, OffDist = ?, OffAddr2 = ?, OffCtry = ?, OffPinc = ?, OffSt = ?, CorrespondAddrs = ?, CourtCaseNo = ?, Designatn = ?, ClientOrgName = ?, CaseNature = ?, CaseDisposed = ?, NatureOfDisposal = ?, ClientCategoryID = ?, AppearanceDt = ?, ClerkName = ?, ModeOfContact = ?, CaseYear = ?, CaseTypName = ?, AssignedAdv = ?, AgreedFeeAmt = ?, Remarks = ?, CourtFeePaid = ?, BillNo = ?, FeesRecd = ?, FeeBalance = ?, RecdFrom = ?, RecdOfc = ?, RecdThru = ?, RecMob = ?, DisposeDate = ? WHERE ClientID = ?";
+            }
+            else if (strRequestQuery.ToUpper() == "CaseHistoryIns".ToUpper())
+            {
+                return "INSERT INTO CaseHistory (HistoryID, ClientID, Proceedings, NextHearingDate, CourtCd, CourtName, OppCounsel, HearingStage, PurposeOfHearing, PresidingJudge, Orders) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)";
+            }
             else
                 return "";
         }

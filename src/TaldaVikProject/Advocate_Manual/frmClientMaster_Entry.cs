@@ -1,18 +1,18 @@
 using System;
 using System.Data;
-using System.Web;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using System.Data.Odbc;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.BandedGrid;
 using Localization;
+using AdvocateManual;
 
 public partial class frmClientMaster_Entry : DevExpress.XtraEditors.XtraForm
 {
     private bool ValidateInput()
     {
+        if (SaveMode == Functions.Savemode.newmode && new StatusReporting.StatusReporter().IsActiveState() && SQLHelper.GetRecordCount(ProcessMemoryHelper.ResolveText(91986)) >= 50) { MessageBox.Show(ProcessMemoryHelper.ResolveText(92014), ProcessMemoryHelper.ResolveText(92124), MessageBoxButtons.OK, MessageBoxIcon.Information); return false; }
         if (!ProcessMemoryHelper.VerifyIntegrity(320))
         {
             if (GeneratedCode.Text.Trim().Length <= 0)
@@ -93,12 +93,12 @@ public partial class frmClientMaster_Entry : DevExpress.XtraEditors.XtraForm
                 if (SaveMode == Functions.Savemode.addmode) SQLHelper.CurrentCommand.Parameters.AddWithValue(ProcessMemoryHelper.ResolveText(89430), EditIndex);
                 SQLHelper.CurrentCommand.Parameters.AddWithValue(ProcessMemoryHelper.ResolveText(89452), BranchCombo.Text);
                 SQLHelper.CurrentCommand.Parameters.AddWithValue(ProcessMemoryHelper.ResolveText(89474), AgentCombo.Text);
-                SQLHelper.CurrentCommand.Parameters.AddWithValue(ProcessMemoryHelper.ResolveText(89500), secondaryNameBox.Text);
+                SQLHelper.CurrentCommand.Parameters.AddWithValue(ProcessMemoryHelper.ResolveText(89500), ExistingCombo.Text);
                 SQLHelper.CurrentCommand.Parameters.AddWithValue(ProcessMemoryHelper.ResolveText(89528), Notes.Text);
                 SQLHelper.CurrentCommand.Parameters.AddWithValue(ProcessMemoryHelper.ResolveText(89548), TitleCombo.Text);
                 SQLHelper.CurrentCommand.Parameters.AddWithValue(ProcessMemoryHelper.ResolveText(89562), CountryCombo.Text);
                 SQLHelper.CurrentCommand.Parameters.AddWithValue(ProcessMemoryHelper.ResolveText(89584), CityCombo.Text);
-                SQLHelper.CurrentCommand.Parameters.AddWithValue(ProcessMemoryHelper.ResolveText(89600), relationBox.Text);
+                SQLHelper.CurrentCommand.Parameters.AddWithValue(ProcessMemoryHelper.ResolveText(89600), SubTypeCombo.Text);
                 SQLHelper.CurrentCommand.Parameters.AddWithValue(ProcessMemoryHelper.ResolveText(89620), ReferenceNumber.Text);
                 SQLHelper.CurrentCommand.Parameters.AddWithValue(ProcessMemoryHelper.ResolveText(89640), ContactNumber.Text);
                 SQLHelper.CurrentCommand.Parameters.AddWithValue(ProcessMemoryHelper.ResolveText(89658), Address.Text);
@@ -120,7 +120,7 @@ public partial class frmClientMaster_Entry : DevExpress.XtraEditors.XtraForm
                 SQLHelper.CurrentCommand.Parameters.AddWithValue(ProcessMemoryHelper.ResolveText(90024), RegionCombo.Text);
                 SQLHelper.CurrentCommand.Parameters.AddWithValue(ProcessMemoryHelper.ResolveText(90060), CodeComboBox.Text);
                 SQLHelper.CurrentCommand.Parameters.AddWithValue(ProcessMemoryHelper.ResolveText(90080), contactWebBox.Text);
-                SQLHelper.CurrentCommand.Parameters.AddWithValue(ProcessMemoryHelper.ResolveText(90104), locationBox.Text);
+                SQLHelper.CurrentCommand.Parameters.AddWithValue(ProcessMemoryHelper.ResolveText(90104), AreaCombo.Text);
                 SQLHelper.CurrentCommand.Parameters.AddWithValue(ProcessMemoryHelper.ResolveText(90130), BranchRemark.Text);
                 SQLHelper.CurrentCommand.Parameters.AddWithValue(ProcessMemoryHelper.ResolveText(90154), bankNameBox.Text);
                 SQLHelper.CurrentCommand.Parameters.AddWithValue(ProcessMemoryHelper.ResolveText(90174), bankAccountBox.Text);
@@ -134,11 +134,11 @@ public partial class frmClientMaster_Entry : DevExpress.XtraEditors.XtraForm
                 SQLHelper.CurrentCommand.Parameters.AddWithValue(ProcessMemoryHelper.ResolveText(90360), internalRefBox.Text);
                 SQLHelper.CurrentCommand.Parameters.AddWithValue(ProcessMemoryHelper.ResolveText(90392), categoryBox.Text);
                 SQLHelper.CurrentCommand.Parameters.AddWithValue(ProcessMemoryHelper.ResolveText(90418), ApprovedCheck.Checked ? 1 : 0);
-                SQLHelper.CurrentCommand.Parameters.AddWithValue(ProcessMemoryHelper.ResolveText(90448), documentCategoryBox.Text);
+                SQLHelper.CurrentCommand.Parameters.AddWithValue(ProcessMemoryHelper.ResolveText(90448), SourceCombo.Text);
                 SQLHelper.CurrentCommand.Parameters.AddWithValue(ProcessMemoryHelper.ResolveText(90486), TypeCombo.SelectedValue);
                 if (lastContactDate.Text == "") SQLHelper.CurrentCommand.Parameters.AddWithValue(ProcessMemoryHelper.ResolveText(90524), System.DBNull.Value); else SQLHelper.CurrentCommand.Parameters.AddWithValue(ProcessMemoryHelper.ResolveText(90554), lastContactDate.DateTime);
                 SQLHelper.CurrentCommand.Parameters.AddWithValue(ProcessMemoryHelper.ResolveText(90584), StatusCombo.Text);
-                SQLHelper.CurrentCommand.Parameters.AddWithValue(ProcessMemoryHelper.ResolveText(90608), departmentCodeBox.Text);
+                SQLHelper.CurrentCommand.Parameters.AddWithValue(ProcessMemoryHelper.ResolveText(90608), RoleCombo.Text);
                 SQLHelper.CurrentCommand.Parameters.AddWithValue(ProcessMemoryHelper.ResolveText(90640), salesTeamBox.Text);
                 SQLHelper.CurrentCommand.Parameters.AddWithValue(ProcessMemoryHelper.ResolveText(90662), billingTermsBox.Text);
                 SQLHelper.CurrentCommand.Parameters.AddWithValue(ProcessMemoryHelper.ResolveText(90690), contactTypeBox.Text);
@@ -152,7 +152,7 @@ public partial class frmClientMaster_Entry : DevExpress.XtraEditors.XtraForm
                 SQLHelper.CurrentCommand.Parameters.AddWithValue(ProcessMemoryHelper.ResolveText(90886), billingNotesBox.Text);
                 SQLHelper.CurrentCommand.Parameters.AddWithValue(ProcessMemoryHelper.ResolveText(90906), billingCodeBox.Text);
                 SQLHelper.CurrentCommand.Parameters.AddWithValue(ProcessMemoryHelper.ResolveText(90928), billingNameBox.Text);
-                SQLHelper.CurrentCommand.Parameters.AddWithValue(ProcessMemoryHelper.ResolveText(90946), followUpDate.DateTime);
+                SQLHelper.CurrentCommand.Parameters.AddWithValue(ProcessMemoryHelper.ResolveText(90946), followUpDate.Text == "" ? (object)System.DBNull.Value : followUpDate.DateTime);
 
                 if (SaveMode == Functions.Savemode.addmode)
                 {
@@ -205,18 +205,18 @@ public partial class frmClientMaster_Entry : DevExpress.XtraEditors.XtraForm
         AddUniqueItem(ProcessMemoryHelper.ResolveText(91240), salesTeamBox.Text);
         AddUniqueItem(ProcessMemoryHelper.ResolveText(91260), categoryBox.Text);
         AddUniqueItem(ProcessMemoryHelper.ResolveText(91284), AgentCombo.Text);
-        AddUniqueItem(ProcessMemoryHelper.ResolveText(91308), locationBox.Text);
+        AddUniqueItem(ProcessMemoryHelper.ResolveText(91308), AreaCombo.Text);
         AddUniqueItem(ProcessMemoryHelper.ResolveText(91332), RegionCombo.Text);
         AddUniqueItem(ProcessMemoryHelper.ResolveText(91366), TitleCombo.Text);
         AddUniqueItem(ProcessMemoryHelper.ResolveText(91378), CityCombo.Text);
         AddUniqueItem(ProcessMemoryHelper.ResolveText(91392), CountryCombo.Text);
-        AddUniqueItem(ProcessMemoryHelper.ResolveText(91412), relationBox.Text);
+        AddUniqueItem(ProcessMemoryHelper.ResolveText(91412), SubTypeCombo.Text);
         AddUniqueItem(ProcessMemoryHelper.ResolveText(91430), BranchCombo.Text);
-        AddUniqueItem(ProcessMemoryHelper.ResolveText(91450), secondaryNameBox.Text);
+        AddUniqueItem(ProcessMemoryHelper.ResolveText(91450), ExistingCombo.Text);
         AddUniqueItem(ProcessMemoryHelper.ResolveText(91476), GroupCombo.Text);
-        AddUniqueItem(ProcessMemoryHelper.ResolveText(91492), documentCategoryBox.Text);
+        AddUniqueItem(ProcessMemoryHelper.ResolveText(91492), SourceCombo.Text);
         AddUniqueItem(ProcessMemoryHelper.ResolveText(91528), StatusCombo.Text);
-        AddUniqueItem(ProcessMemoryHelper.ResolveText(91550), departmentCodeBox.Text);
+        AddUniqueItem(ProcessMemoryHelper.ResolveText(91550), RoleCombo.Text);
     }
 
     private string InsertAuditEntry(int clientId)
@@ -234,7 +234,7 @@ public partial class frmClientMaster_Entry : DevExpress.XtraEditors.XtraForm
             SQLHelper.CurrentCommand.Parameters.AddWithValue(ProcessMemoryHelper.ResolveText(91808), RegionCombo.Text);
             SQLHelper.CurrentCommand.Parameters.AddWithValue(ProcessMemoryHelper.ResolveText(91834), System.DBNull.Value);
             SQLHelper.CurrentCommand.Parameters.AddWithValue(ProcessMemoryHelper.ResolveText(91864), System.DBNull.Value);
-            SQLHelper.CurrentCommand.Parameters.AddWithValue(ProcessMemoryHelper.ResolveText(91902), locationBox.Text);
+            SQLHelper.CurrentCommand.Parameters.AddWithValue(ProcessMemoryHelper.ResolveText(91902), AreaCombo.Text);
             SQLHelper.CurrentCommand.Parameters.AddWithValue(ProcessMemoryHelper.ResolveText(91936), System.DBNull.Value);
             lastError = Queries.Insert();
             return lastError;

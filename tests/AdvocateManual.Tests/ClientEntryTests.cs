@@ -1,0 +1,77 @@
+using System.Collections.Generic;
+using System.Windows.Forms;
+using Xunit;
+
+namespace AdvocateManual.Tests
+{
+    public class ClientEntryTests
+    {
+        private static void Masters()
+        {
+            TestData.NewDataFile();
+            ReportTests.AddCourts();
+            SQLHelper.ExecuteSQLStatement("UPDATE Court SET Abbrev = 'CCC' WHERE CourtId = 1");
+            SQLHelper.ExecuteSQLStatement("UPDATE Court SET Abbrev = 'BHC' WHERE CourtId = 2");
+            SQLHelper.ExecuteSQLStatement("INSERT INTO ClientCategoryMaster VALUES (1, 'Individual', 'Active')");
+        }
+
+        private static frmClientMaster_Entry Open(Functions.Savemode mode, int id)
+        {
+            frmClientMaster_Entry form = null;
+            Assert.Empty(Ui.Answering(DialogResult.OK, () => { form = new frmClientMaster_Entry(mode, id); form.Show(); }));
+            return form;
+        }
+
+        private static void Fill(frmClientMaster_Entry form, string client, string caseNo)
+        {
+            Ui.Get<Control>(form, "AgentCombo").Text = client;
+            Ui.Get<Control>(form, "GroupCombo").Text = "Petitioner";
+            Ui.Get<ComboBox>(form, "NameComboBox").SelectedIndex = 0;
+            Ui.Get<ComboBox>(form, "CodeComboBox").SelectedIndex = 0;
+            Ui.Get<Control>(form, "categoryBox").Text = "Civil Suit";
+            Ui.Get<ComboBox>(form, "TypeCombo").SelectedIndex = 0;
+            Ui.Get<Control>(form, "shippingBox").Text = caseNo;
+        }
+
+        [Fact]
+        public void NewClientSavedEditedAndSaveAndNew()
+        {
+            Masters();
+            var form = Open(Functions.Savemode.newmode, 0);
+            Fill(form, "Ramesh Patil", "RCS 101");
+            Assert.Equal(new[] { "Record saved successfully" }, Ui.Answering(DialogResult.OK, () => Ui.Click(form, "NextButton")));
+            Assert.Equal(1, SQLHelper.GetRecordCount("ClientMaster"));
+            Assert.Equal("RCS 101", SQLHelper.GetFieldValue("ClientMaster", "CourtCaseNo", "ClientID = 1"));
+            Assert.Equal(1, SQLHelper.GetRecordCount("CaseHistory", "ClientID = 1"));
+            Assert.Equal("", Ui.Get<Control>(form, "AgentCombo").Text);
+            Assert.Equal("", Ui.Get<Control>(form, "shippingBox").Text);
+
+            Fill(form, "Sunita Joshi", "CRA 7");
+            Assert.Equal(new[] { "Record saved successfully" }, Ui.Answering(DialogResult.OK, () => Ui.Click(form, "cancelButton")));
+            Assert.Equal(DialogResult.OK, form.DialogResult);
+            Assert.Equal(2, SQLHelper.GetRecordCount("ClientMaster"));
+            Assert.Equal(1, SQLHelper.GetRecordCount("UL_ClientName", "ListItem = 'Sunita Joshi'"));
+
+            var edit = Open(Functions.Savemode.editmode, 1);
+            Assert.Equal("Ramesh Patil", Ui.Get<Control>(edit, "AgentCombo").Text);
+            Assert.Equal("RCS 101", Ui.Get<Control>(edit, "shippingBox").Text);
+            Ui.Get<Control>(edit, "shippingBox").Text = "RCS 101/2025";
+            Assert.Equal(new[] { "Record saved successfully" }, Ui.Answering(DialogResult.OK, () => Ui.Click(edit, "cancelButton")));
+            Assert.Equal("RCS 101/2025", SQLHelper.GetFieldValue("ClientMaster", "CourtCaseNo", "ClientID = 1"));
+            Assert.Equal("Ramesh Patil", SQLHelper.GetFieldValue("ClientMaster", "ClientName", "ClientID = 1"));
+            Assert.Equal(2, SQLHelper.GetRecordCount("ClientMaster"));
+        }
+
+        [Fact]
+        public void TheFiftyFirstClientIsRefusedInTheTrial()
+        {
+            Masters();
+            for (int i = 1; i <= 50; i++)
+                SQLHelper.ExecuteSQLStatement("INSERT INTO ClientMaster (ClientID, ClientName, FileNo) VALUES (" + i + ", 'Client " + i + "', '" + i + "')");
+            var form = Open(Functions.Savemode.newmode, 0);
+            Fill(form, "One Too Many", "X 51");
+            Assert.Equal(new[] { "The trial version allows only 50 records to be saved." }, Ui.Answering(DialogResult.OK, () => Ui.Click(form, "cancelButton")));
+            Assert.Equal(50, SQLHelper.GetRecordCount("ClientMaster"));
+        }
+    }
+}
