@@ -168,6 +168,24 @@ public static class Functions
         combo.SelectedIndex = defaultText != "" && table.Rows.Count > 0 ? 0 : -1;
     }
 
+    // The caption of a message box that shows a data file error; the part of the text of every key or
+    // constraint error of the data file; the message shown for it.
+    public const string ComErrorMSG = "Error";
+    public const string _Ikeys = "constraint failed:";
+    public const string DuplKeysMSG = "This entry already exists or a required value is empty.";
+
+    // Offers the distinct values a column already holds as a combo's list; the text stays free to type.
+    public static void Fill_Combo_Distict(ComboBox combo, string tableName, string fieldName)
+    {
+        DataTable table = GetTableData("SELECT DISTINCT " + fieldName + " FROM " + tableName + " WHERE " + fieldName + " IS NOT NULL ORDER BY " + fieldName);
+        combo.Items.Clear();
+        if (table == null)
+            return;
+        foreach (DataRow row in table.Rows)
+            if (row[0].ToString().Trim() != "")
+                combo.Items.Add(row[0].ToString());
+    }
+
     public static DataTable GetTableData(string sql)
     {
         return SQLHelper.FetchDataTable(sql);
@@ -226,14 +244,21 @@ public static class Functions
         return int.TryParse(value, out result) ? result : 0;
     }
 
-    // The text of a message code ("1" saved, "2" updated, "3" deleted); any other text is the message itself.
+    // The text of a message code ("1"/"DataInserted" saved, "2"/"DataUpdated" updated, "3"/"DataDeleted"
+    // deleted); any other text is the message itself.
     public static string Message(string code)
     {
         switch (code)
         {
-            case "1": return "Record saved successfully.";
-            case "2": return "Record updated successfully.";
-            case "3": return "Record deleted successfully.";
+            case "1":
+            case "DataInserted":
+                return "Record saved successfully.";
+            case "2":
+            case "DataUpdated":
+                return "Record updated successfully.";
+            case "3":
+            case "DataDeleted":
+                return "Record deleted successfully.";
             default: return code;
         }
     }

@@ -323,3 +323,21 @@ CREATE TABLE UL_CaseYear (
 CREATE TABLE UL_CaseNature (
     ListItem VARCHAR(255) NOT NULL PRIMARY KEY
 );
+
+-- The library's books (frmLibraryMaster; LibraryEntities names the table and its columns). Count is a reserved
+-- word in Access SQL, so it is written [Count] wherever SQL names it.
+CREATE TABLE LibraryBooks (
+    LibraryBookID INT PRIMARY KEY,
+    BillDate DATETIME,
+    YearPublication VARCHAR(50),
+    Subject VARCHAR(100),
+    BookPlace VARCHAR(255),
+    [Count] INT,
+    Price DOUBLE,
+    Publisher VARCHAR(100),
+    BookAuthor VARCHAR(100),
+    Pages VARCHAR(50),
+    ReferenceMode VARCHAR(100),
+    Category VARCHAR(100),
+    BookTitle VARCHAR(255)
+);

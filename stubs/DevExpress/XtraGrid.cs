@@ -11,6 +11,11 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 
+namespace DevExpress.Data
+{
+    public enum SummaryItemType { None, Sum, Min, Max, Count, Average, Custom }
+}
+
 namespace DevExpress.XtraGrid
 {
     public class GridControl : DataGridView
@@ -97,6 +102,13 @@ namespace DevExpress.XtraGrid.Views.Base
 
 namespace DevExpress.XtraGrid.Columns
 {
+    /// <summary>A column's footer summary (the view computes it with GetColumnSummary).</summary>
+    public class GridSummaryItem
+    {
+        public DevExpress.Data.SummaryItemType SummaryType { get; set; }
+        public string DisplayFormat { get; set; } = "{0}";
+    }
+
     public class OptionsColumn
     {
         private readonly GridColumn column;
@@ -113,6 +125,7 @@ namespace DevExpress.XtraGrid.Columns
         public GridColumn() { Column.SortMode = DataGridViewColumnSortMode.Automatic; OptionsColumn = new OptionsColumn(this); }
 
         public OptionsColumn OptionsColumn { get; private set; }
+        public GridSummaryItem SummaryItem { get; } = new GridSummaryItem();
 
         internal GridColumn(bool checkBox) : this()
         {
@@ -199,6 +212,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         private readonly GridView view;
         internal GridOptionsView(GridView view) { this.view = view; }
         public bool ShowAutoFilterRow { get; set; }
+        public bool ColumnAutoWidth { get; set; } = true;
+        public bool ShowFooter { get; set; }
         public Views.Base.ShowFilterPanelMode ShowFilterPanelMode { get; set; }
         public bool ShowChildrenInGroupPanel { get; set; }
         public bool ShowGroupPanel { get; set; } = true;

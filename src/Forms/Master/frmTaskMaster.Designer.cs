@@ -239,7 +239,7 @@ public partial class frmTaskMaster : DevExpress.XtraEditors.XtraForm {
         this.lvl_CId.Name = "lvl_CId";
         this.lvl_CId.Size = new System.Drawing.Size(62, 13);
         this.lvl_CId.TabIndex = 232;
-        this.lvl_CId.Text = "Client Name";
+        this.lvl_CId.Text = "Task";
         this.lbl_SlNo.AutoSize = true;
         this.lbl_SlNo.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.lbl_SlNo.Location = new System.Drawing.Point(260, 16);

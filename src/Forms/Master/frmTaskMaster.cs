@@ -5,8 +5,7 @@ using System.Collections.Generic;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;
-using DevExpress.XtraBars;
-using DevExpress.Skins;
+using AdvocateManual;
 using Microsoft.Win32;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -40,9 +39,9 @@ public partial class frmTaskMaster : DevExpress.XtraEditors.XtraForm
     {
         if (gv_Notes.FocusedRowHandle >= 0)
         {
-            List<string> strList = Functions.GetTableValues("Task,duration,priority,taskdate,filledby,status,id,CategoryType, IsNotification , TransNo", "TaskMaster", "Id=" + intSelectedItem);
-            txt_id.Text = strList[0];
-            txt_Cid.Text = strList[1];
+            List<string> strList = Functions.GetTableValues("TaskMaster", "Task,duration,priority,taskdate,filledby,status,id,CategoryType, IsNotification , TransNo", "Id=" + intSelectedItem);
+            txt_Cid.Text = strList[0];
+            txt_id.Text = strList[1];
             cbo_pid.Text = strList[2];
             DTP_date.Text = strList[3];
             txt_Bno.Text = strList[4];
@@ -70,7 +69,7 @@ public partial class frmTaskMaster : DevExpress.XtraEditors.XtraForm
     }
     private void btn_Exit_Click(object sender, EventArgs e)
     {
-        if (btn_Exit.Text.ToUpper() == LigalDatabase.Properties.Resources.btnexit)
+        if (btn_Exit.Text.Replace("&", "").ToUpper() == LigalDatabase.Properties.Resources.btnexit)
         {
             this.Close();
         }
@@ -140,8 +139,8 @@ public partial class frmTaskMaster : DevExpress.XtraEditors.XtraForm
             Queries.TableName =LigalDatabase.Properties.Resources.tblTaskname;
             SQLHelper.CurrentCommand = new OleDbCommand();
             SQLHelper.CurrentCommand.Parameters.Clear();
-            SQLHelper.CurrentCommand.Parameters.AddWithValue("task", txt_id.Text);
-            SQLHelper.CurrentCommand.Parameters.AddWithValue("duration", txt_Cid.Text);
+            SQLHelper.CurrentCommand.Parameters.AddWithValue("task", txt_Cid.Text);
+            SQLHelper.CurrentCommand.Parameters.AddWithValue("duration", txt_id.Text);
             SQLHelper.CurrentCommand.Parameters.AddWithValue("priority", cbo_pid.Text);
             SQLHelper.CurrentCommand.Parameters.AddWithValue("taskdate", DTP_date.DateTime.ToString("dd/MM/yyyy"));
             SQLHelper.CurrentCommand.Parameters.AddWithValue("filledby", txt_Bno.Text);
@@ -153,8 +152,8 @@ public partial class frmTaskMaster : DevExpress.XtraEditors.XtraForm
 
             if (intSaveMode == Convert.ToInt16(Functions.Savemode.newmode))
             {
-                int Intid = Convert.ToInt32(Functions.GetMaxId("max(id)", "TaskMaster"));
-                SQLHelper.CurrentCommand.Parameters["@id"].Value = Intid;
+                int Intid = Convert.ToInt32(Functions.GetMaxId("TaskMaster", "id"));
+                SQLHelper.CurrentCommand.Parameters["id"].Value = Intid;
                 strQuery = Queries.Insert();
                 if (strQuery != "")
                 {
@@ -169,6 +168,7 @@ public partial class frmTaskMaster : DevExpress.XtraEditors.XtraForm
             }
             else if (intSaveMode == Convert.ToInt16(Functions.Savemode.editmode))
             {
+                SQLHelper.CurrentCommand.Parameters.AddWithValue("Old_id", intSelectedItem);
                 strQuery = Queries.Update();
                 if (strQuery != "")
                 {

@@ -14,8 +14,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraGrid.Views.Layout;
+using AdvocateManual;
 
 public class frmLibraryMaster : XtraForm
 {
@@ -489,7 +488,7 @@ public class frmLibraryMaster : XtraForm
         if (gridView1.FocusedRowHandle >= 0)
         {
             List<string> d = Functions.GetTableValues(LibraryEntities.LibraryBooks,
-                                                      LibraryEntities.LibraryBookID + "," + LibraryEntities.BillDate + "," + LibraryEntities.YearPublication + "," + LibraryEntities.BookPlace + "," + LibraryEntities.Count + "," + LibraryEntities.Price + "," + LibraryEntities.Publisher + "," + LibraryEntities.BookAuthor + "," + LibraryEntities.Pages + "," + LibraryEntities.ReferenceMode + "," + LibraryEntities.Category + "," + LibraryEntities.BookTitle + "," + LibraryEntities.Subject,
+                                                      LibraryEntities.LibraryBookID + "," + LibraryEntities.BillDate + "," + LibraryEntities.YearPublication + "," + LibraryEntities.BookPlace + ",[" + LibraryEntities.Count + "]," + LibraryEntities.Price + "," + LibraryEntities.Publisher + "," + LibraryEntities.BookAuthor + "," + LibraryEntities.Pages + "," + LibraryEntities.ReferenceMode + "," + LibraryEntities.Category + "," + LibraryEntities.BookTitle + "," + LibraryEntities.Subject,
                                                       "LibraryBookID=" + _iPKID);
             this._iPKID = Int32.Parse(d[0]);
             this.txt_yearEdition.Text = d[1];
@@ -772,7 +771,7 @@ public class frmLibraryMaster : XtraForm
     // Exit page
     private void btn_Exit_Click(object sender, EventArgs e)
     {
-        if (btn_Exit.Text.ToUpper() == "&Exit".ToUpper())
+        if (btn_Exit.Text.Replace("&", "").ToUpper() == "EXIT")
         {
             this.Close();
             return;

@@ -225,6 +225,41 @@ namespace AdvocateManual
             {
                 return "INSERT INTO CaseHistory (HistoryID, ClientID, Proceedings, NextHearingDate, CourtCd, CourtName, OppCounsel, HearingStage, PurposeOfHearing, PresidingJudge, Orders) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)";
             }
+            else if (strRequestQuery.ToUpper() == "TaskMasterIns".ToUpper())
+            {
+                return "INSERT INTO TaskMaster (Task, duration, priority, taskdate, filledby, status, id, CategoryType, IsNotification, TransNo) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?)";
+            }
+            else if (strRequestQuery.ToUpper() == "TaskMasterUpd".ToUpper())
+            {
+                return "UPDATE TaskMaster SET Task = ?, duration = ?, priority = ?, taskdate = ?, filledby = ?, status = ?, id = ?, CategoryType = ?, IsNotification = ?, TransNo = ? WHERE id = ?";
+            }
+            else if (strRequestQuery.ToUpper() == "TaskMasterDel".ToUpper())
+            {
+                return "DELETE FROM TaskMaster WHERE id = ?";
+            }
+            else if (strRequestQuery.ToUpper() == "LibraryBooksIns".ToUpper())
+            {
+                return "INSERT INTO LibraryBooks (LibraryBookID, BillDate, YearPublication, Subject, BookPlace, [Count], Price, Publisher, BookAuthor, Pages, ReferenceMode, Category, BookTitle) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)";
+            }
+            else if (strRequestQuery.ToUpper() == "LibraryBooksUpd".ToUpper())
+            {
+                return "UPDATE LibraryBooks SET BillDate = ?, YearPublication = ?, Subject = ?, BookPlace = ?, [Count] = ?, Price = ?, Publisher = ?, BookAuthor = ?, Pages = ?, ReferenceMode = ?, Category = ?, BookTitle = ? WHERE LibraryBookID = ?";
+            }
+            else if (strRequestQuery.ToUpper() == "LibraryBooksDel".ToUpper())
+            {
+                return "DELETE FROM LibraryBooks WHERE LibraryBookID = ?";
+            }
+            else
+                return "";
+        }
+
+        // The query of a master form's grid.
+        public static string FillGridProcedures(string tableName)
+        {
+            if (tableName.ToUpper() == "LibraryBooks".ToUpper())
+            {
+                return "SELECT LibraryBookID, BillDate, YearPublication, BookPlace, [Count], Price, Publisher, BookAuthor, Pages, ReferenceMode, Category, BookTitle, Subject FROM LibraryBooks ORDER BY LibraryBookID";
+            }
             else
                 return "";
         }
