@@ -120,20 +120,24 @@ public static class Functions
     }
 
     // Sets a master form's buttons after the action whose button caption is given: while a record is
-    // new or edited only Save and Cancel serve; after Save, Delete or Cancel the others serve again
-    // and the Cancel button becomes Exit.
+    // new or edited (New/Add, Edit/Modify) only Save and Cancel serve; after Save, Delete or Cancel the
+    // others serve again and the Cancel button takes back its own caption (Exit or Close; Exit when it
+    // had none).
     public static void SetControls(Control panel, string caption)
     {
         string action = caption.Replace("&", "").Trim().ToUpper();
-        bool editing = action == "NEW" || action == "EDIT";
+        bool editing = action == "NEW" || action == "EDIT" || action == "ADD" || action == "MODIFY";
         foreach (Control control in panel.Controls)
         {
             if (!(control is ButtonBase))
                 continue;
-            switch (control.Text.Replace("&", "").Trim().ToUpper())
+            string text = control.Text.Replace("&", "").Trim().ToUpper();
+            switch (text)
             {
                 case "NEW":
                 case "EDIT":
+                case "ADD":
+                case "MODIFY":
                 case "DELETE":
                     control.Enabled = !editing;
                     break;
@@ -142,7 +146,10 @@ public static class Functions
                     break;
                 case "CANCEL":
                 case "EXIT":
-                    control.Text = editing ? "&Cancel" : "Exit";
+                case "CLOSE":
+                    if (control.Tag == null && text != "CANCEL")
+                        control.Tag = control.Text.Replace("&", "");
+                    control.Text = editing ? "&Cancel" : (string)control.Tag ?? "Exit";
                     break;
             }
         }
@@ -186,6 +193,25 @@ public static class Functions
                 combo.Items.Add(row[0].ToString());
     }
 
+    // Binds a combo to a query: its first column (as text) is the value, its second the text shown; the
+    // first row is chosen.
+    public static void Fill_Special_Combo(ComboBox combo, string sql)
+    {
+        DataTable source = GetTableData(sql) ?? new DataTable();
+        DataTable table = new DataTable();
+        table.Columns.Add("Value", typeof(string));
+        table.Columns.Add("Text", typeof(string));
+        if (source.Columns.Count >= 2)
+            foreach (DataRow row in source.Rows)
+                table.Rows.Add(Convert.ToString(row[0]), Convert.ToString(row[1]));
+        combo.DataSource = null;
+        combo.Sorted = false;
+        combo.ValueMember = "Value";
+        combo.DisplayMember = "Text";
+        combo.DataSource = table;
+        combo.SelectedIndex = table.Rows.Count > 0 ? 0 : -1;
+    }
+
     public static DataTable GetTableData(string sql)
     {
         return SQLHelper.FetchDataTable(sql);
@@ -225,6 +251,13 @@ public static class Functions
         SQLHelper.ExecuteSQLStatement("INSERT INTO UL_" + listName + " (ListItem) VALUES ('" + value + "')");
     }
 
+    // A number typed or read back; 0 for anything that is not one (an empty text, an error message).
+    public static float GetFloat(string value)
+    {
+        float result;
+        return float.TryParse(value, System.Globalization.NumberStyles.Float | System.Globalization.NumberStyles.AllowThousands, null, out result) ? result : 0;
+    }
+
     public static short GetInt16(string value)
     {
         short result;
@@ -252,12 +285,15 @@ public static class Functions
         {
             case "1":
             case "DataInserted":
+            case "SaveNew":
                 return "Record saved successfully.";
             case "2":
             case "DataUpdated":
+            case "Modified":
                 return "Record updated successfully.";
             case "3":
             case "DataDeleted":
+            case "Deleted":
                 return "Record deleted successfully.";
             default: return code;
         }

@@ -341,3 +341,75 @@ CREATE TABLE LibraryBooks (
     Category VARCHAR(100),
     BookTitle VARCHAR(255)
 );
+
+-- Account heads (frmAccHeadsMaster). Name is unique: IX_Accounts is the index name the form's
+-- CheckDuplicateName looks for. Inactive is BIT so that it reads back as True/False (LoadRecord compares
+-- with "FALSE").
+CREATE TABLE AccHeads (
+    AccHeadid INT NOT NULL PRIMARY KEY,
+    Name VARCHAR(100) NOT NULL,
+    Rem VARCHAR(255),
+    Inactive BIT
+);
+
+CREATE UNIQUE INDEX IX_Accounts ON AccHeads (Name);
+
+-- A case's receipts and payments (frmAccountTrans). The column order is the one ViewSelectedDetail reads
+-- from "SELECT AccTrans.* ..." by position: [0] Status (cbxCase), [1] StatusDate, [2] Amount,
+-- [3] Withdrawal, [4] TranType, [5] Remarks, [6] TransactionDate, [7] PayBy, [8] Balance (cbxBaki),
+-- [9] ChequeNo, [10] BalanceRemarks, [11] ID_Case (cbxType.SelectedValue); then the key and the
+-- description the read does not use. The names are those the grid hides or captions.
+-- Amount is money received, Withdrawal money paid out (SUM(amount) / SUM(withdrawal) in the form).
+CREATE TABLE AccTrans (
+    Status VARCHAR(255),
+    StatusDate DATETIME,
+    Amount DOUBLE,
+    Withdrawal DOUBLE,
+    TranType VARCHAR(50),
+    Remarks VARCHAR(255),
+    TransactionDate DATETIME,
+    PayBy VARCHAR(50),
+    Balance VARCHAR(50),
+    ChequeNo VARCHAR(50),
+    BalanceRemarks VARCHAR(255),
+    ID_Case INT NOT NULL REFERENCES ClientMaster (ClientID),
+    ID_AccTrans INT NOT NULL PRIMARY KEY,
+    TranDescription VARCHAR(255)
+);
+
+CREATE INDEX AccTransCase ON AccTrans (ID_Case);
+
+-- The cases as frmAccountTrans reads them: a case of the register (ClientMaster, one row per case),
+-- its agreed fee (TOTAL, "Case Fee"), the fee the register says is received (TOTALEXP, "Case Paid")
+-- and the register's remarks (BalanceRemarks, copied into "Bal. Remarks").
+CREATE VIEW Cases AS
+SELECT ClientID AS ID_Case,
+    ClientName || CASE WHEN COALESCE(CourtCaseNo, '') = '' THEN '' ELSE ' (' || CourtCaseNo || CASE WHEN COALESCE(CaseYear, '') = '' THEN '' ELSE '/' || CaseYear END || ')' END AS CaseName,
+    AgreedFeeAmt AS TOTAL, FeesRecd AS TOTALEXP, Remarks AS BalanceRemarks
+FROM ClientMaster;
+
+-- A case's court details (the form only joins on id_case).
+CREATE VIEW CasesDetails AS
+SELECT ClientID AS ID_Case, CourtCaseNo, CaseYear, CourtName, CurStage, FeeBalance
+FROM ClientMaster;
+
+-- A transaction with the client (case) it belongs to: the account row of the receipt and the bill
+-- (their hidden SQL reads a link id of 8 characters, ClientID, looked up in ClientMaster with
+-- "ClientID=", and a name of 10 characters, ClientName), and the account head whose name is the
+-- transaction's type (AccHeadid, for the bill's head mode).
+CREATE VIEW vwAccTrans AS
+SELECT t.*, m.ClientID, m.ClientName, m.CourtCaseNo, m.CaseYear, m.CourtName, m.AgreedFeeAmt, h.AccHeadid
+FROM (AccTrans t INNER JOIN ClientMaster m ON m.ClientID = t.ID_Case) LEFT JOIN AccHeads h ON h.Name = t.TranType;
+
+-- rptAcctTypeWise: the ledgers of an account type (Acode = an account head; a ledger = a case with
+-- transactions of that head; Sr_No = the case id = LCode of the amounts), and the ledger amounts
+-- (LedAmount < 0: money received, LedAmount > 0: money paid out).
+CREATE VIEW SdlkdlViewLedger_mast AS
+SELECT h.AccHeadid AS Acode, t.ID_Case AS Sr_No, MAX(t.TransactionDate) AS vDate, MAX(t.ID_AccTrans) AS SegS,
+    m.ClientName AS LedgerName
+FROM (AccTrans t INNER JOIN AccHeads h ON h.Name = t.TranType) INNER JOIN ClientMaster m ON m.ClientID = t.ID_Case
+GROUP BY h.AccHeadid, t.ID_Case, m.ClientName;
+
+CREATE VIEW SdlkdlViewLedger_info AS
+SELECT ID_Case AS LCode, ID_AccTrans, COALESCE(Withdrawal, 0) - COALESCE(Amount, 0) AS LedAmount
+FROM AccTrans;

@@ -152,6 +152,7 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemDateEdit(TextBox owner) : base(owner) { VistaTimeProperties = this; }
         public Controls.EditorButtonCollection Buttons { get; } = new Controls.EditorButtonCollection();
         public RepositoryItemDateEdit VistaTimeProperties { get; private set; }
+        public DateTime NullDate { get; set; }
     }
 
     public class RepositoryItemPictureEdit : RepositoryItem

@@ -35,6 +35,8 @@ namespace DevExpress.XtraGrid
         }
 
         public ViewRepositoryCollection ViewCollection { get; } = new ViewRepositoryCollection();
+        public new void BeginInit() { }
+        public new void EndInit() { }
 
         public BaseView MainView
         {
@@ -76,6 +78,7 @@ namespace DevExpress.XtraGrid.Views.Base
     public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
 
     public enum ShowFilterPanelMode { Default, ShowAlways, Never }
+    public enum ShowButtonModeEnum { Default, ShowAlways, ShowForFocusedRow, ShowOnlyInEditor }
 
     public abstract class BaseView : Component, ISupportInitialize
     {
@@ -205,7 +208,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridOptionsFilter { public bool AllowColumnMRUFilterList { get; set; } = true; public bool AllowMRUFilterList { get; set; } = true; }
     public class GridOptionsMenu { public bool EnableColumnMenu { get; set; } = true; public bool EnableFooterMenu { get; set; } = true; public bool EnableGroupPanelMenu { get; set; } = true; }
     public class GridOptionsNavigation { public bool UseTabKey { get; set; } = true; }
-    public class GridOptionsSelection { public bool EnableAppearanceFocusedCell { get; set; } = true; }
+    public class GridOptionsSelection { public bool EnableAppearanceFocusedCell { get; set; } = true; public bool UseIndicatorForSelection { get; set; } = true; }
 
     public class GridOptionsView
     {
@@ -235,6 +238,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public GridColumnCollection Columns { get; private set; }
         public DrawFocusRectStyle FocusRectStyle { get; set; }
+        public ShowButtonModeEnum ShowButtonMode { get; set; }
         public GridOptionsBehavior OptionsBehavior { get; private set; }
         public GridOptionsCustomization OptionsCustomization { get; } = new GridOptionsCustomization();
         public GridOptionsDetail OptionsDetail { get; } = new GridOptionsDetail();

@@ -8,6 +8,7 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Data.OleDb;
+using AdvocateManual;
 
 
 public class frmAccHeadsMaster : DevExpress.XtraEditors.XtraForm
@@ -62,7 +63,7 @@ public class frmAccHeadsMaster : DevExpress.XtraEditors.XtraForm
   {
     if (this.gridView1.FocusedRowHandle >= 0)
     {
-      List<string> objAllValues = Functions.GetTableValues("AccHeadid,Name,Rem,Inactive", "AccHeads", "AccHeadid=" + (object) this.accHeadId);
+      List<string> objAllValues = Functions.GetTableValues("AccHeads", "AccHeadid,Name,Rem,Inactive", "AccHeadid=" + (object) this.accHeadId);
       if (objAllValues == null)
         return;
       this.accHeadId = Functions.GetInt32(objAllValues[0]);
@@ -88,7 +89,7 @@ public class frmAccHeadsMaster : DevExpress.XtraEditors.XtraForm
 
   private void btn_Ok_Click(object sender, EventArgs e)
   {
-    if (this.btnOk.Text.ToUpper() == "CANCEL")
+    if (this.btnOk.Text.ToUpper() == "EXIT")
     {
       this.Close();
     }
@@ -153,15 +154,14 @@ public class frmAccHeadsMaster : DevExpress.XtraEditors.XtraForm
         SQLHelper.CurrentCommand.Parameters.AddWithValue("@AccHeadid", (object) 0);
       SQLHelper.CurrentCommand.Parameters.AddWithValue("@Name", (object) this.txtName.Text);
       SQLHelper.CurrentCommand.Parameters.AddWithValue("@Rem", (object) this.txtRem.Text);
-      SQLHelper.CurrentCommand.Parameters.AddWithValue("@Inactive", (object) this.chkStatus.Checked);
+      SQLHelper.CurrentCommand.Parameters.AddWithValue("@Inactive", (object) !this.chkStatus.Checked);
       if (this.saveMode == Convert.ToInt16((object) Functions.Savemode.newmode))
       {
-        int Max = Convert.ToInt32(Functions.GetMaxId("Max(AccHeadid)", "AccHeads"));
+        int Max = Convert.ToInt32(Functions.GetMaxId("AccHeads", "AccHeadid"));
         SQLHelper.CurrentCommand.Parameters["@AccHeadid"].Value = (object) Max;
         this.errorMessage = Queries.Insert();
         if (this.errorMessage != "")
         {
-          Functions.DBKeyErrors(this.errorMessage);
           if (!this.CheckDuplicateName(this.errorMessage))
           {
             int num3 = (int) MessageBox.Show(this.errorMessage, "Information", MessageBoxButtons.OK, MessageBoxIcon.Hand);
@@ -178,7 +178,6 @@ public class frmAccHeadsMaster : DevExpress.XtraEditors.XtraForm
         this.errorMessage = Queries.Update();
         if (this.errorMessage != "")
         {
-          Functions.DBKeyErrors(this.errorMessage);
           if (!this.CheckDuplicateName(this.errorMessage))
           {
             int num6 = (int) MessageBox.Show(this.errorMessage, "Information", MessageBoxButtons.OK, MessageBoxIcon.Hand);
@@ -202,7 +201,7 @@ public class frmAccHeadsMaster : DevExpress.XtraEditors.XtraForm
 
   private bool CheckDuplicateName(string error)
   {
-    if (this.errorMessage.IndexOf("IX_Accounts") > 0)
+    if (Functions.DBKeyErrors(error))
     {
       int num = (int) MessageBox.Show("Account with this 'Name' already exists.\nPlease specify an different 'Name'.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
       return true;
@@ -425,7 +424,7 @@ public class frmAccHeadsMaster : DevExpress.XtraEditors.XtraForm
     this.btnOk.Name = "btnOk";
     this.btnOk.Size = new Size(75, 25);
     this.btnOk.TabIndex = 8;
-    this.btnOk.Text = "Cancel";
+    this.btnOk.Text = "Exit";
     this.btnOk.Click += new EventHandler(this.btn_Ok_Click);
     this.lblName.AutoSize = true;
     this.lblName.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, (byte) 0);

@@ -249,6 +249,30 @@ namespace AdvocateManual
             {
                 return "DELETE FROM LibraryBooks WHERE LibraryBookID = ?";
             }
+            else if (strRequestQuery.ToUpper() == "AccHeadsIns".ToUpper())
+            {
+                return "INSERT INTO AccHeads (AccHeadid, Name, Rem, Inactive) VALUES (?, ?, ?, ?)";
+            }
+            else if (strRequestQuery.ToUpper() == "AccHeadsUpd".ToUpper())
+            {
+                return "UPDATE AccHeads SET Name = ?, Rem = ?, Inactive = ? WHERE AccHeadid = ?";
+            }
+            else if (strRequestQuery.ToUpper() == "AccHeadsDel".ToUpper())
+            {
+                return "DELETE FROM AccHeads WHERE AccHeadid = ?";
+            }
+            else if (strRequestQuery.ToUpper() == "AccTransIns".ToUpper())
+            {
+                return "cbxType [case id], txtID [case name, see edits], cbxcase, dtpStatus, txtAmount, txtWithdrawal,";
+            }
+            else if (strRequestQuery.ToUpper() == "AccTransUpd".ToUpper())
+            {
+                return "UPDATE AccTrans SET ID_Case = ?, TranDescription = ?, Status = ?, StatusDate = ?, Amount = ?, Withdrawal = ?, TranType = ?, Remarks = ?, TransactionDate = ?, PayBy = ?, Balance = ?, ChequeNo = ?, BalanceRemarks = ? WHERE ID_AccTrans = ?";
+            }
+            else if (strRequestQuery.ToUpper() == "AccTransDel".ToUpper())
+            {
+                return "DELETE FROM AccTrans WHERE ID_AccTrans = ?";
+            }
             else
                 return "";
         }

@@ -10,7 +10,7 @@ using DevExpress.XtraEditors.Controls;
 
 using AdvocateManual.Reports;
 
-using ActiveReports;
+using AdvocateManual;
 public class frmAccountTrans : DevExpress.XtraEditors.XtraForm
 {
     /// <summary>
@@ -104,14 +104,15 @@ public class frmAccountTrans : DevExpress.XtraEditors.XtraForm
         this.dtpTransDate.Font = Functions.EnglishFont;
         this.txtRemark.Font = Functions.EnglishFont;
 
-        Functions.Fill_Special_Combo(cbxType, "SELECT Cas.ID_Case, CaseName FROM Cases as cas, CasesDetails as csd where Cas.id_case = csd.id_case AND Cas.ID_Case=" + CaseID + " ORDER BY CaseName");
+        Functions.Fill_Special_Combo(cbxType, "SELECT Cas.ID_Case, CaseName FROM Cases as cas, CasesDetails as csd where Cas.id_case = csd.id_case" + (CaseID > 0 ? " AND Cas.ID_Case=" + CaseID : "") + " ORDER BY CaseName");
         Functions.Fill_Combo_Distict(cbxCase, "Cases", "CaseName");
-        Functions.Fill_Combo_Distict(cbxPayBy, "AccTrans", "TranType");
-        Functions.Fill_Combo_Distict(cbxBaki, "AccTrans", "PayBy");
+        Functions.Fill_Combo_Distict(cbxPayBy, "AccTrans", "PayBy");
+        Functions.Fill_Combo_Distict(cbxBaki, "AccTrans", "Balance");
         btn_Save.Enabled = false;
         btn_Delete.Enabled = false;
         ShowCaseDetils();
         Functions.ChangeControlsStatus(this, false);
+        cbxType.Enabled = cbxType.Items.Count > 1;
         Functions.ClearAllFields(this);
         if (intSaveMode == Convert.ToInt16(Functions.Savemode.editmode))
             ViewSelectedDetail();
@@ -128,7 +129,7 @@ public class frmAccountTrans : DevExpress.XtraEditors.XtraForm
 
             cbxCase.Text = objTableColumns[0];
             dtpStatus.Text = objTableColumns[1];
-            txtAmount.Text = objTableColumns[2];
+            txtAmount.Text = Functions.GetFloat(objTableColumns[2]) > 0 ? objTableColumns[2] : objTableColumns[3];
             cbxTranType.Text = objTableColumns[4];
             txtRemark.Text = objTableColumns[5];
             if (objTableColumns[6] != "")
@@ -193,6 +194,7 @@ public class frmAccountTrans : DevExpress.XtraEditors.XtraForm
         }
         Functions.ClearAllFields(this);
         Functions.ChangeControlsStatus(this, false);
+        cbxType.Enabled = cbxType.Items.Count > 1;
         Functions.SetControls(this.groupBox2, btn_Cancel.Text);
         grvBalance_FocusedRowChanged(null, null);
     }
@@ -244,8 +246,8 @@ public class frmAccountTrans : DevExpress.XtraEditors.XtraForm
         Functions.ClearAllFields(this.groupBox2);
         Functions.SetControls(this.groupBox2, btn_Add.Text);
         Functions.Fill_Combo_Distict(cbxCase, "Cases", "CaseName");
-        Functions.Fill_Combo_Distict(cbxPayBy, "AccTrans", "TranType");
-        Functions.Fill_Combo_Distict(cbxBaki, "AccTrans", "PayBy");
+        Functions.Fill_Combo_Distict(cbxPayBy, "AccTrans", "PayBy");
+        Functions.Fill_Combo_Distict(cbxBaki, "AccTrans", "Balance");
         cbxCase.Text = "";
         cbxPayBy.Text = "";
         cbxBaki.Text = "";
@@ -254,7 +256,7 @@ public class frmAccountTrans : DevExpress.XtraEditors.XtraForm
         dtpStatus.DateTime = DateTime.Now;
         dtpTransDate.DateTime = DateTime.Now;
         cbxcase_SelectedIndexChanged(null, null);
-        cbxType.SelectedIndex = 0;
+        cbxType.SelectedValue = CaseID.ToString();
     }
     #endregion ///END Add
 
@@ -306,7 +308,7 @@ public class frmAccountTrans : DevExpress.XtraEditors.XtraForm
         }
 
         // Check whether the record already exists
-        if (SQLHelper.GetRecordCount("AccTrans", " WHERE ID_AccTrans != '" + cbxCase.Text.Replace("'", "''") + "' AND ID_AccTrans <> " + AccTransID.ToString()) > 0)
+        if (SQLHelper.GetRecordCount("AccTrans", "ID_Case = " + CaseID + " AND TranType = '" + cbxTranType.Text + "' AND Amount + Withdrawal = " + Functions.GetFloat(txtAmount.Text) + " AND Remarks = '" + txtRemark.Text.Replace("'", "''") + "' AND ID_AccTrans <> " + AccTransID) > 0)
         {
             MessageBox.Show("Allreadyexit", "InputProper", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             cbxCase.SelectAll();
@@ -334,25 +336,25 @@ public class frmAccountTrans : DevExpress.XtraEditors.XtraForm
             if (intSaveMode == Convert.ToInt16(Functions.Savemode.newmode))
                 SQLHelper.CurrentCommand.Parameters.AddWithValue("GetAutoReference", txtID.Text);
             SQLHelper.CurrentCommand.Parameters.AddWithValue("cbxType", cbxType.SelectedValue);
-            SQLHelper.CurrentCommand.Parameters.AddWithValue("txtID", CaseID);
+            SQLHelper.CurrentCommand.Parameters.AddWithValue("txtID", cbxType.Text);
             SQLHelper.CurrentCommand.Parameters.AddWithValue("cbxcase", cbxCase.Text);
             SQLHelper.CurrentCommand.Parameters.AddWithValue("dtpStatus", dtpStatus.DateTime.ToString("yyyy-MM-dd"));
-            SQLHelper.CurrentCommand.Parameters.AddWithValue("txtAmount", txtAmount.Text);
-            SQLHelper.CurrentCommand.Parameters.AddWithValue("txtWithdrawal", "");
+            SQLHelper.CurrentCommand.Parameters.AddWithValue("txtAmount", cbxTranType.Text == "وصولی" ? txtAmount.Text : "0");
+            SQLHelper.CurrentCommand.Parameters.AddWithValue("txtWithdrawal", cbxTranType.Text == "وصولی" ? "0" : txtAmount.Text);
             SQLHelper.CurrentCommand.Parameters.AddWithValue("cbxTranType", cbxTranType.Text);
 
             SQLHelper.CurrentCommand.Parameters.AddWithValue("txtRemark", txtRemark.Text);
             SQLHelper.CurrentCommand.Parameters.AddWithValue("dtpTransDate", dtpTransDate.DateTime.ToString("yyyy-MM-dd"));
             SQLHelper.CurrentCommand.Parameters.AddWithValue("cbxPayBy", cbxPayBy.Text);
-            SQLHelper.CurrentCommand.Parameters.AddWithValue("cbxPayBy", cbxPayBy.Text);
+            SQLHelper.CurrentCommand.Parameters.AddWithValue("cbxBaki", cbxBaki.Text);
             SQLHelper.CurrentCommand.Parameters.AddWithValue("txtChequeNo", txtChequeNo.Text);
             SQLHelper.CurrentCommand.Parameters.AddWithValue("txtBakiRem", txtBakiRem.Text);
 
             if (intSaveMode == Convert.ToInt16(Functions.Savemode.newmode))
             {
                 int newID;
-                newID = Convert.ToInt32(Functions.GetMaxId("AccTRansID", "AccTrans"));
-                SQLHelper.CurrentCommand.Parameters["GetAutoId"].Value = newID;
+                newID = Convert.ToInt32(Functions.GetMaxId("AccTrans", "ID_AccTrans"));
+                SQLHelper.CurrentCommand.Parameters["GetAutoReference"].Value = newID;
                 strErr = Queries.Insert();
                 if (strErr != "")
                 {
@@ -368,7 +370,7 @@ public class frmAccountTrans : DevExpress.XtraEditors.XtraForm
             else
                 if (intSaveMode == Convert.ToInt16(Functions.Savemode.editmode))
                 {
-                    SQLHelper.CurrentCommand.Parameters.AddWithValue("AccTRansID", AccTransID);
+                    SQLHelper.CurrentCommand.Parameters.AddWithValue("ID_AccTrans", AccTransID);
                     strErr = Queries.Update();
                     if (strErr != "")
                     {
@@ -383,8 +385,9 @@ public class frmAccountTrans : DevExpress.XtraEditors.XtraForm
                 }
 
             Functions.ChangeControlsStatus(this, false);
+            cbxType.Enabled = cbxType.Items.Count > 1;
             Functions.ClearAllFields(this);
-            cbxType.SelectedIndex = 0;
+            cbxType.SelectedValue = CaseID.ToString();
             Functions.SetControls(this.groupBox2, this.btn_Save.Text.Trim().ToString());
             SQLHelper.CurrentCommand.Parameters.Clear();
         }
@@ -434,6 +437,7 @@ public class frmAccountTrans : DevExpress.XtraEditors.XtraForm
                 }
                 SQLHelper.CommitTransaction();
                 Functions.ChangeControlsStatus(this, false);
+                cbxType.Enabled = cbxType.Items.Count > 1;
                 Functions.ClearAllFields(this);
                 Functions.SetControls(this.groupBox2, btn_Delete.Text);
                 SQLHelper.CurrentCommand.Parameters.Clear();
@@ -459,7 +463,7 @@ public class frmAccountTrans : DevExpress.XtraEditors.XtraForm
     /// </summary>
     private void btn_View_Click(object sender, EventArgs e)
     {
-        AdvocateManual.Reports.rptClientReceiptReport rptobj = new AdvocateManual.Reports.rptClientReceiptReport( Convert.ToInt32 (grvBalance.GetFocusedRowCellValue("ID_Case")),Convert.ToInt32 (grvBalance.GetFocusedRowCellValue("ID_AccTrans")));
+        AdvocateManual.Reports.rptClientBillReport rptobj = new AdvocateManual.Reports.rptClientBillReport(CaseID);
         rptobj.Document.Name = "";
         rptobj.Name = "";
         rptobj.Run();
@@ -474,6 +478,7 @@ public class frmAccountTrans : DevExpress.XtraEditors.XtraForm
     {
         if (cbxType.SelectedIndex >= 0)
         {
+            if (!btn_Save.Enabled && CaseID != Functions.GetInt32(cbxType.SelectedValue.ToString())) { CaseID = Functions.GetInt32(cbxType.SelectedValue.ToString()); ShowCaseDetils(); }
             float pay = 0;
             float expense = 0;
             pay = Functions.GetFloat(SQLHelper.GetFieldValue("Cases", "TOTAL", "ID_Case=" + cbxType.SelectedValue));
@@ -513,7 +518,6 @@ public class frmAccountTrans : DevExpress.XtraEditors.XtraForm
         if (cbxCase.Enabled==true)
         {
             bool enbl = true;
-            if (cbxTranType.Text.ToUpper() == "کٹوتی") enbl = false;
             dtpTransDate.Enabled = enbl;
             txtRemark.Enabled = enbl;
             cbxPayBy.Enabled = enbl;
