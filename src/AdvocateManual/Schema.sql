@@ -413,3 +413,89 @@ GROUP BY h.AccHeadid, t.ID_Case, m.ClientName;
 CREATE VIEW SdlkdlViewLedger_info AS
 SELECT ID_Case AS LCode, ID_AccTrans, COALESCE(Withdrawal, 0) - COALESCE(Amount, 0) AS LedAmount
 FROM AccTrans;
+
+-- Dastavej (document) register, its document types with their scanned sides, and the lookups.
+-- Areas of working (courts) for the register's first combo (frmDastavejMaster.btnNew_Click).
+CREATE TABLE Mst_areaworking (
+    intAreaworkingid INT PRIMARY KEY,
+    vchAreaWorking VARCHAR(100),
+    intenable INT
+);
+
+-- Case types of the register (frmDastavejMaster.btnNew_Click).
+CREATE TABLE mstCourtCaseType (
+    IntCourtCaseTypeId INT PRIMARY KEY,
+    vchCourtCaseType VARCHAR(100),
+    IntEnable INT
+);
+
+-- Claim amounts of the register (frmDastavejMaster.btnNew_Click).
+CREATE TABLE Mstclaimamount (
+    Intclaimamountid INT PRIMARY KEY,
+    DecClaimamount DOUBLE,
+    IntEnable INT
+);
+
+-- The fourth pick list of the register ("Butler" in the grid; frmDastavejMaster.btnNew_Click).
+CREATE TABLE mst_IntoleratButler (
+    IntIntoleratButlerId INT PRIMARY KEY,
+    vchIntoleratButler VARCHAR(100),
+    Intenable INT
+);
+
+-- Decision text and single fee of a claim amount (frmDastavejMaster.cmbClaimAmount_SelectedIndexChanged),
+-- keyed by the claim amount's id (Mstclaimamount.Intclaimamountid).
+CREATE TABLE tblcourtsinglefee (
+    intCaseAmountClaimId INT,
+    vchDecisionText VARCHAR(255),
+    DecSingleFee DOUBLE
+);
+
+-- The register: one row per entry. Written with a positional INSERT (no column list), so the column order
+-- is the order frmDastavejMaster.btnOk_Click gives the values: id, area id, case type id, claim amount id,
+-- butler id, decision text, case no, case year, dastavej no.
+CREATE TABLE tbldastavej (
+    DastavejID INT PRIMARY KEY,
+    intDastavejNoid INT,
+    intmstCaseTypeid INT,
+    intmstclaimamountid INT,
+    intIntolerableid INT,
+    vchDecisionText VARCHAR(255),
+    intCaseNo INT,
+    chrCaseYear VARCHAR(10),
+    vchDastavejNo VARCHAR(50)
+);
+
+-- Parties of a register entry; only deleted with their entry here (no form of these writes it yet).
+CREATE TABLE tbldastavejPlaintiff_Defender (
+    DastavejID INT
+);
+
+-- Document types (base names) of a register entry with their two scanned sides (frmDastavejDetails).
+-- ParentDastavejID = tbldastavej.DastavejID. The images are kept in the data file as bytes, with the
+-- file extension they came with; Side1Path/Side2Path are only read (file clean-up on delete).
+CREATE TABLE DastavejMaster (
+    DastavejID INT PRIMARY KEY,
+    ParentDastavejID INT,
+    DastavejType VARCHAR(100),
+    IsDefault VARCHAR(10),
+    LSide1Image BLOB,
+    LSide2Image BLOB,
+    Side1Filetype VARCHAR(10),
+    Side2Filetype VARCHAR(10),
+    Side1Path VARCHAR(255),
+    Side2Path VARCHAR(255)
+);
+CREATE INDEX DastavejMasterParent ON DastavejMaster (ParentDastavejID);
+
+-- The register as its grid (frmDastavejMaster.ViewAllRecords, btnEdit_Click, gridDastavejView_Click) and the
+-- report rptDastavejDoc read it; stands for the first commit's "CALL sp_ViewDastavej()" (a saved query in
+-- Access). Names shown, ids kept in tbldastavej. SpecialCaseId is only hidden by the grid: the entry's id.
+CREATE VIEW sp_ViewDastavej AS
+SELECT d.DastavejID AS SpecialCaseId, d.DastavejID AS Id, a.vchAreaWorking AS AreaName,
+    t.vchCourtCaseType AS [Case Type], d.intCaseNo AS [Case No], d.chrCaseYear AS [Case Year],
+    b.vchIntoleratButler AS Butler, c.DecClaimamount AS BSkxI, d.vchDecisionText AS kwdC, d.vchDastavejNo AS DastavejNo
+FROM (((tbldastavej d LEFT JOIN Mst_areaworking a ON a.intAreaworkingid = d.intDastavejNoid)
+    LEFT JOIN mstCourtCaseType t ON t.IntCourtCaseTypeId = d.intmstCaseTypeid)
+    LEFT JOIN Mstclaimamount c ON c.Intclaimamountid = d.intmstclaimamountid)
+    LEFT JOIN mst_IntoleratButler b ON b.IntIntoleratButlerId = d.intIntolerableid;

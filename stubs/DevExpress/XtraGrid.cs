@@ -5,6 +5,7 @@ using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Data;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
@@ -129,6 +130,8 @@ namespace DevExpress.XtraGrid.Columns
 
         public OptionsColumn OptionsColumn { get; private set; }
         public GridSummaryItem SummaryItem { get; } = new GridSummaryItem();
+        public Views.Grid.ViewAppearance AppearanceCell { get { return appearanceCell ?? (appearanceCell = new Views.Grid.ViewAppearance(a => Column.DefaultCellStyle.BackColor = a.BackColor)); } }
+        private Views.Grid.ViewAppearance appearanceCell;
 
         internal GridColumn(bool checkBox) : this()
         {
@@ -203,7 +206,36 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool Editable { get { return !view.Grid(g => g.ReadOnly, false); } set { view.Grid(g => g.ReadOnly = !value, false); view.editable = value; } }
     }
 
-    public class GridOptionsCustomization { public bool AllowGroup { get; set; } = true; }
+    public class GridOptionsCustomization
+    {
+        private readonly GridView view;
+        internal GridOptionsCustomization(GridView view) { this.view = view; }
+        public bool AllowGroup { get; set; } = true;
+        public bool AllowFilter { get; set; } = true;
+        public bool AllowColumnMoving { get { return view.Grid(g => g.AllowUserToOrderColumns, true); } set { view.Grid(g => g.AllowUserToOrderColumns = value, value); } }
+    }
+
+    /// <summary>The colours of a part of the view (the focused row, a column's cells); setting one applies it.</summary>
+    public class ViewAppearance
+    {
+        private readonly Action<ViewAppearance> apply;
+        private Color backColor, foreColor;
+        internal ViewAppearance(Action<ViewAppearance> apply) { this.apply = apply; }
+        public DevExpress.Utils.AppearanceOptions Options { get; } = new DevExpress.Utils.AppearanceOptions();
+        public Color BackColor { get { return backColor; } set { backColor = value; apply(this); } }
+        public Color ForeColor { get { return foreColor; } set { foreColor = value; apply(this); } }
+    }
+
+    public class GridViewAppearances
+    {
+        internal GridViewAppearances(GridView view)
+        {
+            FocusedRow = new ViewAppearance(a => view.Grid(g => { g.DefaultCellStyle.SelectionBackColor = a.BackColor; g.DefaultCellStyle.SelectionForeColor = a.ForeColor; return 0; }, 0));
+            FocusedCell = new ViewAppearance(a => { });
+        }
+        public ViewAppearance FocusedRow { get; private set; }
+        public ViewAppearance FocusedCell { get; private set; }
+    }
     public class GridOptionsDetail { public bool ShowDetailTabs { get; set; } = true; }
     public class GridOptionsFilter { public bool AllowColumnMRUFilterList { get; set; } = true; public bool AllowMRUFilterList { get; set; } = true; }
     public class GridOptionsMenu { public bool EnableColumnMenu { get; set; } = true; public bool EnableFooterMenu { get; set; } = true; public bool EnableGroupPanelMenu { get; set; } = true; }
@@ -234,13 +266,16 @@ namespace DevExpress.XtraGrid.Views.Grid
             Columns = new GridColumnCollection(this);
             OptionsBehavior = new GridOptionsBehavior(this);
             OptionsView = new GridOptionsView(this);
+            OptionsCustomization = new GridOptionsCustomization(this);
+            Appearance = new GridViewAppearances(this);
         }
 
         public GridColumnCollection Columns { get; private set; }
         public DrawFocusRectStyle FocusRectStyle { get; set; }
         public ShowButtonModeEnum ShowButtonMode { get; set; }
         public GridOptionsBehavior OptionsBehavior { get; private set; }
-        public GridOptionsCustomization OptionsCustomization { get; } = new GridOptionsCustomization();
+        public GridOptionsCustomization OptionsCustomization { get; private set; }
+        public GridViewAppearances Appearance { get; private set; }
         public GridOptionsDetail OptionsDetail { get; } = new GridOptionsDetail();
         public GridOptionsFilter OptionsFilter { get; } = new GridOptionsFilter();
         public GridOptionsMenu OptionsMenu { get; } = new GridOptionsMenu();
@@ -250,6 +285,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public event FocusedRowChangedEventHandler FocusedRowChanged;
         public event EventHandler Click;
+        public event EventHandler DoubleClick;
 
         internal T Grid<T>(Func<GridControl, T> action, T otherwise) { return GridControl == null ? otherwise : action(GridControl); }
 
@@ -323,6 +359,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (!syncing && GridControl.CurrentCell != null) FocusedRowHandle = GridControl.CurrentCell.RowIndex;
             };
             GridControl.Click += (s, e) => { if (Click != null) Click(this, e); };
+            GridControl.DoubleClick += (s, e) => { if (DoubleClick != null) DoubleClick(this, e); };
         }
 
         protected internal override void OnDataSourceChanged()

@@ -129,7 +129,7 @@ namespace AdvocateManual.Forms
             this.btnAdd.Name = "btnAdd";
             this.btnAdd.Size = new System.Drawing.Size(76, 24);
             this.btnAdd.TabIndex = 8;
-            this.btnAdd.Text = "Save";
+            this.btnAdd.Text = "बंद करा";
             this.btnAdd.Click += new System.EventHandler(this.btnAdd_Click);
             // 
             // labelControl4
@@ -146,6 +146,7 @@ namespace AdvocateManual.Forms
             this.cmbIsDefault.Name = "cmbIsDefault";
             this.cmbIsDefault.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.cmbIsDefault.Properties.Items.AddRange(new object[] { "Yes", "No" });
             this.cmbIsDefault.Size = new System.Drawing.Size(201, 20);
             this.cmbIsDefault.TabIndex = 2;
             // 
@@ -260,7 +261,7 @@ namespace AdvocateManual.Forms
             this.btnPrint.Name = "btnPrint";
             this.btnPrint.Size = new System.Drawing.Size(89, 24);
             this.btnPrint.TabIndex = 5;
-            this.btnPrint.Text = "Print";
+            this.btnPrint.Text = "Save";
             this.btnPrint.Click += new EventHandler(this.BtnSave_Click);
             // 
             // labelControl1
@@ -481,8 +482,8 @@ namespace AdvocateManual.Forms
             {
                 if (MessageBox.Show("तुम्हाला खात्री आहे का ही आज्ञापत्र माहिती  डिलीट करायची?", "आज्ञापत्र माहिती  डिलीट करा", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                     return;
-                var sidePath1 = SQLHelper.GetFieldValue("SELECT Side1Path FROM DastavejMaster", "Side1Path", "DastavejID=" + Functions.GetInt32(gridView1.GetFocusedRowCellValue("DastavejID").ToString()));
-                var sidePath2 = SQLHelper.GetFieldValue("SELECT Side2Path FROM DastavejMaster", "Side2Path", "DastavejID=" + Functions.GetInt32(gridView1.GetFocusedRowCellValue("DastavejID").ToString()));
+                var sidePath1 = SQLHelper.GetFieldValue("DastavejMaster", "Side1Path", "DastavejID=" + Functions.GetInt32(gridView1.GetFocusedRowCellValue("DastavejID").ToString()));
+                var sidePath2 = SQLHelper.GetFieldValue("DastavejMaster", "Side2Path", "DastavejID=" + Functions.GetInt32(gridView1.GetFocusedRowCellValue("DastavejID").ToString()));
                 SQLHelper.ExecuteSQLStatement("DELETE FROM DastavejMaster WHERE DastavejID=" + Functions.GetInt32(gridView1.GetFocusedRowCellValue("DastavejID").ToString()));
                 LoadData();
                 gridView1_Click(this, new EventArgs());
@@ -499,7 +500,7 @@ namespace AdvocateManual.Forms
         {
             try
             {
-                var dt = Functions.GetTableData("SELECT \tDastavejMaster.DastavejID\t\t\t\t\t" + System.Environment.NewLine + "\t\t\t, \tDastavejMaster.DastavejType\t\t\tAS [बेसनाव ]" + System.Environment.NewLine + "\t\t\t, \tDastavejMaster.Side1Path\t\t\t\tAS [बाजू १ फाईल पथ ]" + System.Environment.NewLine + "\t\t\t, \tDastavejMaster.Side2Path\t\t\t\tAS [बाजू २ फाईल पथ]" + System.Environment.NewLine + "\t\t\t, \tDastavejMaster.IsDefault\t\t\t\tAS [डिफॉल्ट ] " + System.Environment.NewLine + "\t\t\t, \tDastavejMaster.LSide1Image\t\t\t\t" + System.Environment.NewLine + "\t\t\t, \tLSide2Image\t\t\t\t\t\t\t" + System.Environment.NewLine + "\t\t\tFROM \tDastavejMaster" + System.Environment.NewLine + "\t\t\tORDER BY DastavejType" + _DastavejID);
+                var dt = Functions.GetTableData("SELECT \tDastavejMaster.DastavejID\t\t\t\t\t" + System.Environment.NewLine + "\t\t\t, \tDastavejMaster.DastavejType\t\t\tAS [बेसनाव ]" + System.Environment.NewLine + "\t\t\t, \tDastavejMaster.Side1Path\t\t\t\tAS [बाजू १ फाईल पथ ]" + System.Environment.NewLine + "\t\t\t, \tDastavejMaster.Side2Path\t\t\t\tAS [बाजू २ फाईल पथ]" + System.Environment.NewLine + "\t\t\t, \tDastavejMaster.IsDefault\t\t\t\tAS [डिफॉल्ट ] " + System.Environment.NewLine + "\t\t\t, \tDastavejMaster.LSide1Image\t\t\t\t" + System.Environment.NewLine + "\t\t\t, \tLSide2Image\t\t\t\t\t\t\t" + System.Environment.NewLine + "\t\t\tFROM \tDastavejMaster" + System.Environment.NewLine + "\t\t\tWHERE ParentDastavejID = " + _DastavejID + " ORDER BY DastavejType");
                 gridControl1.DataSource = dt;
                 if (dt is object)
                 {
@@ -567,7 +568,7 @@ namespace AdvocateManual.Forms
                 int dastavejId;
                 if (!_IsEdit)
                 {
-                    dastavejId = SQLHelper.GetUniqueID("SELECT COALESCE(MAX(DastavejID)+1,1) AS NEWID FROM DastavejMaster", "NEWID");
+                    dastavejId = SQLHelper.GetUniqueID("DastavejMaster", "DastavejID");
                     SQLHelper.CurrentCommand.Parameters.AddWithValue("@DastavejID", dastavejId);
                 }
                 SQLHelper.CurrentCommand.Parameters.AddWithValue("@ParentDastavejID", _DastavejID);
@@ -588,11 +589,11 @@ namespace AdvocateManual.Forms
                     if (txtSide1.Text.Trim().Length > 0 & txtSide2.Text.Trim().Length > 0)
                         strResult = Queries.Update();
                     else if (txtSide1.Text.Trim().Length > 0 & txtSide2.Text.Trim().Length == 0)
-                        strResult = Queries.UpdateByQuery("UPDATE DastavejMaster SET DastavejType=@DastavejType, IsDefault=@IsDefault , LSide1Image=@LSide1Image, Side1Filetype=@Side1Filetype WHERE DastavejID=@DastavejID");
+                        strResult = Queries.UpdateByQuery("UPDATE DastavejMaster SET ParentDastavejID=@ParentDastavejID, DastavejType=@DastavejType, IsDefault=@IsDefault , LSide1Image=@LSide1Image, Side1Filetype=@Side1Filetype WHERE DastavejID=@DastavejID");
                     else if (txtSide1.Text.Trim().Length == 0 & txtSide2.Text.Trim().Length > 0)
-                        strResult = Queries.UpdateByQuery("UPDATE DastavejMaster SET DastavejType=@DastavejType, IsDefault=@IsDefault,  LSide2Image=@LSide2Image, Side2Filetype=@Side2Filetype WHERE DastavejID=@DastavejID");
+                        strResult = Queries.UpdateByQuery("UPDATE DastavejMaster SET ParentDastavejID=@ParentDastavejID, DastavejType=@DastavejType, IsDefault=@IsDefault,  LSide2Image=@LSide2Image, Side2Filetype=@Side2Filetype WHERE DastavejID=@DastavejID");
                     else if (txtSide1.Text.Trim().Length == 0 & txtSide2.Text.Trim().Length == 0)
-                        strResult = Queries.UpdateByQuery("UPDATE DastavejMaster SET DastavejType=@DastavejType, IsDefault=@IsDefault WHERE DastavejID=@DastavejID");
+                        strResult = Queries.UpdateByQuery("UPDATE DastavejMaster SET ParentDastavejID=@ParentDastavejID, DastavejType=@DastavejType, IsDefault=@IsDefault WHERE DastavejID=@DastavejID");
                 }
                 else
                 {

@@ -143,8 +143,8 @@ namespace AdvocateManual.Forms
 			XmlFile = $"seznamSmlouvDohod.xml";
 			ClientValue = $"seznamKlientuKSmloveDohode.xml";
 			this.InitializeComponent();
-			WordXmlLocation = Application.StartupPath + $"\\vnitros\\xml\\";
-			WordDocLocation = Application.StartupPath + $"\\SmlouvyADohody\\";
+			WordXmlLocation = System.IO.Path.Combine(Application.StartupPath, "vnitros", "xml") + System.IO.Path.DirectorySeparatorChar;
+			WordDocLocation = System.IO.Path.Combine(Application.StartupPath, "SmlouvyADohody") + System.IO.Path.DirectorySeparatorChar;
 		}
 		private void frmDeedDocs_Load(object sender, EventArgs e){
 			this.LoadDeeds();
@@ -209,6 +209,9 @@ namespace AdvocateManual.Forms
 				dt.Columns.Add($"Jmeno",typeof(string));
 				dt.Columns.Add($"Prijmeni",typeof(string));
 				dt.Columns.Add($"Nazev",typeof(string));
+				dt.Columns.Add($"CisloKlienta",typeof(string));
+				dt.Columns.Add($"TitulPred",typeof(string));
+				dt.Columns.Add($"ZalozenySouborSmlouvaDeji",typeof(string));
 				System.IO.StreamReader srA=new System.IO.StreamReader(FilePath);
 				System.Xml.XmlTextReader reader=new System.Xml.XmlTextReader(null,srA);
 				reader.XmlResolver=null;
@@ -216,10 +219,14 @@ namespace AdvocateManual.Forms
 				string Prijmeni=$"";
 				string Nazev=$"";
 				string FilterValue=$"";
+				string CisloKlienta=$"", TitulPred=$"", Soubor=$"";
 				while (reader.Read()){
 					if (reader.NodeType==System.Xml.XmlNodeType.Element && reader.Name==$"Jmeno"){
 					     Jmeno=reader.ReadString();
 					}
+					if (reader.NodeType==System.Xml.XmlNodeType.Element && reader.Name==$"CisloKlienta") CisloKlienta=reader.ReadString();
+					if (reader.NodeType==System.Xml.XmlNodeType.Element && reader.Name==$"TitulPred") TitulPred=reader.ReadString();
+					if (reader.NodeType==System.Xml.XmlNodeType.Element && reader.Name==$"ZalozenySouborSmlouvaDeji") Soubor=reader.ReadString();
 		                 
 					if (reader.NodeType==System.Xml.XmlNodeType.Element && reader.Name==$"Prijmeni"){
 					     Prijmeni=reader.ReadString();
@@ -236,6 +243,9 @@ namespace AdvocateManual.Forms
 						dr[$"Jmeno"]=Jmeno;
 						dr[$"Prijmeni"]=Prijmeni;
 						dr[$"Nazev"]=Nazev;
+						dr[$"CisloKlienta"]=CisloKlienta;
+						dr[$"TitulPred"]=TitulPred;
+						dr[$"ZalozenySouborSmlouvaDeji"]=Soubor;
 						dt.Rows.Add(dr);
 					}
 				}

@@ -12,6 +12,7 @@ using System.Data.SqlClient;
 using System.Data;
 using System.Globalization;
 using AdvocateManual;
+using AdvocateManual.Reports;
 
 namespace AdvocateManual.Forms
 {
@@ -474,14 +475,15 @@ namespace AdvocateManual.Forms
 		{
             if (gridDastavejView.FocusedRowHandle >= 0)
             {
+            btnNew_Click(sender, e);
                 bolUpdatting = true;
-                cmbCourtName.Text = gridDastavejView.GetFocusedRowCellValue("Area Name").ToString();
-                cmbCaseType.Text = gridDastavejView.GetFocusedRowCellValue("Mamala Kise").ToString();
+                cmbCourtName.Text = gridDastavejView.GetFocusedRowCellValue("AreaName").ToString();
+                cmbCaseType.Text = gridDastavejView.GetFocusedRowCellValue("Case Type").ToString();
                 cmbClaimAmount.Text = gridDastavejView.GetFocusedRowCellValue("BSkxI").ToString();
                 cmbIntolerButlerBox.Text = gridDastavejView.GetFocusedRowCellValue("Butler").ToString();
-                txtCaseNo.Text = gridDastavejView.GetFocusedRowCellValue("Mamala No.").ToString();
-                txtCaseYear.Text = gridDastavejView.GetFocusedRowCellValue("Mamala saal").ToString();
-                txtDastavejNo.Text = gridDastavejView.GetFocusedRowCellValue("Dastavej No.").ToString();
+                txtCaseNo.Text = gridDastavejView.GetFocusedRowCellValue("Case No").ToString();
+                txtCaseYear.Text = gridDastavejView.GetFocusedRowCellValue("Case Year").ToString();
+                txtDastavejNo.Text = gridDastavejView.GetFocusedRowCellValue("DastavejNo").ToString();
                 txtDecisionText.Text = gridDastavejView.GetFocusedRowCellValue("kwdC").ToString();
 
                 SetFormState(true);
@@ -524,7 +526,7 @@ namespace AdvocateManual.Forms
             string strMessage = "";
             if (!bolUpdatting)
             {
-                if (SQLHelper.GetRecordCount("tbldastavej", "DastavejNo = '" + SqlText(cmbCourtName.Text) + "'") > 0)
+                if (SQLHelper.GetRecordCount("tbldastavej", "intDastavejNoid = " + SqlNumber(Convert.ToString(cmbCourtName.SelectedValue))) > 0)
                 {
                     MessageBox.Show("sImkCgt {rkm phloMw ÝCk xOt CmtA&, lpf[o sImkCgt {rK JpoW{Mw", "SmJwTuDw",
                         MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -533,11 +535,11 @@ namespace AdvocateManual.Forms
                 }
 
                 strMessage = SQLHelper.ExecuteSQLStatement(
-                    "Insert into tbldastavej values (" + SQLHelper.GetUniqueID("tbldastavej", "DastavejID") + ",'" +
-                    SqlText(cmbCourtName.Text) + "','" +
-                    SqlText(cmbCaseType.Text) + "','" +
-                    SqlText(cmbClaimAmount.Text) + "','" +
-                    SqlText(cmbIntolerButlerBox.Text) + "','" +
+                    "Insert into tbldastavej values (" + SQLHelper.GetUniqueID("tbldastavej", "DastavejID") + "," +
+                    SqlNumber(Convert.ToString(cmbCourtName.SelectedValue)) + "," +
+                    SqlNumber(Convert.ToString(cmbCaseType.SelectedValue)) + "," +
+                    SqlNumber(Convert.ToString(cmbClaimAmount.SelectedValue)) + "," +
+                    SqlNumber(Convert.ToString(cmbIntolerButlerBox.SelectedValue)) + ",'" +
                     SqlText(txtDecisionText.Text) + "'," +
                     SqlNumber(txtCaseNo.Text) + ",'" +
                     SqlText(txtCaseYear.Text) + "','" +
@@ -546,7 +548,7 @@ namespace AdvocateManual.Forms
             else
             {
                 if (SQLHelper.GetRecordCount("tbldastavej", "DastavejId <> " + gridDastavejView.GetFocusedRowCellValue("Id").ToString() +
-                    " and DastavejNo = '" + SqlText(cmbCourtName.Text) + "'") > 0)
+                    " and intDastavejNoid = " + SqlNumber(Convert.ToString(cmbCourtName.SelectedValue))) > 0)
                 {
                     MessageBox.Show("sImkCgt {rkm phloMw ÝCk xOt CmtA&, lpf[o sImkCgt {rK JpoW{Mw", "SmJwTuDw",
                         MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -556,11 +558,11 @@ namespace AdvocateManual.Forms
 
                 strMessage = SQLHelper.ExecuteSQLStatement(
                     "Update tbldastavej set " +
-                    "intDastavejNoid = '" + SqlText(cmbCourtName.Text) +
-                    "',intmstCaseTypeid = '" + SqlText(cmbCaseType.Text) +
-                    "',intmstclaimamountid = '" + SqlText(cmbClaimAmount.Text) +
-                    "',intIntolerableid = '" + SqlText(cmbIntolerButlerBox.Text) +
-                    "',vchDecisionText = '" + SqlText(txtDecisionText.Text) +
+                    "intDastavejNoid = " + SqlNumber(Convert.ToString(cmbCourtName.SelectedValue)) +
+                    ",intmstCaseTypeid = " + SqlNumber(Convert.ToString(cmbCaseType.SelectedValue)) +
+                    ",intmstclaimamountid = " + SqlNumber(Convert.ToString(cmbClaimAmount.SelectedValue)) +
+                    ",intIntolerableid = " + SqlNumber(Convert.ToString(cmbIntolerButlerBox.SelectedValue)) +
+                    ",vchDecisionText = '" + SqlText(txtDecisionText.Text) +
                     "',intCaseNo = " + SqlNumber(txtCaseNo.Text) +
                     ",chrCaseYear = '" + SqlText(txtCaseYear.Text) +
                     "',vchDastavejNo = '" + SqlText(txtDastavejNo.Text) +
@@ -593,7 +595,7 @@ namespace AdvocateManual.Forms
             if (gridDastavejView.FocusedRowHandle >= 0 && MessageBox.Show("aaph hdesAMvat krxa cab>o A@* aaNxa§MjI py»tu? KoI pCI rkmooMvat ivd[mxI phoWO&, lpf aaPkoo SvOkarjoXTa nwq", "JpkTI asLla", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 SQLHelper.ExecuteSQLStatement("Delete from tbldastavej where dastavejid = " + gridDastavejView.GetFocusedRowCellValue("Id").ToString());
-                SQLHelper.ExecuteSQLStatement("Delete from tbldastavejPlaintiff_Defender where datavejId = " + gridDastavejView.GetFocusedRowCellValue("Id").ToString());
+                SQLHelper.ExecuteSQLStatement("Delete from tbldastavejPlaintiff_Defender where DastavejID = " + gridDastavejView.GetFocusedRowCellValue("Id").ToString());
                 ViewAllRecords();
             }
 		}
@@ -602,7 +604,7 @@ namespace AdvocateManual.Forms
 		{
             try
             {
-                System.Data.DataTable dtbl = Functions.GetTableData("CALL sp_ViewDastavej()");
+                System.Data.DataTable dtbl = Functions.GetTableData("SELECT * FROM sp_ViewDastavej ORDER BY Id");
                 gridDastavej.DataSource = dtbl;
 
                 if (dtbl != null)
@@ -629,13 +631,13 @@ namespace AdvocateManual.Forms
 		{
             if (gridDastavejView.FocusedRowHandle >= 0)
             {
-                cmbCourtName.Text = gridDastavejView.GetFocusedRowCellValue("Area Name").ToString();
-                cmbCaseType.Text = gridDastavejView.GetFocusedRowCellValue("Mamala Kise").ToString();
+                cmbCourtName.Text = gridDastavejView.GetFocusedRowCellValue("AreaName").ToString();
+                cmbCaseType.Text = gridDastavejView.GetFocusedRowCellValue("Case Type").ToString();
                 cmbClaimAmount.Text = gridDastavejView.GetFocusedRowCellValue("BSkxI").ToString();
                 cmbIntolerButlerBox.Text = gridDastavejView.GetFocusedRowCellValue("Butler").ToString();
-                txtCaseNo.Text = gridDastavejView.GetFocusedRowCellValue("Mamala No.").ToString();
-                txtCaseYear.Text = gridDastavejView.GetFocusedRowCellValue("Mamala saal").ToString();
-                txtDastavejNo.Text = gridDastavejView.GetFocusedRowCellValue("Dastavej No.").ToString();
+                txtCaseNo.Text = gridDastavejView.GetFocusedRowCellValue("Case No").ToString();
+                txtCaseYear.Text = gridDastavejView.GetFocusedRowCellValue("Case Year").ToString();
+                txtDastavejNo.Text = gridDastavejView.GetFocusedRowCellValue("DastavejNo").ToString();
                 txtDecisionText.Text = gridDastavejView.GetFocusedRowCellValue("kwdC").ToString();
             }
 		}
@@ -708,8 +710,7 @@ namespace AdvocateManual.Forms
                     int intDastavejId = Functions.GetInt32(gridDastavejView.GetFocusedRowCellValue("Id").ToString());
                     rptDastavejDoc rpt = new rptDastavejDoc(intDastavejId);
                     rpt.Run();
-                    ReportViewerForm frmrpt = new ReportViewerForm(rpt.Document, "saWTU dSturt D{tAOja{");
-                    frmrpt.ShowDialog();
+                    Functions.openReport(rpt.Document, "saWTU dSturt D{tAOja{");
 
                     rpt.Dispose();
                 }
@@ -728,8 +729,8 @@ namespace AdvocateManual.Forms
 		{
 			if(cmbClaimAmount.Text.Length == 0)
 				return;
-			txtDastavejNo.Text = SQLHelper.GetFieldValue("tblcourtsinglefee","vchDecisionText","intCaseAmountClaimId = '" + SqlText(cmbClaimAmount.Text) + "'");
-			txtDecisionText.Text = SQLHelper.GetFieldValue("tblcourtsinglefee","DecSingleFee","intCaseAmountClaimId = '" + SqlText(cmbClaimAmount.Text) + "'");
+			txtDecisionText.Text = SQLHelper.GetFieldValue("tblcourtsinglefee","vchDecisionText","intCaseAmountClaimId = " + SqlNumber(Convert.ToString(cmbClaimAmount.SelectedValue)));
+			txtDastavejNo.Text = SQLHelper.GetFieldValue("tblcourtsinglefee","DecSingleFee","intCaseAmountClaimId = " + SqlNumber(Convert.ToString(cmbClaimAmount.SelectedValue)));
 		}
 	}
 }

@@ -273,6 +273,14 @@ namespace AdvocateManual
             {
                 return "DELETE FROM AccTrans WHERE ID_AccTrans = ?";
             }
+            else if (strRequestQuery.ToUpper() == "DastavejMasterIns".ToUpper())
+            {
+                return "INSERT INTO DastavejMaster (DastavejID, ParentDastavejID, DastavejType, IsDefault, LSide1Image, LSide2Image, Side1Filetype, Side2Filetype) VALUES (?, ?, ?, ?, ?, ?, ?, ?)";
+            }
+            else if (strRequestQuery.ToUpper() == "DastavejMasterUpd".ToUpper())
+            {
+                return "UPDATE DastavejMaster SET ParentDastavejID = ?, DastavejType = ?, IsDefault = ?, LSide1Image = ?, LSide2Image = ?, Side1Filetype = ?, Side2Filetype = ? WHERE DastavejID = ?";
+            }
             else
                 return "";
         }
