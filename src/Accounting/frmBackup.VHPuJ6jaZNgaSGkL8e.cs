@@ -96,7 +96,7 @@ public partial class frmBackup : DevExpress.XtraEditors.XtraForm
 					strError = SQLHelper.ExecuteSQLStatement(ProcessMemoryHelper.ResolveText(130080));
 					if ((strError != ""))
 						MessageBox.Show(strError, ProcessMemoryHelper.ResolveText(130138), MessageBoxButtons.OK, MessageBoxIcon.Error);
-					strError = SQLHelper.ExecuteSQLStatement(ProcessMemoryHelper.ResolveText(130192) + (chkAutoBackup.Checked == true ? 1 : 0) + ProcessMemoryHelper.ResolveText(130344) + DateTime.Today + ProcessMemoryHelper.ResolveText(130352));
+					strError = SQLHelper.ExecuteSQLStatement(ProcessMemoryHelper.ResolveText(130192) + (chkAutoBackup.Checked == true ? 1 : 0) + ProcessMemoryHelper.ResolveText(130344) + DateTime.Today.ToString("yyyy-MM-dd") + ProcessMemoryHelper.ResolveText(130352));
 					if ((strError != ""))
 						MessageBox.Show(strError, ProcessMemoryHelper.ResolveText(130360), MessageBoxButtons.OK, MessageBoxIcon.Error);
 					MessageBox.Show(ProcessMemoryHelper.ResolveText(130414), ProcessMemoryHelper.ResolveText(130516), MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -155,9 +155,8 @@ public partial class frmBackup : DevExpress.XtraEditors.XtraForm
 
 	private bool WaitForFile(int secondsToHoldProgram, string destFile)
 	{
-		int tStart = Functions.GetInt32(DateTime.Now.ToString(ProcessMemoryHelper.ResolveText(130906)));
-		int tEnd = tStart + secondsToHoldProgram;
-		while (tStart <= tEnd) {
+		DateTime tEnd = DateTime.Now.AddSeconds(secondsToHoldProgram);
+		while (DateTime.Now <= tEnd) {
 			Application.DoEvents();
 			if (File.Exists(destFile))
 				return true;
@@ -245,7 +244,7 @@ public partial class frmBackup : DevExpress.XtraEditors.XtraForm
 		}
 		else
 		{
-			SQLHelper.ExecuteSQLStatement(ProcessMemoryHelper.ResolveText(131412) + (chkAutoBackup.Checked == true ? 1 : 0) + ProcessMemoryHelper.ResolveText(131548) + DateTime.Today + ProcessMemoryHelper.ResolveText(131556));
+			SQLHelper.ExecuteSQLStatement(ProcessMemoryHelper.ResolveText(131412) + (chkAutoBackup.Checked == true ? 1 : 0) + ProcessMemoryHelper.ResolveText(131548) + DateTime.Today.ToString("yyyy-MM-dd") + ProcessMemoryHelper.ResolveText(131556));
 		}
 	}
 
@@ -271,7 +270,7 @@ public partial class frmBackup : DevExpress.XtraEditors.XtraForm
 			if ((strError != ""))
 				MessageBox.Show(strError, ProcessMemoryHelper.ResolveText(131622), MessageBoxButtons.OK, MessageBoxIcon.Error);
 
-			strError = SQLHelper.ExecuteSQLStatement(ProcessMemoryHelper.ResolveText(131676) + DateTime.Today + ProcessMemoryHelper.ResolveText(131834));
+			strError = SQLHelper.ExecuteSQLStatement(ProcessMemoryHelper.ResolveText(131676) + DateTime.Today.ToString("yyyy-MM-dd") + ProcessMemoryHelper.ResolveText(131834));
 			if ((strError != ""))
 				MessageBox.Show(strError, ProcessMemoryHelper.ResolveText(131842), MessageBoxButtons.OK, MessageBoxIcon.Error);
 

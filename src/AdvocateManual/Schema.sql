@@ -499,3 +499,19 @@ FROM (((tbldastavej d LEFT JOIN Mst_areaworking a ON a.intAreaworkingid = d.intD
     LEFT JOIN mstCourtCaseType t ON t.IntCourtCaseTypeId = d.intmstCaseTypeid)
     LEFT JOIN Mstclaimamount c ON c.Intclaimamountid = d.intmstclaimamountid)
     LEFT JOIN mst_IntoleratButler b ON b.IntIntoleratButlerId = d.intIntolerableid;
+
+-- Backup folders (frmBackup): one row per folder the data file is copied into. BackupStatus is shown in the
+-- grid after "Backup Now" (Done / Error); LoadList reads SELECT * FROM [Backups].
+CREATE TABLE Backups (
+    ID INT PRIMARY KEY,
+    BackupPath VARCHAR(255),
+    BackupStatus VARCHAR(10)
+);
+
+-- Backup settings (one row, ID=1): the automatic backup flag (read back as True/False, compared with TRUE)
+-- and the date of the last backup, written as 'yyyy-MM-dd'. frmBackup and frmMain's auto-backup reminder.
+CREATE TABLE BackupSetting (
+    ID INT PRIMARY KEY,
+    AutoBackup BIT,
+    LastBackupTaken DATETIME
+);

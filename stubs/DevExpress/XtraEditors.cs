@@ -215,6 +215,29 @@ namespace DevExpress.XtraEditors
         public LabelControl() { Appearance = new AppearanceObject(this); }
         public AppearanceObject Appearance { get; private set; }
         public LabelAutoSizeMode AutoSizeMode { get { return AutoSize ? LabelAutoSizeMode.Horizontal : LabelAutoSizeMode.None; } set { AutoSize = value != LabelAutoSizeMode.None && value != LabelAutoSizeMode.Vertical; } }
+        public new DevExpress.XtraEditors.Controls.BorderStyles BorderStyle
+        {
+            get { return base.BorderStyle == System.Windows.Forms.BorderStyle.None ? DevExpress.XtraEditors.Controls.BorderStyles.NoBorder : DevExpress.XtraEditors.Controls.BorderStyles.Simple; }
+            set { base.BorderStyle = value == DevExpress.XtraEditors.Controls.BorderStyles.NoBorder || value == DevExpress.XtraEditors.Controls.BorderStyles.Default ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle; }
+        }
+    }
+
+    public class RepositoryItemProgressBar : ISupportInitialize
+    {
+        private readonly ProgressBar owner;
+        internal RepositoryItemProgressBar(ProgressBar owner) { this.owner = owner; }
+        public int Maximum { get { return owner.Maximum; } set { owner.Maximum = value; } }
+        public int Minimum { get { return owner.Minimum; } set { owner.Minimum = value; } }
+        // The position the bar shows (the form counts its steps here).
+        public int Step { get { return owner.Value; } set { owner.Value = Math.Max(owner.Minimum, Math.Min(owner.Maximum, value)); } }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    public class ProgressBarControl : ProgressBar
+    {
+        public ProgressBarControl() { Properties = new RepositoryItemProgressBar(this); }
+        public RepositoryItemProgressBar Properties { get; private set; }
     }
 
     public class ListBoxControl : ListBox, ISupportInitialize

@@ -38,6 +38,7 @@ namespace DevExpress.XtraGrid
         public ViewRepositoryCollection ViewCollection { get; } = new ViewRepositoryCollection();
         public new void BeginInit() { }
         public new void EndInit() { }
+        public ControlNavigator EmbeddedNavigator { get; } = new ControlNavigator();
 
         public BaseView MainView
         {
@@ -55,6 +56,12 @@ namespace DevExpress.XtraGrid
                 if (mainView != null) mainView.OnDataSourceChanged();
             }
         }
+    }
+
+    /// <summary>The grid's record navigator; the stand-in's grid has none to show.</summary>
+    public class ControlNavigator
+    {
+        public string Name { get; set; }
     }
 
     public class ViewRepositoryCollection : Collection<BaseView>
@@ -113,6 +120,12 @@ namespace DevExpress.XtraGrid.Columns
         public string DisplayFormat { get; set; } = "{0}";
     }
 
+    public class OptionsColumnFilter
+    {
+        public bool AllowAutoFilter { get; set; } = true;
+        public bool AllowFilter { get; set; } = true;
+    }
+
     public class OptionsColumn
     {
         private readonly GridColumn column;
@@ -129,6 +142,7 @@ namespace DevExpress.XtraGrid.Columns
         public GridColumn() { Column.SortMode = DataGridViewColumnSortMode.Automatic; OptionsColumn = new OptionsColumn(this); }
 
         public OptionsColumn OptionsColumn { get; private set; }
+        public OptionsColumnFilter OptionsFilter { get; } = new OptionsColumnFilter();
         public GridSummaryItem SummaryItem { get; } = new GridSummaryItem();
         public Views.Grid.ViewAppearance AppearanceCell { get { return appearanceCell ?? (appearanceCell = new Views.Grid.ViewAppearance(a => Column.DefaultCellStyle.BackColor = a.BackColor)); } }
         private Views.Grid.ViewAppearance appearanceCell;
@@ -198,6 +212,22 @@ namespace DevExpress.XtraGrid.Columns
 namespace DevExpress.XtraGrid.Views.Grid
 {
     public enum DrawFocusRectStyle { None, CellFocus, RowFocus }
+
+    /// <summary>A cell about to be drawn: the handler may change its appearance (colours).</summary>
+    public class RowCellStyleEventArgs : EventArgs
+    {
+        internal RowCellStyleEventArgs(int rowHandle, GridColumn column, DataGridViewCellStyle style)
+        {
+            RowHandle = rowHandle;
+            Column = column;
+            Appearance = new ViewAppearance(a => { style.ForeColor = a.ForeColor; if (!a.BackColor.IsEmpty) style.BackColor = a.BackColor; });
+        }
+        public int RowHandle { get; private set; }
+        public GridColumn Column { get; private set; }
+        public ViewAppearance Appearance { get; private set; }
+    }
+
+    public delegate void RowCellStyleEventHandler(object sender, RowCellStyleEventArgs e);
 
     public class GridOptionsBehavior
     {
@@ -286,6 +316,10 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event FocusedRowChangedEventHandler FocusedRowChanged;
         public event EventHandler Click;
         public event EventHandler DoubleClick;
+        public event RowCellStyleEventHandler RowCellStyle;
+
+        // Sizes each column to its contents.
+        public void BestFitColumns() { Grid(g => { g.AutoResizeColumns(); return 0; }, 0); }
 
         internal T Grid<T>(Func<GridControl, T> action, T otherwise) { return GridControl == null ? otherwise : action(GridControl); }
 
@@ -360,6 +394,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             };
             GridControl.Click += (s, e) => { if (Click != null) Click(this, e); };
             GridControl.DoubleClick += (s, e) => { if (DoubleClick != null) DoubleClick(this, e); };
+            GridControl.CellFormatting += (s, e) =>
+            {
+                GridColumn column = Columns.FirstOrDefault(c => c.Column.Index == e.ColumnIndex);
+                if (RowCellStyle != null && column != null && e.RowIndex >= 0) RowCellStyle(this, new RowCellStyleEventArgs(e.RowIndex, column, e.CellStyle));
+            };
         }
 
         protected internal override void OnDataSourceChanged()

@@ -29,8 +29,8 @@ namespace AdvocateManual.Forms
 				this.progressBarControl1.Refresh();
 				this.labelControl3.Refresh();
 				Application.DoEvents();
-				string text = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + this.labelControl2.Text + ";Jet OLEDB:Database Password=DB_PASSWORD_PLACEHOLDER;";
-				string text2 = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + this.labelControl2.Text + ";Jet OLEDB:Database Password=DB_PASSWORD_PLACEHOLDER";
+				string text = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + this.labelControl2.Text + ";Jet OLEDB:Database Password=" + XmlConfog.Read("databasePassword") + ";";
+				string text2 = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + this.labelControl2.Text + ";Jet OLEDB:Database Password=" + XmlConfog.Read("databasePassword");
 				OleDbConnection oleDbConnection = new OleDbConnection();
 				if (!this.TryOpenConnection(oleDbConnection, text) && !this.TryOpenConnection(oleDbConnection, text2))
 				{
@@ -168,7 +168,7 @@ namespace AdvocateManual.Forms
 						this.progressBarControl1.Refresh();
 						this.labelControl3.Refresh();
 						Application.DoEvents();
-						string text3 = System.IO.Path.Combine(XmlConfog.path, "belsatia.mdb");
+						string text3 = XmlConfog.Read("databaseLocation", System.IO.Path.Combine(XmlConfog.path, Functions.DataFileName));
 						if (File.Exists(text3))
 						{
 							if (File.Exists(text3 + "-" + DateTime.Today.ToString("yyyyMMdd")))
@@ -177,7 +177,7 @@ namespace AdvocateManual.Forms
 								{
 									File.Delete(text3 + "-" + DateTime.Today.ToString("yyyyMMdd"));
 									File.Move(text3, text3 + "-" + DateTime.Today.ToString("yyyyMMdd"));
-								}
+								} else { Functions.OpenDataFile(); return; }
 							}
 							else
 							{
@@ -190,7 +190,7 @@ namespace AdvocateManual.Forms
 						this.labelControl3.Refresh();
 						Application.DoEvents();
 						File.Copy(this.labelControl2.Text, text3);
-						SQLHelper.OpenConnection(text3);
+						Functions.OpenDataFile();
 						this.labelControl3.Text = "เสร็จสิ้นกระบวนการ";
 						this.progressBarControl1.Properties.Step = this.progressBarControl1.Properties.Maximum;
 						this.progressBarControl1.Refresh();
