@@ -98,8 +98,8 @@ namespace AdvocateManual.Forms
             if ((cbClients.SelectedIndex >= 0) && (cbClients.SelectedValue != null))
             {
                 int clientID = Functions.GetInt32(cbClients.SelectedValue.ToString());
-                txtSalutation.Text = SQLHelper.GetFieldValue("BD_Clients", "Salutation", "ID=" + clientID);
-                txtFolio.Text = SQLHelper.GetFieldValue("BD_Clients", "Name", "ID=" + clientID);
+                txtSalutation.Text = SQLHelper.GetFieldValue("ClientMaster", "FathersName", "ClientID=" + clientID);
+                txtFolio.Text = SQLHelper.GetFieldValue("ClientMaster", "ClientName", "ClientID=" + clientID);
 
                 FillReplaces();
             }
@@ -137,13 +137,19 @@ namespace AdvocateManual.Forms
                         Dictionary<String, String> dictValues = new Dictionary<String, String>();
                         dictValues.Add("<txt_today>", DateTime.Now.Date.ToShortDateString());
 
-                        dictValues.Add("<txt_firmname>", SQLHelper.GetFieldValue("BD_Firm", "Name"));
-                        dictValues.Add("<txt_solicitorsname>", SQLHelper.GetFieldValue("BD_Staff", "StaffName"));
-                        dictValues.Add("<txt_solicitorsname2>", SQLHelper.GetFieldValue("BD_Staff", "StaffName"));
-                        dictValues.Add("<txt_solicitorsname3>", SQLHelper.GetFieldValue("BD_Staff", "StaffName"));
+                        dictValues.Add("<txt_firmname>", SQLHelper.GetFieldValue("PersonalDet", "Name"));
+                        dictValues.Add("<txt_solicitorsname>", SQLHelper.GetFieldValue("PersonalDet", "Name"));
+                        dictValues.Add("<txt_solicitorsname2>", SQLHelper.GetFieldValue("PersonalDet", "Name"));
+                        dictValues.Add("<txt_solicitorsname3>", SQLHelper.GetFieldValue("PersonalDet", "Name"));
                         #endregion
 
-                        DataTable dtClient = Functions.GetTableData("Select * from BD_Clients where ID=" + clientid);
+                        DataTable dtClient = Functions.GetTableData("SELECT c.*, c.AppFor AS RefValue1, c.ClientName AS Name, c.FathersName AS Salutation, '' AS Surname, c.PhoneNo AS Phone, '' AS Fax, '' AS DateOfBirth, c.Profession AS Occupation, "
+                            + "(SELECT MIN(Name) FROM PersonalDet) AS ShortName, (SELECT MIN(Telephone) FROM PersonalDet) AS StandardPhoneNo, (SELECT MIN(FAX) FROM PersonalDet) AS FaxNo, c.City AS AddressLocality, c.State AS AddressRegion, c.Pin AS PostalCode, c.District AS Town, '' AS TownPhoneNo, c.FileNo AS LastFileNo, '' AS VATNo, '' AS DXNo, "
+                            + "c.ClientName AS [Client Name], c.ClientName AS [Sir Full Name], c.FathersName AS [Sir RelationName], c.Mobile AS [Client Mobile], c.Email AS [Client Email], c.Taluka AS Landmark, c.FileNo AS [CaseFile No], c.DateOfPresentation AS [Case Registration Date], c.CourtCaseNo AS CaseDecription, c.CurStage AS [Stage Of Case], c.AppearanceDt AS [Court Entry Date], "
+                            + "(SELECT MAX(NextHearingDate) FROM CaseHistory h WHERE h.ClientID = c.ClientID) AS [Next Hearing Date] FROM ClientMaster c WHERE c.ClientID=" + clientid);
+                        string[] names = dtClient.Rows.Count > 0 ? dtClient.Rows[0]["ClientName"].ToString().Split(' ') : new string[] { "" };
+                        dictValues.Add("{First Name}", names[0]); dictValues.Add("{Middle Name}", names.Length > 2 ? names[1] : ""); dictValues.Add("{Last Name}", names.Length > 1 ? names[names.Length - 1] : ""); dictValues.Add("{Current Date}", DateTime.Now.ToShortDateString());
+                        foreach (DataColumn col in dtClient.Columns) foreach (DataRow row in dtClient.Rows) dictValues["{" + col.ColumnName + "}"] = row[col] is DateTime ? ((DateTime)row[col]).ToShortDateString() : row[col].ToString();
 
                         try
                         {
@@ -165,8 +171,8 @@ namespace AdvocateManual.Forms
 
                                     if (replaceMode == ReplaceMode.Combined)
                                     {
-                                        dictValues.Add("<txt_contactsalutation>", dtClient.Rows[0]["Name"].ToString());
-                                        dictValues.Add("<txt_contactname>", dtClient.Rows[0]["Salutation"].ToString());
+                                        dictValues.Add("<txt_contactsalutation>", dtClient.Rows[0]["Salutation"].ToString());
+                                        dictValues.Add("<txt_contactname>", dtClient.Rows[0]["Name"].ToString());
                                         dictValues.Add("<txt_contactsurname>", dtClient.Rows[0]["Surname"].ToString());
                                         dictValues.Add("<txt_address>", GetDateString(dtClient.Rows[0]["Address"].ToString()));
                                     }
@@ -275,12 +281,12 @@ namespace AdvocateManual.Forms
                 case "<txt_firmsolicitorname3>":
                     return "";
             }
-            return "";
+            return sDate;
         }
 
         private void frmGenerateLetter_Load(object sender, EventArgs e)
         {
-            Functions.Fill_Special_Combo(cbClients, "Select * from BD_UserClientTree order by ParentClientName,Name");
+            Functions.Fill_Special_Combo(cbClients, "SELECT ClientID, ClientName FROM ClientMaster ORDER BY ClientName");
         }
 
         private void treeView1_SelectedIndexChanged(object sender, EventArgs e)
@@ -1202,7 +1208,7 @@ namespace AdvocateManual.Forms
             // 
             // imageList1
             // 
-            imageList1.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imageList1.ImageStream")));
+            imageList1.Images.AddRange(new System.Drawing.Image[] { new System.Drawing.Bitmap(16, 16), new System.Drawing.Bitmap(16, 16), new System.Drawing.Bitmap(16, 16), new System.Drawing.Bitmap(16, 16), new System.Drawing.Bitmap(16, 16) });
             imageList1.TransparentColor = System.Drawing.Color.Transparent;
             imageList1.Images.SetKeyName(0, "Root");
             imageList1.Images.SetKeyName(1, "Folder");

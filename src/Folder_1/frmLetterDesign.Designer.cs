@@ -1,6 +1,4 @@
 using AdvocateManual;
-using AdvocateManual.Classes;
-using AdvocateManual.DigitalSignature;
 using AdvocateManual.Properties;
 using DevExpress.Utils;
 using DevExpress.Utils.Drawing;

@@ -124,12 +124,15 @@ namespace DevExpress.XtraEditors.Repository
         protected readonly Control Owner;
         public RepositoryItem(Control owner) { Owner = owner; Appearance = new AppearanceObject(owner); }
         public AppearanceObject Appearance { get; private set; }
+        public string Name { get; set; }
+        public bool AutoHeight { get; set; } = true;
         public void BeginInit() { }
         public void EndInit() { }
     }
 
     public class RepositoryItemTextEdit : RepositoryItem
     {
+        public RepositoryItemTextEdit() : this(new TextBox()) { }
         public RepositoryItemTextEdit(TextBox owner) : base(owner) { }
         public int MaxLength { get { return ((TextBox)Owner).MaxLength; } set { ((TextBox)Owner).MaxLength = value == 0 ? 32767 : value; } }
         public char PasswordChar { get { return ((TextBox)Owner).PasswordChar; } set { ((TextBox)Owner).PasswordChar = value; } }
@@ -177,6 +180,7 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemComboBox : RepositoryItem
     {
+        public RepositoryItemComboBox() : this(new ComboBox()) { }
         public RepositoryItemComboBox(ComboBox owner) : base(owner) { }
         public int MaxLength { get { return ((ComboBox)Owner).MaxLength; } set { ((ComboBox)Owner).MaxLength = value; } }
 

@@ -18,5 +18,9 @@ namespace AdvocateManual.Properties
         internal static Bitmap folder_document { get { return Blank(22, 22); } }
         internal static Bitmap infoabout22 { get { return Blank(22, 22); } }
         internal static Bitmap login_png_png123_copy { get { return Blank(404, 210); } }
+        internal static Bitmap Preview_16x16 { get { return Blank(16, 16); } }
+        internal static Bitmap New_16x16 { get { return Blank(16, 16); } }
+        internal static Bitmap edit { get { return Blank(16, 16); } }
+        internal static Bitmap Remove_16x16 { get { return Blank(16, 16); } }
     }
 }

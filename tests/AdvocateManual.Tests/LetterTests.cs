@@ -1,0 +1,75 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using AdvocateManual.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraRichEdit;
+using Xunit;
+
+namespace AdvocateManual.Tests
+{
+    public class LetterTests
+    {
+        [Fact]
+        public void Letter_DesignedGeneratedForClientAndDeleted()
+        {
+            TestData.NewDataFile();
+            Assert.Equal("", SQLHelper.ExecuteSQLStatement("INSERT INTO ClientMaster (ClientID, ClientName, FathersName, Address, City) VALUES (1, 'Ram Shankar Patil', 'Shankar Patil', '12 MG Road', 'Pune')"));
+            string folder = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + @"\BD Management\Letters";
+            Directory.CreateDirectory(folder);
+            string template = Path.Combine(folder, "Notice " + Guid.NewGuid().ToString("N") + ".rtf");
+            File.WriteAllText(template, @"{\rtf1 }");
+            try
+            {
+                var form = new frmGenerateLetter();
+                form.Show();
+                TreeView tree = Ui.Get<TreeView>(form, "tvLetters");
+                tree.SelectedNode = tree.Nodes.Find(template, true)[0];
+
+                // Edit opens the designer on the template: two merge fields, then Save.
+                using (Timer timer = new Timer { Interval = 50 })
+                {
+                    timer.Tick += (s, e) =>
+                    {
+                        foreach (Form open in Application.OpenForms)
+                        {
+                            if (!(open is frmLetterDesign) || !open.Visible) continue;
+                            timer.Stop();
+                            RichEditControl editor = Ui.Get<RichEditControl>(open, "letterEditor");
+                            editor.AppendText("To ");
+                            editor.Select(editor.TextLength, 0);
+                            Ui.Get<BarButtonItem>(open, "historyButton").PerformClick();
+                            editor.AppendText(", ");
+                            editor.Select(editor.TextLength, 0);
+                            Ui.Get<BarButtonItem>(open, "shareButton").PerformClick();
+                            Ui.Get<BarItem>(open, "saveFileCommand").PerformClick();
+                            open.Close();
+                            return;
+                        }
+                    };
+                    timer.Start();
+                    Ui.Get<ToolStripButton>(form, "btnEdit").PerformClick();
+                }
+                var saved = new RichEditControl();
+                saved.LoadDocument(template);
+                Assert.Equal("To {Client Name}, {Address}", saved.Text.Trim());
+
+                // Choosing the client fills the fields with the client's name and address.
+                ComboBox clients = Ui.Get<ComboBox>(form, "cbClients");
+                clients.SelectedValue = 1;
+                Assert.Equal("Shankar Patil", Ui.Get<Control>(form, "txtSalutation").Text);
+                Assert.Equal("To Ram Shankar Patil, 12 MG Road", Ui.Get<RichEditControl>(form, "reLetter").Text.Trim());
+
+                Assert.Equal(new[] { "Do you want to delete selected document?" },
+                    Ui.Answering(DialogResult.Yes, () => Ui.Get<ToolStripButton>(form, "btnDelete").PerformClick()));
+                Assert.False(File.Exists(template));
+                Assert.Empty(tree.Nodes.Find(template, true));
+                form.Close();
+            }
+            finally
+            {
+                File.Delete(template);
+            }
+        }
+    }
+}
