@@ -55,9 +55,9 @@ namespace AdvocateManual.Reports {
             if (reader.Read())
             {
                 if (GetFieldValue("id") != "-1")
-                    Fields["vCaseNo"].Value = Functions.GetInt32(SQLHelper.GetFieldValue("Prefix", Functions.chsql, "SELECT Prefix FROM Casetype WHERE casetypeid = '" + EscapeSql(GetFieldValue("casetypeid_caseN")) + "'"));
+                    Fields["vCaseNo"].Value = SQLHelper.GetFieldValue("CaseTypeMaster", "CaseTypeName", "IntCaseTypeId = " + Functions.GetInt32(GetFieldValue("casetypeid_caseN")));
                 Fields["vCaseName"].Value = GetFieldValue("caseno");
-                Fields["vCourt"].Value = SQLHelper.GetFieldValue("CourtEN", Functions.chsql, "SELECT CourtEN FROM Court WHERE CourtId = '" + EscapeSql(GetFieldValue("CourtId")) + "'");
+                Fields["vCourt"].Value = SQLHelper.GetFieldValue("Court", "CourtName", "CourtId = " + Functions.GetInt32(GetFieldValue("CourtId")));
                 TextBox37.Font = new Font(Functions.ReportselectFont.Name, Functions.ReportselectFont.Size, FontStyle.Bold);
                 TextBox60.Font = new Font(Functions.ReportselectFont.Name, Functions.ReportselectFont.Size, FontStyle.Regular);
 
@@ -83,10 +83,10 @@ namespace AdvocateManual.Reports {
                 string days_ = "";
                 if (Functions.GetInt32(((object)Fields["vDateDiff"].Value).ToString()) > 0)
                 {
-                    days_ = SQLHelper.GetFieldValue("DateDiff", Functions.chsql, "SELECT DATEDIFF(d,GETDATE()," + ((object)Fields["vNextDate"].Value).ToString());
+                    days_ = GetFieldValue("DateDiff");
                     days_ = days_ + " दिवसांनी " + GetFieldValue("NextDateCaseListReason");
 
-                    days_ += " " + SQLHelper.GetFieldValue("DateTime", Functions.chsql, "SELECT CONVERT(VARCHAR,[DATE]," + ((object)Fields["vNextDate"].Value).ToString());
+                    days_ += " " + printDate;
                     if (GetFieldValue("NextDateUrgent").Trim().Length > 0 ) days_ += " " + GetFieldValue("NextDateUrgent") + "";
                 }
                 else
@@ -97,9 +97,9 @@ namespace AdvocateManual.Reports {
                 Fields["vShowListWhyUrgent"].Value = days_.Trim();
                 Fields["vSideTag"].Value = GetFieldValue("ADCMCustomTag");
                 Fields["vSideLight"].Value = "";
-                Fields["vName1"].Value = SQLHelper.GetFieldValue("[Date]", Functions.chsql, "SELECT TOP 1 [Date] FROM VwDailyCauseList WHERE [Date]<'" + EscapeSql(cmp_date) + "' AND Caseno ='" + EscapeSql(GetFieldValue("Caseno")) + "' ORDER BY [date] DESC");
+                Fields["vName1"].Value = SQLHelper.GetFieldValue("HearingDays", "TOP 1 HearingDate", "HearingDay < '" + EscapeSql(cmp_date) + "' AND ClientID = " + Functions.GetInt32(GetFieldValue("id")) + " ORDER BY HearingDay DESC");
 
-                Fields["vName2"].Value = SQLHelper.GetFieldValue("[Date]", Functions.chsql, "SELECT TOP 1 [Date] FROM VwDailyCauseList WHERE id = '" + EscapeSql(GetFieldValue("id")) + "'");
+                Fields["vName2"].Value = SQLHelper.GetFieldValue("HearingDays", "HearingDate", "HearingDay = '" + EscapeSql(cmp_date) + "' AND ClientID = " + Functions.GetInt32(GetFieldValue("id")));
 
                 Fields["vName3"].Value = GetFieldValue("HearingDateLastLST");
             
@@ -379,7 +379,7 @@ namespace AdvocateManual.Reports {
             Label91.Location = (PointF)resources.GetObject("Label91.Location");
             Label91.Name = "Label91";
             Label91.Size = new SizeF(1.4375F, 0.1875F);
-            Label91.Text = "Label91";
+            Label91.Text = "Total Cases :";
             Label91.VerticalAlignment = DataDynamics.ActiveReports.VerticalTextAlignment.Middle;
             // 
             // TextBox69
@@ -436,7 +436,7 @@ namespace AdvocateManual.Reports {
             Label13.Location = (PointF)resources.GetObject("Label13.Location");
             Label13.Name = "Label13";
             Label13.Size = new SizeF(1.375F, 0.25F);
-            Label13.Text = "Label13";
+            Label13.Text = "Daily Board of";
             Label13.VerticalAlignment = DataDynamics.ActiveReports.VerticalTextAlignment.Middle;
             // 
             // Label55
@@ -451,7 +451,7 @@ namespace AdvocateManual.Reports {
             Label55.Location = (PointF)resources.GetObject("Label55.Location");
             Label55.Name = "Label55";
             Label55.Size = new SizeF(0.75F, 0.1875F);
-            Label55.Text = "Label55";
+            Label55.Text = "Case Type";
             Label55.VerticalAlignment = DataDynamics.ActiveReports.VerticalTextAlignment.Middle;
             // 
             // Label7
@@ -466,7 +466,7 @@ namespace AdvocateManual.Reports {
             Label7.Location = (PointF)resources.GetObject("Label7.Location");
             Label7.Name = "Label7";
             Label7.Size = new SizeF(3.625F, 0.1875F);
-            Label7.Text = "Label7";
+            Label7.Text = "Parties";
             Label7.VerticalAlignment = DataDynamics.ActiveReports.VerticalTextAlignment.Middle;
             // 
             // Label14
@@ -481,7 +481,7 @@ namespace AdvocateManual.Reports {
             Label14.Location = (PointF)resources.GetObject("Label14.Location");
             Label14.Name = "Label14";
             Label14.Size = new SizeF(1.0625F, 0.1875F);
-            Label14.Text = "Label14";
+            Label14.Text = "Previous Date";
             Label14.VerticalAlignment = DataDynamics.ActiveReports.VerticalTextAlignment.Middle;
             // 
             // Label15
@@ -496,7 +496,7 @@ namespace AdvocateManual.Reports {
             Label15.Location = (PointF)resources.GetObject("Label15.Location");
             Label15.Name = "Label15";
             Label15.Size = new SizeF(0.6875F, 0.25F);
-            Label15.Text = "Label15";
+            Label15.Text = "Purpose :";
             Label15.VerticalAlignment = DataDynamics.ActiveReports.VerticalTextAlignment.Middle;
             // 
             // Label84
@@ -511,7 +511,7 @@ namespace AdvocateManual.Reports {
             Label84.Location = (PointF)resources.GetObject("Label84.Location");
             Label84.Name = "Label84";
             Label84.Size = new SizeF(0.5625F, 0.1875F);
-            Label84.Text = "Label84";
+            Label84.Text = "Next Dt.";
             Label84.VerticalAlignment = DataDynamics.ActiveReports.VerticalTextAlignment.Middle;
             // 
             // Line34
@@ -591,7 +591,7 @@ namespace AdvocateManual.Reports {
             Label86.Location = (PointF)resources.GetObject("Label86.Location");
             Label86.Name = "Label86";
             Label86.Size = new SizeF(0.9375F, 0.1875F);
-            Label86.Text = "Label86";
+            Label86.Text = "Case No.";
             Label86.VerticalAlignment = DataDynamics.ActiveReports.VerticalTextAlignment.Middle;
             // 
             // Line86
@@ -716,7 +716,7 @@ namespace AdvocateManual.Reports {
             Label90.Location = (PointF)resources.GetObject("Label90.Location");
             Label90.Name = "Label90";
             Label90.Size = new SizeF(0.625F, 0.25F);
-            Label90.Text = "Label90";
+            Label90.Text = "For :";
             Label90.VerticalAlignment = DataDynamics.ActiveReports.VerticalTextAlignment.Middle;
             // 
             // Line2

@@ -185,6 +185,15 @@ CREATE INDEX CaseHistoryClient ON CaseHistory (ClientID);
 
 CREATE INDEX CaseHistoryNextDate ON CaseHistory (NextHearingDate);
 
+-- The hearings as the daily boards read them (DailyBoardReport5/6/7, AllDailyBoardReport): HearingDay is the
+-- hearing's day as yyyyMMdd text, compared with the calendar's date; HearingDate the same day as dd/MM/yyyy.
+-- (strftime is SQLite; the Access form of this saved query is Format(NextHearingDate, 'yyyymmdd') and
+-- Format(NextHearingDate, 'dd/mm/yyyy'). The queries that read it stay plain SQL.)
+CREATE VIEW HearingDays AS
+SELECT HistoryID, ClientID, strftime('%Y%m%d', NextHearingDate) AS HearingDay,
+    strftime('%d/%m/%Y', NextHearingDate) AS HearingDate, CourtName, HearingStage, PurposeOfHearing, PresidingJudge
+FROM CaseHistory;
+
 -- The case details report (rptCaseDetails): one row per case with its latest hearing date.
 CREATE VIEW usp_rptCaseDetail1 AS
 SELECT m.CourtCaseNo AS CaseCode, m.ClientName AS CASETITLE, m.District AS STATIONNAME, m.DateOfPresentation AS FILINGDATE,

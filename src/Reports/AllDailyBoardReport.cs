@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Management;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using DataDynamics.ActiveReports.Data;
 using System.Drawing;
 using System.Data;
 using DevExpress.XtraGrid.Columns;
@@ -103,7 +101,7 @@ namespace AdvocateManual.Reports
             this.Fields["SerialNo"].Value = k++;
             if (dr.Read())
             {
-                if (getFieldValue("CONAMEMST") != "") this.Fields["CONAMEMST"].Value = Functions.GetInt32(SQLHelper.GetFieldValue("ACT_CONAMEMST", "OURDATABASE.DBO.PARTY_INFO_W_MFS", "PARTY_IDNO=" + getFieldValue("ACTIDNO")));
+                if (getFieldValue("CONAMEMST") != "") this.Fields["CONAMEMST"].Value = SQLHelper.GetFieldValue("Court", "CourtName", "CourtId=" + Functions.GetInt32(getFieldValue("GREAKRCODE")));
                 this.Fields["ACTCONO"].Value = getFieldValue("ACTCONO");
                 this.Fields["ConsName"].Value = getFieldValue("ConsName");
                 this.Fields["ConslName"].Value = getFieldValue("ConslName");
@@ -112,9 +110,9 @@ namespace AdvocateManual.Reports
                 string remarks = "";
                 if (Functions.GetInt32(((object)this.Fields["AGNO"].Value).ToString()) > 0)
                 {
-                    remarks = SQLHelper.GetFieldValue("AD_AGTNAME", "GRP_AGTINFO_MFS", "ID_NO=" + ((object)this.Fields["AGNO"].Value).ToString());
+                    remarks = SQLHelper.GetFieldValue("AdvocateMaster", "Advocate", "AdvocateID=" + Functions.GetInt32(((object)this.Fields["AGNO"].Value).ToString()));
                     remarks = remarks + ", " + getFieldValue("AD_AGTMOBILE");
-                    remarks = remarks + ", " + SQLHelper.GetFieldValue("AD_AGTNAME", "GRP_AGTINFO_MFS", "ID_NO=" + ((object)this.Fields["AGNO"].Value).ToString());
+                    remarks = remarks + ", " + SQLHelper.GetFieldValue("AdvocateMaster", "Advocate", "AdvocateID=" + Functions.GetInt32(((object)this.Fields["AGNO"].Value).ToString()));
                     if (getFieldValue("REMARKS").Trim().Length > 0) remarks += "," + getFieldValue("REMARKS") + ".";
                 }
                 else
@@ -125,12 +123,12 @@ namespace AdvocateManual.Reports
                 this.Fields["remarks"].Value = remarks.Trim();
                 this.Fields["OPERATOR"].Value = getFieldValue("OPERATOR");
                 this.Fields["accno"].Value = "";
-                this.Fields["AgName"].Value = SQLHelper.GetFieldValue("AD_AGTNAME", "GRP_AGTINFO_MFS", " ID_NO in (select GM_AIDNO from OURDATABASE.dbo.GRPCONMST_MFS where GM_CONID=" + compare_date + getFieldValue("ACTIDNO") + ") ");
+                this.Fields["AgName"].Value = SQLHelper.GetFieldValue("HearingDays", "PresidingJudge", "HearingDay='" + compare_date.Replace("'", "''") + "' AND ClientID=" + Functions.GetInt32(getFieldValue("ACTIDNO")));
                 this.Fields["brk_id"].Value = getFieldValue("BRK_ID");
-                this.Fields["BrkName"].Value = SQLHelper.GetFieldValue("BROKER_NAME", "BROKER_INFO_MFS", " Broker_Code= '" + getFieldValue("brk_id") + "'");
-                this.Fields["BrkAddr"].Value = SQLHelper.GetFieldValue("BROKER_ADDRESS", "BROKER_INFO_MFS", " Broker_Code= '" + getFieldValue("brk_id") + "'");
+                this.Fields["BrkName"].Value = SQLHelper.GetFieldValue("CaseTypeMaster", "Description", "CaseTypeName='" + getFieldValue("brk_id").Replace("'", "''") + "'");
+                this.Fields["BrkAddr"].Value = SQLHelper.GetFieldValue("CaseTypeMaster", "CaseValue", "CaseTypeName='" + getFieldValue("brk_id").Replace("'", "''") + "'");
                 this.Fields["GROUPCODE"].Value = getFieldValue("GROUPCODE");
-                this.Fields["AgCode"].Value = SQLHelper.GetFieldValue("AD_AGTCODE", "GRP_AGTINFO_MFS", " ID_NO in (select GM_AIDNO from OURDATABASE.dbo.GRPCONMST_MFS where GM_CONID=" + compare_date + getFieldValue("ACTIDNO") + ") ");
+                this.Fields["AgCode"].Value = SQLHelper.GetFieldValue("HearingDays", "HistoryID", "HearingDay='" + compare_date.Replace("'", "''") + "' AND ClientID=" + Functions.GetInt32(getFieldValue("ACTIDNO")));
 
                 eArgs.EOF = false;
             }
@@ -158,6 +156,7 @@ namespace AdvocateManual.Reports
             this.Fields.Add("OPERATOR");
             this.Fields.Add("GROUPCODE");
             this.Fields.Add("SerialNo");
+            foreach (string name in new[] { "AgDate", "PartyCount", "ConsName", "ConslName", "AGNO" }) this.Fields.Add(name).Value = "";
 
             this.Fields["AgDate"].Value = print_date;
             DataTable dt = new DataTable();
@@ -326,7 +325,7 @@ namespace AdvocateManual.Reports
             this.textBox1.Border.LeftStyle = BorderLineStyle.None;
             this.textBox1.Border.RightStyle = BorderLineStyle.None;
             this.textBox1.Border.TopStyle = BorderLineStyle.None;
-            this.textBox1.DataField = "";
+            this.textBox1.DataField = "AgDate";
             this.textBox1.DistinctField = null;
             this.textBox1.Font = new System.Drawing.Font("", 14.25F);
             this.textBox1.Location = ((System.Drawing.PointF)(resources.GetObject("textBox1.Location")));
@@ -346,7 +345,7 @@ namespace AdvocateManual.Reports
             this.label11.Location = ((System.Drawing.PointF)(resources.GetObject("label11.Location")));
             this.label11.Name = "label11";
             this.label11.Size = new System.Drawing.SizeF(1.4375F, 0.1875F);
-            this.label11.Text = "";
+            this.label11.Text = "Total Cases :";
             this.label11.VerticalAlignment = VerticalTextAlignment.Middle;
             // 
             // ag_name
@@ -355,7 +354,7 @@ namespace AdvocateManual.Reports
             this.ag_name.Border.LeftStyle = BorderLineStyle.None;
             this.ag_name.Border.RightStyle = BorderLineStyle.None;
             this.ag_name.Border.TopStyle = BorderLineStyle.None;
-            this.ag_name.DataField = "";
+            this.ag_name.DataField = "PartyCount";
             this.ag_name.DistinctField = null;
             this.ag_name.Font = new System.Drawing.Font("", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ag_name.Location = ((System.Drawing.PointF)(resources.GetObject("ag_name.Location")));
@@ -403,7 +402,7 @@ namespace AdvocateManual.Reports
             this.label17.Location = ((System.Drawing.PointF)(resources.GetObject("label17.Location")));
             this.label17.Name = "label17";
             this.label17.Size = new System.Drawing.SizeF(1.375F, 0.25F);
-            this.label17.Text = "";
+            this.label17.Text = "Daily Board";
             this.label17.VerticalAlignment = VerticalTextAlignment.Middle;
             // 
             // label1
@@ -418,7 +417,7 @@ namespace AdvocateManual.Reports
             this.label1.Location = ((System.Drawing.PointF)(resources.GetObject("label1.Location")));
             this.label1.Name = "label1";
             this.label1.Size = new System.Drawing.SizeF(0.875F, 0.1875F);
-            this.label1.Text = "";
+            this.label1.Text = "Case No.";
             this.label1.VerticalAlignment = VerticalTextAlignment.Middle;
             // 
             // label2
@@ -433,7 +432,7 @@ namespace AdvocateManual.Reports
             this.label2.Location = ((System.Drawing.PointF)(resources.GetObject("label2.Location")));
             this.label2.Name = "label2";
             this.label2.Size = new System.Drawing.SizeF(4.375F, 0.375F);
-            this.label2.Text = "";
+            this.label2.Text = "Party / Advocate / Opp. Counsel";
             this.label2.VerticalAlignment = VerticalTextAlignment.Middle;
             // 
             // label3
@@ -448,7 +447,7 @@ namespace AdvocateManual.Reports
             this.label3.Location = ((System.Drawing.PointF)(resources.GetObject("label3.Location")));
             this.label3.Name = "label3";
             this.label3.Size = new System.Drawing.SizeF(1F, 0.3125F);
-            this.label3.Text = "";
+            this.label3.Text = "Type / Stage";
             this.label3.VerticalAlignment = VerticalTextAlignment.Middle;
             // 
             // label4
@@ -463,7 +462,7 @@ namespace AdvocateManual.Reports
             this.label4.Location = ((System.Drawing.PointF)(resources.GetObject("label4.Location")));
             this.label4.Name = "label4";
             this.label4.Size = new System.Drawing.SizeF(0.6875F, 0.25F);
-            this.label4.Text = "";
+            this.label4.Text = "Judge";
             this.label4.VerticalAlignment = VerticalTextAlignment.Middle;
             // 
             // label5
@@ -478,7 +477,7 @@ namespace AdvocateManual.Reports
             this.label5.Location = ((System.Drawing.PointF)(resources.GetObject("label5.Location")));
             this.label5.Name = "label5";
             this.label5.Size = new System.Drawing.SizeF(0.8125F, 0.1875F);
-            this.label5.Text = "";
+            this.label5.Text = "Next Date";
             this.label5.VerticalAlignment = VerticalTextAlignment.Middle;
             // 
             // line10
@@ -558,7 +557,7 @@ namespace AdvocateManual.Reports
             this.label8.Location = ((System.Drawing.PointF)(resources.GetObject("label8.Location")));
             this.label8.Name = "label8";
             this.label8.Size = new System.Drawing.SizeF(0.875F, 0.1875F);
-            this.label8.Text = "";
+            this.label8.Text = "Year";
             this.label8.VerticalAlignment = VerticalTextAlignment.Middle;
             // 
             // detail
@@ -601,7 +600,7 @@ namespace AdvocateManual.Reports
             this.brk_id.Border.LeftStyle = BorderLineStyle.None;
             this.brk_id.Border.RightStyle = BorderLineStyle.None;
             this.brk_id.Border.TopStyle = BorderLineStyle.None;
-            this.brk_id.DataField = "";
+            this.brk_id.DataField = "OPERATOR";
             this.brk_id.DistinctField = null;
             this.brk_id.Font = new System.Drawing.Font("", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.brk_id.Location = ((System.Drawing.PointF)(resources.GetObject("brk_id.Location")));
@@ -634,7 +633,7 @@ namespace AdvocateManual.Reports
             this.cno.Border.LeftStyle = BorderLineStyle.None;
             this.cno.Border.RightStyle = BorderLineStyle.None;
             this.cno.Border.TopStyle = BorderLineStyle.None;
-            this.cno.DataField = "";
+            this.cno.DataField = "ACTCONO";
             this.cno.DistinctField = null;
             this.cno.Font = new System.Drawing.Font("", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cno.Location = ((System.Drawing.PointF)(resources.GetObject("cno.Location")));
@@ -651,7 +650,7 @@ namespace AdvocateManual.Reports
             this.ACTCONO.Border.LeftStyle = BorderLineStyle.None;
             this.ACTCONO.Border.RightStyle = BorderLineStyle.None;
             this.ACTCONO.Border.TopStyle = BorderLineStyle.None;
-            this.ACTCONO.DataField = "";
+            this.ACTCONO.DataField = "ConsName";
             this.ACTCONO.DistinctField = null;
             this.ACTCONO.Font = new System.Drawing.Font("", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ACTCONO.Location = ((System.Drawing.PointF)(resources.GetObject("ACTCONO.Location")));
@@ -668,7 +667,7 @@ namespace AdvocateManual.Reports
             this.balance.Border.LeftStyle = BorderLineStyle.None;
             this.balance.Border.RightStyle = BorderLineStyle.None;
             this.balance.Border.TopStyle = BorderLineStyle.None;
-            this.balance.DataField = "";
+            this.balance.DataField = "BRK_ID";
             this.balance.DistinctField = null;
             this.balance.Font = new System.Drawing.Font("", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.balance.Location = ((System.Drawing.PointF)(resources.GetObject("balance.Location")));
@@ -689,7 +688,7 @@ namespace AdvocateManual.Reports
             this.lblBranchName.Location = ((System.Drawing.PointF)(resources.GetObject("lblBranchName.Location")));
             this.lblBranchName.Name = "lblBranchName";
             this.lblBranchName.Size = new System.Drawing.SizeF(0.625F, 0.25F);
-            this.lblBranchName.Text = "";
+            this.lblBranchName.Text = "Purpose";
             this.lblBranchName.VerticalAlignment = VerticalTextAlignment.Middle;
             // 
             // line3
@@ -789,7 +788,7 @@ namespace AdvocateManual.Reports
             this.fname.Border.LeftStyle = BorderLineStyle.None;
             this.fname.Border.RightStyle = BorderLineStyle.None;
             this.fname.Border.TopStyle = BorderLineStyle.None;
-            this.fname.DataField = "";
+            this.fname.DataField = "GREAKRNAME";
             this.fname.DistinctField = null;
             this.fname.Font = new System.Drawing.Font("", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.fname.Location = ((System.Drawing.PointF)(resources.GetObject("fname.Location")));
@@ -805,7 +804,7 @@ namespace AdvocateManual.Reports
             this.remarks.Border.LeftStyle = BorderLineStyle.None;
             this.remarks.Border.RightStyle = BorderLineStyle.None;
             this.remarks.Border.TopStyle = BorderLineStyle.None;
-            this.remarks.DataField = "";
+            this.remarks.DataField = "remarks";
             this.remarks.DistinctField = null;
             this.remarks.Font = new System.Drawing.Font("", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.remarks.Location = ((System.Drawing.PointF)(resources.GetObject("remarks.Location")));
@@ -821,7 +820,7 @@ namespace AdvocateManual.Reports
             this.ConslName.Border.LeftStyle = BorderLineStyle.None;
             this.ConslName.Border.RightStyle = BorderLineStyle.None;
             this.ConslName.Border.TopStyle = BorderLineStyle.None;
-            this.ConslName.DataField = "";
+            this.ConslName.DataField = "ConslName";
             this.ConslName.DistinctField = null;
             this.ConslName.Font = new System.Drawing.Font("", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ConslName.Location = ((System.Drawing.PointF)(resources.GetObject("ConslName.Location")));
@@ -850,7 +849,7 @@ namespace AdvocateManual.Reports
             this.ag_mobile.Border.LeftStyle = BorderLineStyle.None;
             this.ag_mobile.Border.RightStyle = BorderLineStyle.None;
             this.ag_mobile.Border.TopStyle = BorderLineStyle.None;
-            this.ag_mobile.DataField = "";
+            this.ag_mobile.DataField = "AgName";
             this.ag_mobile.DistinctField = null;
             this.ag_mobile.Font = new System.Drawing.Font("", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ag_mobile.Location = ((System.Drawing.PointF)(resources.GetObject("ag_mobile.Location")));
@@ -880,7 +879,7 @@ namespace AdvocateManual.Reports
             this.textBox5.Border.LeftStyle = BorderLineStyle.None;
             this.textBox5.Border.RightStyle = BorderLineStyle.None;
             this.textBox5.Border.TopStyle = BorderLineStyle.None;
-            this.textBox5.DataField = "";
+            this.textBox5.DataField = "GROUPCODE";
             this.textBox5.DistinctField = null;
             this.textBox5.Font = new System.Drawing.Font("", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.textBox5.Location = ((System.Drawing.PointF)(resources.GetObject("textBox5.Location")));
@@ -937,7 +936,7 @@ namespace AdvocateManual.Reports
             this.textBox9.Border.LeftStyle = BorderLineStyle.None;
             this.textBox9.Border.RightStyle = BorderLineStyle.None;
             this.textBox9.Border.TopStyle = BorderLineStyle.None;
-            this.textBox9.DataField = "";
+            this.textBox9.DataField = "SerialNo";
             this.textBox9.DistinctField = null;
             this.textBox9.Font = new System.Drawing.Font("", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.textBox9.Location = ((System.Drawing.PointF)(resources.GetObject("textBox9.Location")));
@@ -955,7 +954,7 @@ namespace AdvocateManual.Reports
             this.accno.Border.LeftStyle = BorderLineStyle.None;
             this.accno.Border.RightStyle = BorderLineStyle.None;
             this.accno.Border.TopStyle = BorderLineStyle.None;
-            this.accno.DataField = "";
+            this.accno.DataField = "CONAMEMST";
             this.accno.DistinctField = null;
             this.accno.Font = new System.Drawing.Font("", 11.25F, System.Drawing.FontStyle.Bold);
             this.accno.Location = ((System.Drawing.PointF)(resources.GetObject("accno.Location")));
@@ -980,7 +979,7 @@ namespace AdvocateManual.Reports
             this.reportInfo1.Border.RightStyle = BorderLineStyle.None;
             this.reportInfo1.Border.TopStyle = BorderLineStyle.None;
             this.reportInfo1.Font = new System.Drawing.Font("", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.reportInfo1.FormatString = "";
+            this.reportInfo1.FormatString = "Page {PageNumber} of {PageCount}";
             this.reportInfo1.Location = ((System.Drawing.PointF)(resources.GetObject("reportInfo1.Location")));
             this.reportInfo1.Name = "reportInfo1";
             this.reportInfo1.Size = new System.Drawing.SizeF(2.375F, 0.1875F);
@@ -1005,7 +1004,7 @@ namespace AdvocateManual.Reports
             this.accno,
             this.line35,
             this.line38});
-            this.GHBranch.DataField = "";
+            this.GHBranch.DataField = "CONAMEMST";
             this.GHBranch.GroupKeepTogether = GroupKeepTogether.FirstDetail;
             this.GHBranch.Height = 0.6354167F;
             this.GHBranch.Name = "GHBranch";
@@ -1035,7 +1034,7 @@ namespace AdvocateManual.Reports
             this.label9.Location = ((System.Drawing.PointF)(resources.GetObject("label9.Location")));
             this.label9.Name = "label9";
             this.label9.Size = new System.Drawing.SizeF(0.8125F, 0.1875F);
-            this.label9.Text = "";
+            this.label9.Text = "Remarks";
             this.label9.VerticalAlignment = VerticalTextAlignment.Middle;
             // 
             // line13

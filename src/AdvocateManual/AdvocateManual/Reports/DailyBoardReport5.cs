@@ -193,7 +193,7 @@ namespace AdvocateManual.Reports
             this.txtCourtTitle.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
             this.txtCourtTitle.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
             this.txtCourtTitle.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-            this.txtCourtTitle.DataField = "Text19";
+            this.txtCourtTitle.DataField = "Text19338";
             this.txtCourtTitle.DistinctField = null;
             this.txtCourtTitle.Font = new System.Drawing.Font("Courier New", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtCourtTitle.Location = ((System.Drawing.PointF)(resources.GetObject("ftrUojlqF.Location")));
@@ -597,7 +597,7 @@ namespace AdvocateManual.Reports
             this.txtParties.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
             this.txtParties.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
             this.txtParties.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-            this.txtParties.DataField = "Text4071";
+            this.txtParties.DataField = "Text4073";
             this.txtParties.DistinctField = null;
             this.txtParties.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtParties.Location = ((System.Drawing.PointF)(resources.GetObject("IW3OlAEge.Location")));
@@ -697,7 +697,7 @@ namespace AdvocateManual.Reports
             this.txtSerialNo.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
             this.txtSerialNo.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
             this.txtSerialNo.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-            this.txtSerialNo.DataField = "Text15850";
+            this.txtSerialNo.DataField = "Text19341";
             this.txtSerialNo.DistinctField = null;
             this.txtSerialNo.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtSerialNo.Location = ((System.Drawing.PointF)(resources.GetObject("ve.Location")));
@@ -757,7 +757,7 @@ namespace AdvocateManual.Reports
             this.lineGroupLeft,
             this.lineGroupSerial,
             this.lineGroupRight});
-            this.groupHeader.DataField = "Text14985";
+            this.groupHeader.DataField = "Text14129";
             this.groupHeader.GroupKeepTogether = DataDynamics.ActiveReports.GroupKeepTogether.FirstDetail;
             this.groupHeader.Height = 0.3229167F;
             this.groupHeader.Name = "vVNxWd9G4";
@@ -913,7 +913,7 @@ namespace AdvocateManual.Reports
             Fields["Text19341"].Value = serialNumber++;
             if (dataReader.Read())
             {
-                if (GetValue("Text14985") != "") Fields["Text14129"].Value = Functions.GetInt32(SQLHelper.GetFieldValue("Name", "PartyType", "Code=" + GetValue("Text19089")));
+                if (GetValue("Text14985") != "") Fields["Text14129"].Value = SQLHelper.GetFieldValue("Court", "CourtName", "CourtId=" + Functions.GetInt32(GetValue("Text19089")));
                 Fields["Text4091"].Value = GetValue("Text4091");
                 Fields["Text4096"].Value = GetValue("Text4096");
                 Fields["Text10236"].Value = GetValue("Text10236");
@@ -921,9 +921,9 @@ namespace AdvocateManual.Reports
                 string parties = "";
                 if (Functions.GetInt32(Fields["Text14982"].Value.ToString()) > 0)
                 {
-                    parties = SQLHelper.GetFieldValue("FirstName +' '+ MiddleName +' '+ LastName", "PartyRepresentative", "Code=" + Fields["Text14982"].Value.ToString());
+                    parties = SQLHelper.GetFieldValue("AdvocateMaster", "Advocate", "AdvocateID=" + Functions.GetInt32(Fields["Text14982"].Value.ToString()));
                     parties = parties + " for " + GetValue("Text14980");
-                    parties = parties + "vs." + SQLHelper.GetFieldValue("FirstName +' '+ MiddleName +' '+ LastName", "PartyRepresentative", "Code=" + Fields["Text16298"].Value.ToString());
+                    parties = parties + " vs. " + SQLHelper.GetFieldValue("AdvocateMaster", "Advocate", "AdvocateID=" + Functions.GetInt32(Fields["Text16298"].Value.ToString()));
                     if (GetValue("Text14983").Trim().Length > 0) parties = parties + "( " + GetValue("Text14983") + " )";
                 }
                 else
@@ -934,10 +934,10 @@ namespace AdvocateManual.Reports
                 Fields["Text4073"].Value = parties.Trim();
                 Fields["Text4074"].Value = GetValue("Text4074");
                 Fields["Text4071"].Value = "";
-                Fields["Text4081"].Value = SQLHelper.GetFieldValue("FirstName +' '+ MiddleName +' '+ LastName as SpecialJudge", "Division", "Name='" + EscapeSqlText(compareDate) + "' AND CaseType_Code = " + GetValue("Text14128") + "");
+                Fields["Text4081"].Value = SQLHelper.GetFieldValue("HearingDays", "PresidingJudge", "HearingDay='" + EscapeSqlText(compareDate) + "' AND ClientID = " + Functions.GetInt32(GetValue("Text14128")));
                 Fields["Text4075"].Value = GetValue("Text4075");
-                Fields["Text4080"].Value = SQLHelper.GetFieldValue("FirstName +' '+ MiddleName +' '+ LastName as SpecialJudge", "Division", "Code=" + GetValue("Text4078"));
-                Fields["Text4082"].Value = SQLHelper.GetFieldValue("FirstName +' '+ MiddleName +' '+ LastName as SpecialJudge", "Division", "Code=" + GetValue("Text4079"));
+                Fields["Text4080"].Value = SQLHelper.GetFieldValue("ClientMaster", "ClerkName", "ClientID=" + Functions.GetInt32(GetValue("Text4078")));
+                Fields["Text4082"].Value = SQLHelper.GetFieldValue("ClientMaster", "CourtJudge", "ClientID=" + Functions.GetInt32(GetValue("Text4079")));
                 Fields["Text4087"].Value = GetValue("Text17767");
                 eArgs.EOF = false;
             }
@@ -968,6 +968,7 @@ namespace AdvocateManual.Reports
             Fields.Add("Text16079");
             Fields.Add("Text16083");
             Fields.Add("Text19338");
+            foreach (string name in new[] { "Text19339", "Text19341", "Text4091", "Text10236", "Text4073", "Text4074", "Text14982", "Text16298" }) Fields.Add(name).Value = "";
             Fields["Text19338"].Value = printDate;
             System.Data.DataTable table = new System.Data.DataTable();
             table = Functions.GetTableData(commandText);

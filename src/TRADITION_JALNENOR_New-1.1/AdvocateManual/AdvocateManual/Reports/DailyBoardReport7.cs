@@ -199,7 +199,7 @@ namespace AdvocateManual.Reports
             this.lblTitle.Location = ((System.Drawing.PointF)(resources.GetObject("lblTitle.Location")));
             this.lblTitle.Name = "lblTitle";
             this.lblTitle.Size = new System.Drawing.SizeF(1.375F, 0.25F);
-            this.lblTitle.Text = "Rill Agenda By Department";
+            this.lblTitle.Text = "Cases By Court";
             this.lblTitle.VerticalAlignment = DataDynamics.ActiveReports.VerticalTextAlignment.Middle;
             // 
             // lblCaseNo
@@ -227,7 +227,7 @@ namespace AdvocateManual.Reports
             this.lblDeptNo.Location = ((System.Drawing.PointF)(resources.GetObject("lblDeptNo.Location")));
             this.lblDeptNo.Name = "lblDeptNo";
             this.lblDeptNo.Size = new System.Drawing.SizeF(0.875F, 0.1875F);
-            this.lblDeptNo.Text = "Dept. No";
+            this.lblDeptNo.Text = "Court Code";
             this.lblDeptNo.VerticalAlignment = DataDynamics.ActiveReports.VerticalTextAlignment.Middle;
             // 
             // lblCaseTitle
@@ -256,7 +256,7 @@ namespace AdvocateManual.Reports
             this.lblPriority.Location = ((System.Drawing.PointF)(resources.GetObject("lblPriority.Location")));
             this.lblPriority.Name = "lblPriority";
             this.lblPriority.Size = new System.Drawing.SizeF(0.6875F, 0.1875F);
-            this.lblPriority.Text = "Priority";
+            this.lblPriority.Text = "Purpose";
             this.lblPriority.VerticalAlignment = DataDynamics.ActiveReports.VerticalTextAlignment.Middle;
             // 
             // lblStatus
@@ -270,7 +270,7 @@ namespace AdvocateManual.Reports
             this.lblStatus.Location = ((System.Drawing.PointF)(resources.GetObject("lblStatus.Location")));
             this.lblStatus.Name = "lblStatus";
             this.lblStatus.Size = new System.Drawing.SizeF(0.625F, 0.1875F);
-            this.lblStatus.Text = "Status";
+            this.lblStatus.Text = "Stage";
             this.lblStatus.VerticalAlignment = DataDynamics.ActiveReports.VerticalTextAlignment.Middle;
             // 
             // lineHeaderTop
@@ -325,7 +325,7 @@ namespace AdvocateManual.Reports
             this.lblListing.Location = ((System.Drawing.PointF)(resources.GetObject("lblListing.Location")));
             this.lblListing.Name = "lblListing";
             this.lblListing.Size = new System.Drawing.SizeF(1.5F, 0.1875F);
-            this.lblListing.Text = "Belvivan Case By Listing";
+            this.lblListing.Text = "Cases on the Board :";
             this.lblListing.VerticalAlignment = DataDynamics.ActiveReports.VerticalTextAlignment.Middle;
             // 
             // txtTotalRecord
@@ -334,7 +334,7 @@ namespace AdvocateManual.Reports
             this.txtTotalRecord.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
             this.txtTotalRecord.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
             this.txtTotalRecord.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-            this.txtTotalRecord.DataField = "DisplaytotalRecord";
+            this.txtTotalRecord.DataField = "totalRecord";
             this.txtTotalRecord.DistinctField = null;
             this.txtTotalRecord.Font = new System.Drawing.Font("Times New Roman", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtTotalRecord.Location = ((System.Drawing.PointF)(resources.GetObject("txtTotalRecord.Location")));
@@ -409,7 +409,7 @@ namespace AdvocateManual.Reports
             this.txtSrNo.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
             this.txtSrNo.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
             this.txtSrNo.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-            this.txtSrNo.DataField = "RillSrno";
+            this.txtSrNo.DataField = "dbnoic";
             this.txtSrNo.DistinctField = null;
             this.txtSrNo.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtSrNo.Location = ((System.Drawing.PointF)(resources.GetObject("txtSrNo.Location")));
@@ -424,7 +424,7 @@ namespace AdvocateManual.Reports
             this.txtCaseType.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
             this.txtCaseType.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
             this.txtCaseType.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-            this.txtCaseType.DataField = "Rilltype";
+            this.txtCaseType.DataField = "CaseType";
             this.txtCaseType.DistinctField = null;
             this.txtCaseType.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtCaseType.Location = ((System.Drawing.PointF)(resources.GetObject("txtCaseType.Location")));
@@ -439,7 +439,7 @@ namespace AdvocateManual.Reports
             this.txtRoomNo.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
             this.txtRoomNo.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
             this.txtRoomNo.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-            this.txtRoomNo.DataField = "RoomNo";
+            this.txtRoomNo.DataField = "DBFIleName";
             this.txtRoomNo.DistinctField = null;
             this.txtRoomNo.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtRoomNo.Location = ((System.Drawing.PointF)(resources.GetObject("txtRoomNo.Location")));
@@ -454,7 +454,7 @@ namespace AdvocateManual.Reports
             this.txtFirstPartyName.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
             this.txtFirstPartyName.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
             this.txtFirstPartyName.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-            this.txtFirstPartyName.DataField = "AdvocateFirstPartyName";
+            this.txtFirstPartyName.DataField = "ReasonTitle";
             this.txtFirstPartyName.DistinctField = null;
             this.txtFirstPartyName.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtFirstPartyName.Location = ((System.Drawing.PointF)(resources.GetObject("txtFirstPartyName.Location")));
@@ -512,7 +512,7 @@ namespace AdvocateManual.Reports
             this.txtGuestHouseName.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
             this.txtGuestHouseName.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
             this.txtGuestHouseName.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-            this.txtGuestHouseName.DataField = "GUESTHOUSENAME";
+            this.txtGuestHouseName.DataField = "roomno";
             this.txtGuestHouseName.DistinctField = null;
             this.txtGuestHouseName.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtGuestHouseName.Location = ((System.Drawing.PointF)(resources.GetObject("txtGuestHouseName.Location")));
@@ -567,7 +567,7 @@ namespace AdvocateManual.Reports
             this.txtStatus.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
             this.txtStatus.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
             this.txtStatus.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-            this.txtStatus.DataField = "Status";
+            this.txtStatus.DataField = "EntryType";
             this.txtStatus.DistinctField = null;
             this.txtStatus.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtStatus.Location = ((System.Drawing.PointF)(resources.GetObject("txtStatus.Location")));
@@ -610,7 +610,7 @@ namespace AdvocateManual.Reports
             this.reportInfoPage.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
             this.reportInfoPage.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
             this.reportInfoPage.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.reportInfoPage.FormatString = "{RepNo} of {PageCount}";
+            this.reportInfoPage.FormatString = "Page {PageNumber} of {PageCount}";
             this.reportInfoPage.Location = ((System.Drawing.PointF)(resources.GetObject("reportInfoPage.Location")));
             this.reportInfoPage.Name = "reportInfoPage";
             this.reportInfoPage.Size = new System.Drawing.SizeF(2.375F, 0.1875F);
@@ -638,7 +638,7 @@ namespace AdvocateManual.Reports
             this.txtDepartment.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
             this.txtDepartment.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
             this.txtDepartment.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-            this.txtDepartment.DataField = "Department";
+            this.txtDepartment.DataField = "SRNO";
             this.txtDepartment.DistinctField = null;
             this.txtDepartment.Font = new System.Drawing.Font("Times New Roman", 10F);
             this.txtDepartment.Location = ((System.Drawing.PointF)(resources.GetObject("txtDepartment.Location")));
@@ -777,18 +777,19 @@ namespace AdvocateManual.Reports
             if (dataReader.Read())
             {
                 if (GetValue("DealingAssistant") != "External Judge")
-                    this.Fields["SRNO"].Value = Functions.GetInt32(SQLHelper.GetFieldValue("tblDepartment", "DepartmentId", "DepartmentId=" + QuoteLiteral(GetValue("DealingAssistant")) + ""));
+                    this.Fields["SRNO"].Value = Functions.GetInt32(SQLHelper.GetFieldValue("Court", "CourtId", "CourtId=" + Functions.GetInt32(GetValue("DealingAssistant"))));
                 this.Fields["dbnoic"].Value = GetValue("RillSrno");
                 this.Fields["CaseType"].Value = GetValue("Rilltype");
                 this.Fields["CaseNo"].Value = GetValue("RilltypeNo");
                 this.Fields["CaseYear"].Value = GetValue("RillTypeYear");
+                this.Fields["DepartmentName"].Value = GetValue("DepartmentName");
                 String CaseName = "";
 
                 if (Functions.GetInt32(this.Fields["ShowCaseId"].Value.ToString()) > 0)
                 {
-                    CaseName = SQLHelper.GetFieldValue("tblCaseType", "Short_Name", "CaseTypeId=" + QuoteLiteral(this.Fields["CaseTypeId"].Value.ToString()));
+                    CaseName = SQLHelper.GetFieldValue("CaseTypeMaster", "CaseTypeName", "IntCaseTypeId=" + Functions.GetInt32(this.Fields["CaseTypeId"].Value.ToString()));
                     CaseName = CaseName + "/" + GetValue("Rilltypeno");
-                    CaseName = CaseName + "/" + SQLHelper.GetFieldValue("Rill", "Min(year(RillTypeDate))", "Rillid=" + QuoteLiteral(this.Fields["Rill_Parent_Id"].Value.ToString()));
+                    CaseName = CaseName + "/" + SQLHelper.GetFieldValue("ClientMaster", "Min(CaseYear)", "ClientID=" + Functions.GetInt32(this.Fields["Rill_Parent_Id"].Value.ToString()));
                     
                     if (GetValue("ShowCasename").Trim().Length > 0)
                         CaseName = CaseName + "  IN  " + GetValue("ShowCasename") + "";
@@ -804,10 +805,10 @@ namespace AdvocateManual.Reports
 
                 this.Fields["roomno"].Value = GetValue("RoomNo");
                 this.Fields["StudentNames"].Value = "";
-                this.Fields["DBFIleName"].Value = SQLHelper.GetFieldValue("DailyBoard", "GUESTHOUSENAME", "DailyBoardDate='" + (compareDate ?? "").Replace("'", "''") + "' AND RillId=" + QuoteLiteral(GetValue("RillId")) + "");
+                this.Fields["DBFIleName"].Value = SQLHelper.GetFieldValue("HearingDays", "HearingStage", "HearingDay='" + (compareDate ?? "").Replace("'", "''") + "' AND ClientID=" + Functions.GetInt32(GetValue("RillId")));
                 this.Fields["StudentNames"].Value = GetValue("StudentNames");
-                this.Fields["Days"].Value = SQLHelper.GetFieldValue("Rill", "dbo.CalculateDaysRill(RillId)", "RillId=" + QuoteLiteral(GetValue("RillId")));
-                this.Fields["ReasonTitle"].Value = SQLHelper.GetFieldValue("RillIssue", "RillTitlename", "RillId=" + QuoteLiteral(GetValue("RillId")));
+                this.Fields["Days"].Value = SQLHelper.GetFieldValue("HearingDays", "COUNT(*)", "ClientID=" + Functions.GetInt32(GetValue("RillId")) + " AND HearingDay <= '" + (compareDate ?? "").Replace("'", "''") + "'");
+                this.Fields["ReasonTitle"].Value = SQLHelper.GetFieldValue("HearingDays", "PurposeOfHearing", "HearingDay='" + (compareDate ?? "").Replace("'", "''") + "' AND ClientID=" + Functions.GetInt32(GetValue("RillId")));
                 this.Fields["LegacyData"].Value = GetValue("Legacy_Data");
 
                 txtCaseName.Font = new System.Drawing.Font(Functions.ReportselectFont.Name, Functions.ReportselectFont.Size, System.Drawing.FontStyle.Bold);
@@ -849,7 +850,8 @@ namespace AdvocateManual.Reports
             this.Fields.Add("DepartmentName");
             this.Fields.Add("DBFIleName");
             this.Fields.Add("totalRecord");
-            this.Fields["DepartmentName"].Value = printDate;
+            foreach (string name in new[] { "ShowCaseId", "CaseTypeId", "Rill_Parent_Id", "rec", "RillAgendaName" }) this.Fields.Add(name).Value = "";
+            this.Fields["RillAgendaName"].Value = printDate;
             DataTable _tbl = new DataTable();
             _tbl = Functions.GetTableData(commandText);
             dataReader = _tbl.CreateDataReader();
