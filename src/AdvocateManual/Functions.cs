@@ -271,6 +271,22 @@ public static class Functions
         return DateTime.TryParse(value, out result) ? result : DateTime.MinValue;
     }
 
+    // VB's Val: the number at the start of the text (blanks skipped, '.' as the decimal point); 0 when there is none.
+    public static double Val(string value)
+    {
+        string text = (value ?? "").Replace(" ", "").Replace("\t", "");
+        int end = 0;
+        if (end < text.Length && (text[end] == '-' || text[end] == '+')) end++;
+        bool point = false;
+        while (end < text.Length && (char.IsDigit(text[end]) || (text[end] == '.' && !point)))
+        {
+            if (text[end] == '.') point = true;
+            end++;
+        }
+        double result;
+        return double.TryParse(text.Substring(0, end), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out result) ? result : 0;
+    }
+
     public static int GetInt32(string value)
     {
         int result;

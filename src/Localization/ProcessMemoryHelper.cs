@@ -19,6 +19,7 @@ namespace Localization
             { 268, true },
             { 320, false }, { 324, true }, { 328, false }, { 332, false }, { 336, true }, { 340, true }, { 344, true }, { 348, true },
             { 404, true }, { 408, false }, { 412, true }, { 416, true }, { 420, true }, { 424, true },
+            { 488, false }, { 492, true }, { 496, false },
         };
 
         public static string ResolveText(int id)

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Globalization;
-using System.Web;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using DevExpress.XtraEditors;
@@ -55,7 +54,7 @@ namespace AdvocateManual.Reports
             InitializeComponent();
             sAccType = "";
             sAccType = _accType;
-            lblAccType.Text  = _accType;
+            lblAccType.Text = SQLHelper.GetFieldValue("AccHeads", "Name", "AccHeadid=" + Functions.GetInt32(_accType));
         }
 
         protected override void Dispose(bool disposing)
@@ -97,8 +96,8 @@ namespace AdvocateManual.Reports
                 Fields["Date"].Value = GetString("vDate");
                 Fields["VoucherNo"].Value = GetString("SegS");
                 Fields["Particular"].Value = GetString("LedgerName");
-                CrAmt = Functions.Val(SQLHelper.GetFieldValue("~", "SdlkdlViewLedger_info", "LedAmount<0 and LCode=" + intSerial + ""));
-                DrAmt = Functions.Val(SQLHelper.GetFieldValue("~", "SdlkdlViewLedger_info", "LedAmount>0 and  LCode=" + intSerial + ""));
+                CrAmt = Functions.Val(SQLHelper.GetFieldValue("SdlkdlViewLedger_info", "-Sum(LedAmount)", "LedAmount<0 and LCode=" + intSerial + ""));
+                DrAmt = Functions.Val(SQLHelper.GetFieldValue("SdlkdlViewLedger_info", "Sum(LedAmount)", "LedAmount>0 and  LCode=" + intSerial + ""));
 
                 Fields["CrAmt"].Value = CrAmt.ToString();
                 Fields["DrAmt"].Value = DrAmt.ToString();

@@ -131,11 +131,11 @@ Functions.ChangeFont(pageFooter.Controls);
 private string GetFieldText(string fieldName)
 {
 if (reader != null)
-if (reader[fieldName] != System.DBNull.Value || reader[fieldName] != null)
+if (reader[fieldName] != System.DBNull.Value && reader[fieldName] != null)
 {
 string value = reader[fieldName].ToString();
 System.DateTime date;
-if (System.DateTime.TryParse(value, out date)) return date.ToShortDateString();
+if (!double.TryParse(value, out double number) && System.DateTime.TryParse(value, out date)) return date.ToShortDateString();
 return value;
 }
 return "";

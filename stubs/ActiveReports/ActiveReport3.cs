@@ -97,6 +97,8 @@ namespace DataDynamics.ActiveReports
             };
             page = null;
             pageCounts.Clear();
+            foreach (Section section in Sections)
+                foreach (TextBox box in section.Controls.OfType<TextBox>()) box.Sum = 0;
             ReportStart?.Invoke(this, EventArgs.Empty);
             DataView rows = DataSource is DataTable ? ((DataTable)DataSource).DefaultView : DataSource as DataView;
             if (rows != null)
@@ -115,6 +117,7 @@ namespace DataDynamics.ActiveReports
                 if (FetchData != null) FetchData(this, fetch);
                 else if (rows == null) fetch.EOF = printed > 0;
                 if (fetch.EOF) break;
+                AddToSummaries();
 
                 if (printed == 0) PrintSections<ReportHeader>();
                 for (int level = 0; level < groups.Count; level++)
@@ -145,6 +148,19 @@ namespace DataDynamics.ActiveReports
             EndPage();
             foreach (PageItem item in pageCounts) item.Text = item.Text.Replace("{PageCount}", Document.Pages.Count.ToString());
             ReportEnd?.Invoke(this, EventArgs.Empty);
+        }
+
+        // Each summary text box adds the value its field has for the record just fetched (numbers given as text too).
+        private void AddToSummaries()
+        {
+            foreach (Section section in Sections)
+                foreach (TextBox box in section.Controls.OfType<TextBox>().Where(b => b.SummaryType != SummaryType.None && !string.IsNullOrEmpty(b.DataField)))
+                {
+                    Field field = Fields[box.DataField];
+                    double value;
+                    if (field != null && field.Value != null && double.TryParse(Convert.ToString(field.Value, System.Globalization.CultureInfo.InvariantCulture), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out value))
+                        box.Sum += value;
+                }
         }
 
         // The footers of the groups from the innermost one out to the given level.
@@ -197,7 +213,9 @@ namespace DataDynamics.ActiveReports
             foreach (ARControl control in section.Controls)
             {
                 Field field = string.IsNullOrEmpty(control.DataField) ? null : Fields[control.DataField];
-                if (field != null) control.Bind(field.Value);
+                TextBox summary = control as TextBox;
+                if (summary != null && summary.SummaryType != SummaryType.None) control.Bind(summary.Sum);
+                else if (field != null) control.Bind(field.Value);
             }
             section.RaiseFormat();
             if (!section.Visible) return;

@@ -13,6 +13,7 @@ namespace DataDynamics.ActiveReports
     public enum TextAlignment { Left, Right, Center, Justify }
     public enum VerticalTextAlignment { Top, Middle, Bottom }
     public enum SummaryRunning { None, Group, All }
+    public enum SummaryType { None, SubTotal, GrandTotal, PageTotal, PageCount }
     public enum SizeModes { Clip, Stretch, Zoom }
     public enum NewPage { None, Before, After, BeforeAfter }
     public enum GroupKeepTogether { None, FirstDetail, All }
@@ -116,6 +117,9 @@ namespace DataDynamics.ActiveReports
         public string OutputFormat { get; set; }
         public string HyperLink { get; set; }
         public SummaryRunning SummaryRunning { get; set; }
+        // A summary box shows the sum of its DataField over the records fetched so far (the report keeps it).
+        public SummaryType SummaryType { get; set; }
+        internal double Sum { get; set; }
         public TextAlignment Alignment { get; set; }
         public VerticalTextAlignment VerticalAlignment { get; set; }
         public bool CanGrow { get; set; } = true;
@@ -168,6 +172,7 @@ namespace DataDynamics.ActiveReports
         public float Y1 { get; set; }
         public float Y2 { get; set; }
         public float LineWeight { get; set; } = 1;
+        public bool AnchorBottom { get; set; }
 
         internal override PageItem Print(float sectionTop, int pageNumber)
         {

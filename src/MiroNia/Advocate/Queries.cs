@@ -263,7 +263,7 @@ namespace AdvocateManual
             }
             else if (strRequestQuery.ToUpper() == "AccTransIns".ToUpper())
             {
-                return "cbxType [case id], txtID [case name, see edits], cbxcase, dtpStatus, txtAmount, txtWithdrawal,";
+                return "INSERT INTO AccTrans (ID_AccTrans, ID_Case, TranDescription, Status, StatusDate, Amount, Withdrawal, TranType, Remarks, TransactionDate, PayBy, Balance, ChequeNo, BalanceRemarks) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?, ?)";
             }
             else if (strRequestQuery.ToUpper() == "AccTransUpd".ToUpper())
             {

@@ -137,7 +137,7 @@ namespace AdvocateManual.Reports
             System.Data.DataTable dt = new System.Data.DataTable();
             dt = Functions.GetTableData(ProcessMemoryHelper.ResolveText(13550) + accountId);
 
-            if (dt == null) return;
+            if (dt == null) dt = new System.Data.DataTable();
 
             reader = dt.CreateDataReader();
 
@@ -187,7 +187,7 @@ namespace AdvocateManual.Reports
                     lblFooterCaption1.Visible=true;
                     txtFooterField2.Visible=true;
                     headDetails += ProcessMemoryHelper.ResolveText(15228);
-                    headAmount =Convert.ToDouble(headTable.Rows[0][ProcessMemoryHelper.ResolveText(15236)].ToString());
+                    headAmount = Functions.Val(headTable.Rows[0][ProcessMemoryHelper.ResolveText(15236)].ToString());
                 }
             }
             else
@@ -196,7 +196,7 @@ namespace AdvocateManual.Reports
                 headDetails = "";
             }
 
-            if (dt == null) return;
+            if (dt == null) dt = new System.Data.DataTable();
 
             reader = dt.CreateDataReader();
 
