@@ -162,5 +162,19 @@ namespace AdvocateManual.Tests
             Assert.Contains("Justice for all", page);
             Assert.DoesNotContain("Inactive Party", page);
         }
+    
+
+        [Fact]
+        public void Books_ListsTheLibraryBooks()
+        {
+            TestData.NewDataFile();
+            AddCourts();
+            SQLHelper.ExecuteSQLStatement("INSERT INTO LibraryBooks (LibraryBookID, BookTitle, BookAuthor, Publisher, [Count], Price) VALUES (1, 'Evidence Act', 'Sarkar', 'LexisNexis', 2, 450)");
+            string[] page = Run(new rptBooks())[0];
+            Assert.Contains("Library Books", page);
+            Assert.Contains("Evidence Act", page);
+            Assert.Contains("Sarkar", page);
+            Assert.Contains("Bombay High Court", page);
+        }
     }
 }

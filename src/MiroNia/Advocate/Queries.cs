@@ -281,6 +281,18 @@ namespace AdvocateManual
             {
                 return "UPDATE DastavejMaster SET ParentDastavejID = ?, DastavejType = ?, IsDefault = ?, LSide1Image = ?, LSide2Image = ?, Side1Filetype = ?, Side2Filetype = ? WHERE DastavejID = ?";
             }
+            else if (strRequestQuery.ToUpper() == "CourtIns".ToUpper())
+            {
+                return "INSERT INTO Court (CourtId, CourtName, Abbrev, CourtLevel, Area, Ddist, Distcty, State, Zip, Phone) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?)";
+            }
+            else if (strRequestQuery.ToUpper() == "CourtUpd".ToUpper())
+            {
+                return "UPDATE Court SET CourtName = ?, Abbrev = ?, CourtLevel = ?, Area = ?, Ddist = ?, Distcty = ?, State = ?, Zip = ?, Phone = ? WHERE CourtId = ?";
+            }
+            else if (strRequestQuery.ToUpper() == "CourtDel".ToUpper())
+            {
+                return "DELETE FROM Court WHERE CourtId = ?";
+            }
             else
                 return "";
         }
