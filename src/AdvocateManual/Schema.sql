@@ -224,6 +224,7 @@ SELECT IntCaseTypeId AS code, CaseTypeName AS shortName, 1 AS type FROM CaseType
 UNION SELECT DISTINCT CaseYear, CaseYear, 75 FROM ClientMaster;
 
 -- Citations served in a client's case (rptClientCitation reads them through vwClientCitation).
+-- frmClientCitations enters them (a new one is active and represented); frmCitationView finds them.
 CREATE TABLE ClientCitation (
     CitationID INT PRIMARY KEY,
     ClientID INT,
@@ -240,8 +241,8 @@ CREATE TABLE ClientCitation (
     Phone VARCHAR(50),
     Email VARCHAR(100),
     BarNumber VARCHAR(50),
-    IsSelfRepresented BIT,
-    IsActive BIT,
+    IsSelfRepresented BIT DEFAULT 0,
+    IsActive BIT DEFAULT 1,
     LastCommunicationDate DATETIME,
     Priority INT
 );
@@ -523,4 +524,37 @@ CREATE TABLE BackupSetting (
     ID INT PRIMARY KEY,
     AutoBackup BIT,
     LastBackupTaken DATETIME
+);
+
+-- The office's contacts (frmContactMaster, rptContacts).
+CREATE TABLE Contacts (
+    ContactID INT PRIMARY KEY,
+    ContactName VARCHAR(100),
+    Company VARCHAR(100),
+    Address VARCHAR(255),
+    City VARCHAR(50),
+    Phone VARCHAR(50),
+    Mobile VARCHAR(50),
+    Email VARCHAR(100),
+    Remarks VARCHAR(255)
+);
+
+-- A client's exhibits (frmClientExhibits, rptExhibits).
+CREATE TABLE ClientExhibits (
+    ExhibitID INT PRIMARY KEY,
+    ClientID INT,
+    ExhibitNo VARCHAR(20),
+    Description VARCHAR(255),
+    ExhibitDate VARCHAR(20),
+    ProducedBy VARCHAR(100),
+    Remarks VARCHAR(255)
+);
+
+-- A client's documents, each a file on disk (frmClientDocDetails).
+CREATE TABLE ClientDocuments (
+    DocID INT PRIMARY KEY,
+    ClientID INT,
+    DocName VARCHAR(100),
+    FilePath VARCHAR(255),
+    Remarks VARCHAR(255)
 );

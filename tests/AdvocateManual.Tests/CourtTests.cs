@@ -13,7 +13,7 @@ namespace AdvocateManual.Tests
             TestData.NewDataFile();
             var form = new frmCourtMaster();
             form.Show();
-            TextBox[] fields = Ui.Get<DevExpress.XtraEditors.TextEdit[]>(form, "txtFields");
+            Control[] fields = Ui.Get<Control[]>(form, "txtFields");
             foreach (string name in new[] { "Sessions Court", "Family Court" })
             {
                 Ui.Click(form, "btn_New");
@@ -22,7 +22,7 @@ namespace AdvocateManual.Tests
                 Assert.Equal(new[] { "Record saved successfully." }, Ui.Answering(DialogResult.OK, () => Ui.Click(form, "btn_Save")));
             }
             Assert.Equal("Family Court", SQLHelper.GetFieldValue("Court", "CourtName", "CourtId = 2"));
-            GridView view = Ui.Get<GridView>(form, "grvCourts");
+            GridView view = Ui.Get<GridView>(form, "grvRows");
             Assert.Equal(2, view.RowCount);
             view.FocusedRowHandle = 1;
             Ui.Click(form, "btn_Edit");

@@ -293,6 +293,54 @@ namespace AdvocateManual
             {
                 return "DELETE FROM Court WHERE CourtId = ?";
             }
+            else if (strRequestQuery.ToUpper() == "ContactsIns".ToUpper())
+            {
+                return "INSERT INTO Contacts (ContactID, ContactName, Company, Address, City, Phone, Mobile, Email, Remarks) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?)";
+            }
+            else if (strRequestQuery.ToUpper() == "ContactsUpd".ToUpper())
+            {
+                return "UPDATE Contacts SET ContactName = ?, Company = ?, Address = ?, City = ?, Phone = ?, Mobile = ?, Email = ?, Remarks = ? WHERE ContactID = ?";
+            }
+            else if (strRequestQuery.ToUpper() == "ContactsDel".ToUpper())
+            {
+                return "DELETE FROM Contacts WHERE ContactID = ?";
+            }
+            else if (strRequestQuery.ToUpper() == "ClientExhibitsIns".ToUpper())
+            {
+                return "INSERT INTO ClientExhibits (ExhibitID, ClientID, ExhibitNo, Description, ExhibitDate, ProducedBy, Remarks) VALUES (?, ?, ?, ?, ?, ?, ?)";
+            }
+            else if (strRequestQuery.ToUpper() == "ClientExhibitsUpd".ToUpper())
+            {
+                return "UPDATE ClientExhibits SET ClientID = ?, ExhibitNo = ?, Description = ?, ExhibitDate = ?, ProducedBy = ?, Remarks = ? WHERE ExhibitID = ?";
+            }
+            else if (strRequestQuery.ToUpper() == "ClientExhibitsDel".ToUpper())
+            {
+                return "DELETE FROM ClientExhibits WHERE ExhibitID = ?";
+            }
+            else if (strRequestQuery.ToUpper() == "ClientCitationIns".ToUpper())
+            {
+                return "INSERT INTO ClientCitation (CitationID, ClientID, PartyName, WhoHasCase, PartyAddress, FirmName, AttorneyName, CaseNumber, Phone, Email) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?)";
+            }
+            else if (strRequestQuery.ToUpper() == "ClientCitationUpd".ToUpper())
+            {
+                return "UPDATE ClientCitation SET ClientID = ?, PartyName = ?, WhoHasCase = ?, PartyAddress = ?, FirmName = ?, AttorneyName = ?, CaseNumber = ?, Phone = ?, Email = ? WHERE CitationID = ?";
+            }
+            else if (strRequestQuery.ToUpper() == "ClientCitationDel".ToUpper())
+            {
+                return "DELETE FROM ClientCitation WHERE CitationID = ?";
+            }
+            else if (strRequestQuery.ToUpper() == "ClientDocumentsIns".ToUpper())
+            {
+                return "INSERT INTO ClientDocuments (DocID, ClientID, DocName, FilePath, Remarks) VALUES (?, ?, ?, ?, ?)";
+            }
+            else if (strRequestQuery.ToUpper() == "ClientDocumentsUpd".ToUpper())
+            {
+                return "UPDATE ClientDocuments SET ClientID = ?, DocName = ?, FilePath = ?, Remarks = ? WHERE DocID = ?";
+            }
+            else if (strRequestQuery.ToUpper() == "ClientDocumentsDel".ToUpper())
+            {
+                return "DELETE FROM ClientDocuments WHERE DocID = ?";
+            }
             else
                 return "";
         }
