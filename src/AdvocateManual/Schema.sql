@@ -558,3 +558,54 @@ CREATE TABLE ClientDocuments (
     FilePath VARCHAR(255),
     Remarks VARCHAR(255)
 );
+-- Visitors and their visits (rptVisitors, rptVisitorDetails; the visitor entry form writes them).
+-- The office's users: rptVisitors prints the name of the user who kept a visit (UserCode) as its contact person.
+CREATE TABLE Users (
+    Code VARCHAR(20) PRIMARY KEY,
+    Name VARCHAR(100)
+);
+
+-- A visitor: rptVisitors looks its Code up by FullName; rptVisitorDetails prints its phones, mobile, e-mail.
+CREATE TABLE LegalVisitors (
+    Code VARCHAR(20) PRIMARY KEY,
+    FullName VARCHAR(100),
+    Altaddress VARCHAR(255),
+    Pincode VARCHAR(10),
+    Phone1 VARCHAR(30),
+    Phone2 VARCHAR(30),
+    MobileNo VARCHAR(30),
+    Email VARCHAR(100),
+    Fax VARCHAR(30),
+    WebAddress VARCHAR(100),
+    VisitorType VARCHAR(50)
+);
+
+-- A visit (rptVisitors lists them newest first by ID; UserCode '0-0' marks a row it leaves out).
+-- VisitTime is empty when the time of the visit was not kept.
+CREATE TABLE VisitorPresence (
+    ID INTEGER PRIMARY KEY,
+    Code VARCHAR(20),
+    VisitDate DATETIME,
+    VisitTime VARCHAR(10),
+    VisitorName VARCHAR(100),
+    VisitorCode VARCHAR(20),
+    ContacPersonID VARCHAR(20),
+    ContactPerson VARCHAR(100),
+    InChargeCode VARCHAR(20),
+    InCharge VARCHAR(100),
+    VReport VARCHAR(255),
+    ShOutDateTime DATETIME,
+    UserCode VARCHAR(20),
+    VisitPurpose VARCHAR(100),
+    VisitPlace VARCHAR(100),
+    ActionToBeTaken VARCHAR(255),
+    TeleCaller VARCHAR(100)
+);
+
+-- The visits with their visitor's details as rptVisitorDetails reads them (its SQL named FenteZo.dbo.TempTable):
+-- VisitDateTime is the visit's time ("Not Available" when empty), Remarks the visit's report.
+CREATE VIEW TempTable AS
+SELECT p.VisitDate, p.VisitTime, p.VisitTime AS VisitDateTime, p.VisitorName, v.Altaddress, v.Pincode, v.Phone1, v.Phone2,
+    v.MobileNo, v.Email, v.Fax, v.WebAddress, v.VisitorType, p.TeleCaller, u.Name AS VisitorUserName,
+    p.VisitPurpose, p.VisitPlace, p.ActionToBeTaken, p.VReport AS Remarks
+FROM (VisitorPresence p LEFT JOIN LegalVisitors v ON v.Code = p.VisitorCode) LEFT JOIN Users u ON u.Code = p.UserCode;

@@ -88,7 +88,7 @@ namespace AdvocateManual.Reports
             else if (Type == 2)
                 dt = Functions.GetTableData(@"SELECT VisitorPresence.Code as sCode,VisitDate as sVDateTime,VisitorName as sVisitorName,VisitorCode as sVisitorCode,ContacPersonID AS sContactPersonID,ContactPerson AS sContactPerson,InChargeCode as sInChargeCode,InCharge as sInCharge, VReport as sVReport,ShOutDateTime as sVisitorOutTime,UserCode AS sUserCode FROM VisitorPresence WHERE VisitorName = '" + SqlText(sVisiorName) + "' AND UserCode <> '0-0' ORDER BY VisitorPresence.ID desc");
             else if (Type == 1)
-                dt = Functions.GetTableData(@"SELECT VisitorPresence.Code as sCode,VisitDate as sVDateTime,VisitorName as sVisitorName,VisitorCode as sVisitorCode,ContacPersonID AS sContactPersonID,ContactPerson AS sContactPerson,InChargeCode as sInChargeCode,InCharge as sInCharge, VReport as sVReport,ShOutDateTime as sVisitorOutTime,UserCode AS sUserCode FROM VisitorPresence WHERE Format(VisitDate,'dd/MM/yyyy') = '" + pVisit.ToShortDateString() + "' AND UserCode <> '0-0' ORDER BY VisitorPresence.ID desc");
+                dt = Functions.GetTableData(@"SELECT VisitorPresence.Code as sCode,VisitDate as sVDateTime,VisitorName as sVisitorName,VisitorCode as sVisitorCode,ContacPersonID AS sContactPersonID,ContactPerson AS sContactPerson,InChargeCode as sInChargeCode,InCharge as sInCharge, VReport as sVReport,ShOutDateTime as sVisitorOutTime,UserCode AS sUserCode FROM VisitorPresence WHERE VisitDate >= #" + pVisit.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture) + "# AND VisitDate < #" + pVisit.AddDays(1).ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture) + "# AND UserCode <> '0-0' ORDER BY VisitorPresence.ID desc");
             dtbReader = dt.CreateDataReader();
 
             Functions.ChangeFont(PageHeader.Controls);
@@ -112,10 +112,10 @@ namespace AdvocateManual.Reports
                 }
                 else
                 {
-                    this.Fields["sVisitorCode"].Value = SQLHelper.GetFieldValue("Code", "LegalVisitors", "FullName = '" + SqlText(GetFieldValue("sVisitorName")) + "'");
+                    this.Fields["sVisitorCode"].Value = SQLHelper.GetFieldValue("LegalVisitors", "Code", "FullName = '" + SqlText(GetFieldValue("sVisitorName")) + "'");
 
                     this.Fields["sVDateTime"].Value = Convert_Date(this.Fields["sVDateTime"].Value.ToString());
-                    this.Fields["sContactPerson"].Value = SQLHelper.GetFieldValue("Name", "Users", "Code = '" + SqlText(GetFieldValue("sUserCode")) + "'");
+                    this.Fields["sContactPerson"].Value = SQLHelper.GetFieldValue("Users", "Name", "Code = '" + SqlText(GetFieldValue("sUserCode")) + "'");
                 }
 
                 eArgs.EOF = false;

@@ -182,7 +182,8 @@ namespace System.Data.OleDb
             new System.Text.RegularExpressions.Regex(@"^\s*SELECT\s+TOP\s+(\d+)\s+(.*?)\s*;?\s*$", System.Text.RegularExpressions.RegexOptions.IgnoreCase | System.Text.RegularExpressions.RegexOptions.Singleline);
 
         // SELECT TOP n ... becomes SELECT ... LIMIT n; each "?" or "@name" outside quotes becomes the next
-        // positional parameter @p0, @p1, ...
+        // positional parameter @p0, @p1, ...; a Jet date literal #m/d/yyyy# or #yyyy-mm-dd# becomes the
+        // text 'yyyy-MM-dd HH:mm:ss' in which dates are kept.
         internal static string Translate(string sql, out int parameterCount)
         {
             sql = Top.Replace(sql, "SELECT $2 LIMIT $1");
@@ -204,6 +205,12 @@ namespace System.Data.OleDb
                     if (c == '@')
                         while (i + 1 < sql.Length && (char.IsLetterOrDigit(sql[i + 1]) || sql[i + 1] == '_')) i++;
                     result.Append("@p").Append(parameterCount++);
+                }
+                else if (c == '#' && sql.IndexOf('#', i + 1) > i
+                    && DateTime.TryParse(sql.Substring(i + 1, sql.IndexOf('#', i + 1) - i - 1), Globalization.CultureInfo.InvariantCulture, Globalization.DateTimeStyles.None, out DateTime date))
+                {
+                    result.Append('\'').Append(date.ToString("yyyy-MM-dd HH:mm:ss", Globalization.CultureInfo.InvariantCulture)).Append('\'');
+                    i = sql.IndexOf('#', i + 1);
                 }
                 else
                     result.Append(c);

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Windows.Forms;
+using AdvocateManual.Forms;
 using AdvocateManual.Reports;
 using DataDynamics.ActiveReports;
 using Localization;
@@ -8,7 +10,8 @@ using Xunit;
 
 namespace AdvocateManual.Tests
 {
-    // The daily boards (Step 8): each report run on the query that frmMain builds for it from its hidden strings.
+    // The daily boards (Step 8): each report run on the query that frmMain builds for it from its hidden strings,
+    // and the date and group of frmDailyReportFilter.
     public class BoardTests
     {
         private const string Day = "20261210";
@@ -95,6 +98,34 @@ namespace AdvocateManual.Tests
             Assert.Equal("City Civil Court", CourtOf(texts, "Ramesh Patil"));
             Assert.DoesNotContain(texts, t => t.Contains("Sunita Joshi"));
             Assert.Contains("Civil matters", texts);
+        }
+
+        // frmMain.ShowDailyBoardReport6 with no calendar date asks frmDailyReportFilter for the date and the group.
+        [Fact]
+        public void Board6_DateAndGroupFromTheFilterForm()
+        {
+            TestData.NewDataFile();
+            AddBoard();
+            frmDailyReportFilter filter = new frmDailyReportFilter(true);
+            using (Timer timer = new Timer { Interval = 20 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    if (!filter.Visible) return;
+                    timer.Stop();
+                    Ui.Get<DateTimePicker>(filter, "dtpDate").Value = new DateTime(2026, 12, 10);
+                    filter.cboGroup.SelectedIndex = 1;
+                    Ui.Click(filter, "btnOk");
+                };
+                timer.Start();
+                filter.ShowDialog();
+            }
+            Assert.Equal(Day, filter.CompareDate);
+            Assert.Equal(Shown, filter.DisplayDate);
+            Assert.Equal("Civil matters", filter.cboGroup.Text);
+            List<string> texts = Texts(new DailyBoardReport6(Query6(filter.cboGroup.SelectedValue.ToString()), filter.CompareDate, filter.DisplayDate, filter.cboGroup.Text));
+            Assert.Equal("City Civil Court", CourtOf(texts, "Ramesh Patil"));
+            Assert.DoesNotContain(texts, t => t.Contains("Sunita Joshi"));
         }
 
         [Fact]

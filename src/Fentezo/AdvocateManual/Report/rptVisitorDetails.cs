@@ -293,7 +293,7 @@ namespace AdvocateManual.Reports
             this.Line18,
             this.Line17,
             this.Line15});
-            this.GroupHeader1.DataField = "LetterSeqNo";
+            this.GroupHeader1.DataField = "VisitorName";
             this.GroupHeader1.Height = 1.197917F;
             this.GroupHeader1.Name = "GroupHeader1";
             // 
@@ -496,7 +496,7 @@ namespace AdvocateManual.Reports
             this.TxtVisitorType.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
             this.TxtVisitorType.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
             this.TxtVisitorType.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-            this.TxtVisitorType.DataField = "VisitorType";
+            this.TxtVisitorType.DataField = "Type";
             this.TxtVisitorType.DistinctField = null;
             this.TxtVisitorType.Font = new System.Drawing.Font("Courier New", 8.25F);
             this.TxtVisitorType.Location = ((System.Drawing.PointF)(resources.GetObject("TxtVisitorType.Location")));
@@ -616,7 +616,7 @@ namespace AdvocateManual.Reports
             this.TxtTelephone.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
             this.TxtTelephone.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
             this.TxtTelephone.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-            this.TxtTelephone.DataField = "VisitorPhone";
+            this.TxtTelephone.DataField = "Phone1";
             this.TxtTelephone.DistinctField = null;
             this.TxtTelephone.Font = new System.Drawing.Font("Courier New", 8.25F);
             this.TxtTelephone.Location = ((System.Drawing.PointF)(resources.GetObject("TxtTelephone.Location")));
@@ -646,7 +646,7 @@ namespace AdvocateManual.Reports
             this.TxtWorkPhone.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
             this.TxtWorkPhone.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
             this.TxtWorkPhone.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-            this.TxtWorkPhone.DataField = "VisitorWorkPhone";
+            this.TxtWorkPhone.DataField = "Phone2";
             this.TxtWorkPhone.DistinctField = null;
             this.TxtWorkPhone.Font = new System.Drawing.Font("Courier New", 8.25F);
             this.TxtWorkPhone.Location = ((System.Drawing.PointF)(resources.GetObject("TxtWorkPhone.Location")));
@@ -706,7 +706,7 @@ namespace AdvocateManual.Reports
             this.TxtMobile.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
             this.TxtMobile.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
             this.TxtMobile.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-            this.TxtMobile.DataField = "VisitorMobile";
+            this.TxtMobile.DataField = "MobileNo";
             this.TxtMobile.DistinctField = null;
             this.TxtMobile.Font = new System.Drawing.Font("Courier New", 8.25F);
             this.TxtMobile.Location = ((System.Drawing.PointF)(resources.GetObject("TxtMobile.Location")));
@@ -736,7 +736,7 @@ namespace AdvocateManual.Reports
             this.TxtEmail.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
             this.TxtEmail.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
             this.TxtEmail.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-            this.TxtEmail.DataField = "VisitorEmail";
+            this.TxtEmail.DataField = "Email";
             this.TxtEmail.DistinctField = null;
             this.TxtEmail.Font = new System.Drawing.Font("Courier New", 8.25F);
             this.TxtEmail.Location = ((System.Drawing.PointF)(resources.GetObject("TxtEmail.Location")));
@@ -973,18 +973,19 @@ namespace AdvocateManual.Reports
             this.Fields.Add("VisitPlace");
             this.Fields.Add("ActionToBeTaken");
             this.Fields.Add("VisitRemarks");
+            this.Fields.Add("VisitDateTime");
             System.Data.DataTable dt = new System.Data.DataTable();
             if (mReportType == 0)
             {
-                dt = Functions.GetTableData(" select VisitDate, VisitTime, VisitorName,Altaddress,Pincode,Phone1,Phone2, MobileNo, Email, Fax, WebAddress,VisitorType as Type,TeleCaller,isnull(VisitorUserName,'') as VisitorUserName,VisitPurpose,VisitPlace,ActionToBeTaken,Remarks as VisitRemarks from FenteZo.dbo.TempTable ORDER BY VisitorName desc");
+                dt = Functions.GetTableData(" select VisitDate, VisitTime, VisitDateTime, VisitorName,Altaddress,Pincode,Phone1,Phone2, MobileNo, Email, Fax, WebAddress,VisitorType as Type,TeleCaller,VisitorUserName,VisitPurpose,VisitPlace,ActionToBeTaken,Remarks as VisitRemarks from TempTable ORDER BY VisitorName desc");
             }
             else if (mReportType == 1)
             {
-                dt = Functions.GetTableData(" select VisitDate, VisitTime, VisitDateTime, VisitorName,Altaddress,Pincode,Phone1,Phone2, MobileNo, Email, Fax, WebAddress,VisitorType as Type,TeleCaller,isnull(VisitorUserName,'') as VisitorUserName,VisitPurpose,VisitPlace,ActionToBeTaken,Remarks as VisitRemarks from FenteZo.dbo.TempTable  where VisitorName= '" + (mVisitorName ?? "").Replace("'", "''") + "' ORDER BY VisitorName desc");
+                dt = Functions.GetTableData(" select VisitDate, VisitTime, VisitDateTime, VisitorName,Altaddress,Pincode,Phone1,Phone2, MobileNo, Email, Fax, WebAddress,VisitorType as Type,TeleCaller,VisitorUserName,VisitPurpose,VisitPlace,ActionToBeTaken,Remarks as VisitRemarks from TempTable  where VisitorName= '" + (mVisitorName ?? "").Replace("'", "''") + "' ORDER BY VisitorName desc");
             }
             else
             {
-                dt = Functions.GetTableData("select VisitDate,VisitTime, VisitorName,'' as Altaddress,'' as Pincode,Phone1,Phone2, MobileNo, Email, Fax, WebAddress,VisitorType as Type,TeleCaller,isnull(VisitorUserName,'') as VisitorUserName,VisitPurpose,VisitPlace,ActionToBeTaken,Remarks as VisitRemarks from FenteZo.dbo.TempTable  where VisitDate= '" + mVisitDate.ToShortDateString() + "' ORDER BY VisitorName desc");
+                dt = Functions.GetTableData("select VisitDate,VisitTime, VisitDateTime, VisitorName,'' as Altaddress,'' as Pincode,Phone1,Phone2, MobileNo, Email, Fax, WebAddress,VisitorType as Type,TeleCaller,VisitorUserName,VisitPurpose,VisitPlace,ActionToBeTaken,Remarks as VisitRemarks from TempTable  where VisitDate >= #" + mVisitDate.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture) + "# AND VisitDate < #" + mVisitDate.AddDays(1).ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture) + "# ORDER BY VisitorName desc");
             }
 	        if (!(dt == null))
 	        {
