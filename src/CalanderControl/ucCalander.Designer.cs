@@ -111,6 +111,13 @@ public class ucCalander : System.Windows.Forms.UserControl
 	private bool CalStdButtons { get { return Std_butt ; } set { Std_butt = value ; } }
 	#endregion
 
+	public ucCalander()
+	{
+		this.components = new System.ComponentModel.Container();
+		this.myContextMenu = new ContextMenu();
+		this.WeekNames = new string[] { "Sunday", "Monday", "Tuesday", "Wednesday", "Thursday", "Friday", "Saturday" };
+		InitializeComponent();
+	}
 	public event delDateClicked DateClicked
 	{
 		add{DateClickedEvent+=value ;}
@@ -873,7 +880,7 @@ public class ucCalander : System.Windows.Forms.UserControl
 			this.btnFinish.Size = new System.Drawing.Size(34, 35);
 			this.btnFinish.TabIndex = 5;
 			this.btnFinish.ToolTip = "Today";
-			this.btnFinish.Click += new System.EventHandler(this.ShowSetUpWindow);
+			this.btnFinish.Click += new System.EventHandler(this.btnFinish_Click);
 			// 
 			// txtyear
 			// 
@@ -938,7 +945,7 @@ public class ucCalander : System.Windows.Forms.UserControl
 			this.btnSetUp.TabIndex = 2;
 			this.btnSetUp.Text = "Setting";
 			this.btnSetUp.ToolTip = "View Database Setting";
-			this.btnSetUp.Click += new System.EventHandler(this.btnFinish_Click);
+			this.btnSetUp.Click += new System.EventHandler(this.ShowSetUpWindow);
 			// 
 			// pnlCalander
 			// 

@@ -80,6 +80,7 @@ namespace DevExpress.Utils
         public TextOptions TextOptions { get { return textOptions ?? (textOptions = new TextOptions(owner)); } }
         private TextOptions textOptions;
         public Color BackColor2 { get; set; }
+        public ContentAlignment ImageAlign { get; set; }
         public System.Drawing.Drawing2D.LinearGradientMode GradientMode { get; set; }
         public Font Font { get { return owner.Font; } set { owner.Font = value; } }
         public Color ForeColor { get { return owner.ForeColor; } set { owner.ForeColor = value; } }
@@ -90,6 +91,11 @@ namespace DevExpress.Utils
             set { try { owner.BackColor = value; } catch (ArgumentException) { } }
         }
     }
+}
+
+namespace DevExpress.LookAndFeel
+{
+    public enum LookAndFeelStyle { Flat, UltraFlat, Style3D, Office2003, Skin }
 }
 
 namespace DevExpress.XtraEditors.Mask
@@ -158,6 +164,14 @@ namespace DevExpress.XtraEditors.Repository
         public DateTime NullDate { get; set; }
     }
 
+    public class RepositoryItemSpinEdit : RepositoryItemTextEdit
+    {
+        public RepositoryItemSpinEdit(TextBox owner) : base(owner) { }
+        public Controls.EditorButtonCollection Buttons { get; } = new Controls.EditorButtonCollection();
+        public decimal MinValue { get; set; }
+        public decimal MaxValue { get; set; }
+    }
+
     public class RepositoryItemPictureEdit : RepositoryItem
     {
         public RepositoryItemPictureEdit(PictureBox owner) : base(owner) { }
@@ -200,7 +214,11 @@ namespace DevExpress.XtraEditors
     public class LookAndFeelSettings
     {
         public bool UseDefaultLookAndFeel { get; set; } = true;
+        public bool UseWindowsXPTheme { get; set; }
+        public DevExpress.LookAndFeel.LookAndFeelStyle Style { get; set; }
     }
+
+    public enum ImageLocation { Default, TopCenter, MiddleCenter, MiddleLeft, MiddleRight, BottomCenter }
 
     public class XtraForm : Form
     {
@@ -314,10 +332,47 @@ namespace DevExpress.XtraEditors
         public RepositoryItemComboBox Properties { get; private set; }
     }
 
+    /// <summary>A number typed or stepped between MinValue and MaxValue; EditValueChanged as the text changes.</summary>
+    public class SpinEdit : TextEdit
+    {
+        public SpinEdit() { Properties = new RepositoryItemSpinEdit(this); TextChanged += (s, e) => EditValueChanged?.Invoke(this, e); }
+        public new RepositoryItemSpinEdit Properties { get; private set; }
+        public event EventHandler EditValueChanged;
+        public new object EditValue { get { decimal value; return decimal.TryParse(Text, out value) ? value : 0m; } set { Text = Convert.ToString(value); } }
+    }
+
+    /// <summary>A colour by its name in the text (as Color.FromName reads it back).</summary>
+    public class ColorEdit : TextEdit
+    {
+        public ColorEdit() { Properties = new RepositoryItemSpinEdit(this); }
+        public new RepositoryItemSpinEdit Properties { get; private set; }
+        public new object EditValue { get { return Color.FromName(Text); } set { Color color = (Color)value; Text = color.IsEmpty ? "" : color.Name; } }
+    }
+
+    /// <summary>A font family chosen from the installed fonts.</summary>
+    public class FontEdit : ComboBoxEdit
+    {
+        public FontEdit() { foreach (FontFamily family in FontFamily.Families) Items.Add(family.Name); }
+    }
+
     public class SimpleButton : Button
     {
         public SimpleButton() { Appearance = new AppearanceObject(this); }
         public AppearanceObject Appearance { get; private set; }
+        public LookAndFeelSettings LookAndFeel { get; } = new LookAndFeelSettings();
+        private readonly ToolTip toolTip = new ToolTip();
+        public string ToolTip { get { return toolTip.GetToolTip(this); } set { toolTip.SetToolTip(this, value); } }
+        public ImageLocation ImageLocation
+        {
+            get { return ImageAlign == ContentAlignment.MiddleLeft ? ImageLocation.MiddleLeft : ImageLocation.MiddleCenter; }
+            set { ImageAlign = value == ImageLocation.MiddleLeft ? ContentAlignment.MiddleLeft : value == ImageLocation.MiddleRight ? ContentAlignment.MiddleRight : ContentAlignment.MiddleCenter; }
+        }
+        public DevExpress.XtraEditors.Controls.BorderStyles ButtonStyle { get; set; }
+        public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle
+        {
+            get { return ButtonStyle; }
+            set { ButtonStyle = value; FlatStyle = value == DevExpress.XtraEditors.Controls.BorderStyles.Default || value == DevExpress.XtraEditors.Controls.BorderStyles.Style3D ? FlatStyle.Standard : FlatStyle.Flat; }
+        }
     }
 
     public class GroupControl : GroupBox, ISupportInitialize

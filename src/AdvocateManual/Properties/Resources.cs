@@ -22,5 +22,9 @@ namespace AdvocateManual.Properties
         internal static Bitmap New_16x16 { get { return Blank(16, 16); } }
         internal static Bitmap edit { get { return Blank(16, 16); } }
         internal static Bitmap Remove_16x16 { get { return Blank(16, 16); } }
+        internal static Bitmap nav_right_green { get { return Blank(24, 24); } }
+        internal static Bitmap nav_left_green { get { return Blank(24, 24); } }
+        internal static Bitmap tools_24 { get { return Blank(24, 24); } }
+        internal static Bitmap Tipped_S_Webtreatsetc_32 { get { return Blank(32, 32); } }
     }
 }

@@ -1,0 +1,52 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using AdvocateManual.Forms;
+using DevExpress.XtraEditors;
+using Xunit;
+
+namespace AdvocateManual.Tests
+{
+    // The board's forms (Step 10): the calendar, ...
+    public class BoardFormsTests
+    {
+        [Fact]
+        public void Calendar_MarksHearingsAndRaisesDateAndReport()
+        {
+            TestData.NewDataFile();
+            DateTime day = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 10);
+            foreach (int id in new[] { 1, 2, 3 })
+                SQLHelper.ExecuteSQLStatement("INSERT INTO CaseHistory (HistoryID, ClientID, NextHearingDate) VALUES (" + id + ", " + id + ", '" + day.AddDays(id / 3 * 10).ToString("yyyy-MM-dd") + " 00:00:00')");
+
+            using (frmCalander form = new frmCalander())
+            {
+                form.Show();
+                ucCalander cal = Ui.Get<ucCalander>(form, "calander1");
+                Control days = Ui.Get<Control>(cal, "pnlCalander");
+                Assert.Equal(DateTime.DaysInMonth(day.Year, day.Month), days.Controls.OfType<SimpleButton>().Count());
+                SimpleButton tenth = days.Controls.OfType<SimpleButton>().Single(b => b.Text == "10");
+                Assert.Equal(new[] { "2", "1" }, days.Controls.OfType<Label>().OrderBy(l => l.Top * 1000 + l.Left).Select(l => l.Text).ToArray());
+                Assert.Equal("2", days.Controls.OfType<Label>().Single(l => l.Left == tenth.Left + 5 && l.Top == tenth.Top + 5).Text);
+                Assert.Equal("3", Ui.Get<Control>(cal, "lblLastRighthandNoYear").Text);
+
+                string raised = "";
+                cal.DateClicked += (s, e) => raised += ((ucCalander)s).SelectedDate.ToString("yyyyMMdd");
+                cal.ContextMenuClicked += (s, e) => raised += "|" + cal.SelectedReport + "|" + cal.SelectedCompare + "|" + cal.DisplayDate;
+                tenth.PerformClick();
+                tenth.ContextMenu.MenuItems[7].PerformClick();
+                Assert.Equal(day.ToString("yyyyMMdd") + "|Daily Board All Cases|" + day.ToString("yyyyMMdd") + "|" + day.ToString("dd/MM/yyyy"), raised);
+
+                Ui.Click(cal, "btnNext");
+                Assert.Equal(DateTime.DaysInMonth(day.AddMonths(1).Year, day.AddMonths(1).Month), days.Controls.OfType<SimpleButton>().Count());
+                Assert.Empty(days.Controls.OfType<Label>());
+                Ui.Click(cal, "btnFinish");
+                Assert.Equal(2, days.Controls.OfType<Label>().Count());
+
+                Ui.Click(cal, "btnSetUp");
+                Ui.Get<CheckEdit>(cal, "chkStdButtons").Checked = true;
+                Ui.Click(cal, "btnSaveSettings");
+                Assert.Equal("True", XmlConfog.Read("CalStdButtons"));
+            }
+        }
+    }
+}
