@@ -7,7 +7,7 @@ using Xunit;
 
 namespace AdvocateManual.Tests
 {
-    // The board's forms (Step 10): the calendar, ...
+    // The board's forms (Step 10): the calendar, the date filter, the font selection, ...
     public class BoardFormsTests
     {
         [Fact]
@@ -47,6 +47,37 @@ namespace AdvocateManual.Tests
                 Ui.Click(cal, "btnSaveSettings");
                 Assert.Equal("True", XmlConfog.Read("CalStdButtons"));
             }
+        }
+
+        [Fact]
+        public void Filter_ReturnsDates_AndFontSavedAndReadBack()
+        {
+            TestData.NewDataFile();
+            using (frmFilter filter = new frmFilter())
+            {
+                filter.Show();
+                Ui.Get<DateEdit>(filter, "dtFrom").DateTime = new DateTime(2026, 12, 1);
+                Ui.Get<DateEdit>(filter, "dtTo").DateTime = new DateTime(2026, 12, 15);
+                Ui.Click(filter, "btnOK");
+                Assert.Equal(new DateTime(2026, 12, 1), filter.FromDate);
+                Assert.Equal(new DateTime(2026, 12, 15), filter.ToDate);
+            }
+
+            using (frmFontSelection fonts = new frmFontSelection())
+            {
+                fonts.Show();
+                Ui.Get<Control>(fonts, "cboFont").Text = "DejaVu Sans";
+                Ui.Get<Control>(fonts, "txtFontSize").Text = "10";
+                Ui.Get<Control>(fonts, "txtReportFontSize").Text = "14";
+                Ui.Click(fonts, "btnSave");
+            }
+            Assert.Equal("DejaVu Sans", XmlConfog.Read("DefaultFont"));
+            Assert.Equal("10", XmlConfog.Read("DefaultFontSize"));
+            Assert.Equal("14", XmlConfog.Read("ReportFontSize"));
+            Assert.Equal(10f, Functions.selectFont.Size);
+            Functions.selectFont = new System.Drawing.Font("Times New Roman", 8);
+            using (frmFontSelection again = new frmFontSelection())
+                Assert.Equal("14", Ui.Get<Control>(again, "txtReportFontSize").Text);
         }
     }
 }
