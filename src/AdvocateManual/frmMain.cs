@@ -1629,7 +1629,7 @@ namespace AdvocateManual
 
             DevExpress.Utils.WaitDialogForm wait = new DevExpress.Utils.WaitDialogForm(ProcessMemoryHelper.ResolveText(50556), ProcessMemoryHelper.ResolveText(50594));
             wait.Show();
-            rptCasesViewsLE report = new rptCasesViewsLE(ids);
+            rptCasesViews report = new rptCasesViews(ids);
             report.Document.Name = ProcessMemoryHelper.ResolveText(50620);
             report.Name = ProcessMemoryHelper.ResolveText(50658);
             report.Run();
