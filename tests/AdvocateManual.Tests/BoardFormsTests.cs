@@ -7,7 +7,7 @@ using Xunit;
 
 namespace AdvocateManual.Tests
 {
-    // The board's forms (Step 10): the calendar, the date filter, the font selection, ...
+    // The board's forms (Step 10): the calendar, the date filter, the font selection, the client case view and the case details
     public class BoardFormsTests
     {
         [Fact]
@@ -78,6 +78,36 @@ namespace AdvocateManual.Tests
             Functions.selectFont = new System.Drawing.Font("Times New Roman", 8);
             using (frmFontSelection again = new frmFontSelection())
                 Assert.Equal("14", Ui.Get<Control>(again, "txtReportFontSize").Text);
+        }
+
+        [Fact]
+        public void ClientCaseFoundAndOpened_CaseDetailsWithHearings()
+        {
+            TestData.NewDataFile();
+            ReportTests.AddCases();
+            string opened = "";
+            using (frmClientMaster_View view = new frmClientMaster_View())
+            using (Timer close = new Timer { Interval = 50 })
+            {
+                view.Show();
+                Ui.Get<Control>(view, "txtSearch").Text = "CRA";
+                Assert.Equal(1, Ui.Get<DataGridView>(view, "grid").Rows.Count);
+                close.Tick += (s, e) =>
+                {
+                    foreach (Form open in Application.OpenForms)
+                        if (open is frmClientMaster_Entry && open.Visible) { opened = Ui.Get<Control>(open, "AgentCombo").Text; open.Close(); break; }
+                };
+                close.Start();
+                Ui.Answering(DialogResult.OK, () => Ui.Click(view, "btnEdit"));
+            }
+            Assert.Equal("Sunita Joshi", opened);
+
+            using (frmCaseDetails details = new frmCaseDetails(1))
+            {
+                string[] page = Ui.Get<DataDynamics.ActiveReports.ActiveReport3>(details, "report").Document.Pages[0].Items.Select(i => i.Text).ToArray();
+                Assert.Contains("10/12/2026 Cross examination", page);
+                Assert.DoesNotContain("CRA 7", page);
+            }
         }
     }
 }
