@@ -72,7 +72,7 @@ public static class XmlConfog
    }
     public static void CreateDefaultEntries()
     {
-        Write("databaseLocation", Path.Combine(path, "accident.mdb"));
+        Write("databaseLocation", Path.Combine(path, Functions.DataFileName));
         Write("clientPath", "");
         Write("serverPath", "");
         Write("serverLocalPath", "");
