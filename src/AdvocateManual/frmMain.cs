@@ -1264,7 +1264,7 @@ namespace AdvocateManual
             if (compareDate != "" && displayDate != "")
             {
                 string query = ProcessMemoryHelper.ResolveText(37186) + compareDate + ProcessMemoryHelper.ResolveText(38552) + groupFilter + ProcessMemoryHelper.ResolveText(38558);
-                DailyBoardReport report = new DailyBoardReport(query, compareDate, displayDate, groupName);
+                DailyBoardReport6 report = new DailyBoardReport6(query, compareDate, displayDate, groupName);
                 report.Document.Name = ProcessMemoryHelper.ResolveText(38644);
                 report.Name = ProcessMemoryHelper.ResolveText(38720);
                 report.Run();
@@ -1293,7 +1293,7 @@ namespace AdvocateManual
             if (compareDate != "" && displayDate != "")
             {
                 string query = ProcessMemoryHelper.ResolveText(38890) + compareDate + ProcessMemoryHelper.ResolveText(40256) + groupFilter + ProcessMemoryHelper.ResolveText(40262);
-                DailyBoardReport1 report = new DailyBoardReport1(query, compareDate, displayDate, groupName);
+                DailyBoardReport6 report = new DailyBoardReport6(query, compareDate, displayDate, groupName);
                 report.Document.Name = ProcessMemoryHelper.ResolveText(40348);
                 report.Name = ProcessMemoryHelper.ResolveText(40424);
                 report.Run();
@@ -1419,7 +1419,7 @@ namespace AdvocateManual
             if (compareDate != "" && displayDate != "")
             {
                 string query = ProcessMemoryHelper.ResolveText(43930) + compareDate + ProcessMemoryHelper.ResolveText(45296) + groupFilter + ProcessMemoryHelper.ResolveText(45302);
-                DailyBoardReport4 report = new DailyBoardReport4(query, compareDate, displayDate, groupName);
+                DailyBoardReport6 report = new DailyBoardReport6(query, compareDate, displayDate, groupName);
                 report.Document.Name = ProcessMemoryHelper.ResolveText(45388);
                 report.Name = ProcessMemoryHelper.ResolveText(45464);
                 report.Run();
