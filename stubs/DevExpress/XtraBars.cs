@@ -239,6 +239,7 @@ namespace DevExpress.XtraBars
         public Control Form { get; set; }
         public int MaxItemId { get; set; }
         public Bar MainMenu { get; set; }
+        public Docking.DockManager DockManager { get; set; }
         public Bar StatusBar { get; set; }
         public bool AllowCustomization { get; set; } = true;
         public bool AllowMoveBarOnToolbar { get; set; } = true;

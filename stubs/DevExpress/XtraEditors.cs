@@ -42,6 +42,7 @@ namespace DevExpress.Utils
     }
 
     public enum FormatType { None, Numeric, DateTime, Custom }
+    public enum DefaultBoolean { True, False, Default }
 
     public class FormatInfo
     {
@@ -158,7 +159,13 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemDateEdit : RepositoryItemTextEdit
     {
+        public RepositoryItemDateEdit() : this(new TextBox()) { }
         public RepositoryItemDateEdit(TextBox owner) : base(owner) { VistaTimeProperties = this; }
+        public Controls.TextEditStyles TextEditStyle { get; set; }
+        // The least date the calendar offers.
+        public DateTime MinValue { get; set; }
+        public event EventHandler Popup;
+        internal void OnPopup(object editor) { Popup?.Invoke(editor, EventArgs.Empty); }
         public Controls.EditorButtonCollection Buttons { get; } = new Controls.EditorButtonCollection();
         public RepositoryItemDateEdit VistaTimeProperties { get; private set; }
         public DateTime NullDate { get; set; }
@@ -170,6 +177,17 @@ namespace DevExpress.XtraEditors.Repository
         public Controls.EditorButtonCollection Buttons { get; } = new Controls.EditorButtonCollection();
         public decimal MinValue { get; set; }
         public decimal MaxValue { get; set; }
+    }
+
+    /// <summary>A cell shown as a link (its image, or its caption when there is none) that raises Click.</summary>
+    public class RepositoryItemHyperLinkEdit : RepositoryItemTextEdit
+    {
+        public RepositoryItemHyperLinkEdit() { AppearanceFocused = new AppearanceObject(Owner); }
+        public AppearanceObject AppearanceFocused { get; private set; }
+        public string Caption { get; set; }
+        public Image Image { get; set; }
+        public event EventHandler Click;
+        internal void OnClick(object editor) { Click?.Invoke(editor, EventArgs.Empty); }
     }
 
     public class RepositoryItemPictureEdit : RepositoryItem
@@ -292,6 +310,8 @@ namespace DevExpress.XtraEditors
     public class DateEdit : TextEdit
     {
         public DateEdit() { Properties = new RepositoryItemDateEdit(this); }
+        public event EventHandler EditValueChanged;
+        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); EditValueChanged?.Invoke(this, e); }
         public new RepositoryItemDateEdit Properties { get; private set; }
 
         public DateTime DateTime

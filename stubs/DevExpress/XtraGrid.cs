@@ -36,6 +36,7 @@ namespace DevExpress.XtraGrid
         }
 
         public ViewRepositoryCollection ViewCollection { get; } = new ViewRepositoryCollection();
+        public DevExpress.XtraEditors.LookAndFeelSettings LookAndFeel { get; } = new DevExpress.XtraEditors.LookAndFeelSettings();
         public new void BeginInit() { }
         public new void EndInit() { }
         public ControlNavigator EmbeddedNavigator { get; } = new ControlNavigator();
@@ -85,6 +86,17 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
 
+    /// <summary>A cell the user changed: its row, column and new value.</summary>
+    public class CellValueChangedEventArgs : EventArgs
+    {
+        public CellValueChangedEventArgs(int rowHandle, Columns.GridColumn column, object value) { RowHandle = rowHandle; Column = column; Value = value; }
+        public int RowHandle { get; private set; }
+        public Columns.GridColumn Column { get; private set; }
+        public object Value { get; private set; }
+    }
+
+    public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
+
     public enum ShowFilterPanelMode { Default, ShowAlways, Never }
     public enum ShowButtonModeEnum { Default, ShowAlways, ShowForFocusedRow, ShowOnlyInEditor }
 
@@ -130,6 +142,11 @@ namespace DevExpress.XtraGrid.Columns
     {
         private readonly GridColumn column;
         internal OptionsColumn(GridColumn column) { this.column = column; }
+        public DevExpress.Utils.DefaultBoolean AllowSort
+        {
+            get { return column.Column.SortMode == DataGridViewColumnSortMode.NotSortable ? DevExpress.Utils.DefaultBoolean.False : DevExpress.Utils.DefaultBoolean.True; }
+            set { column.Column.SortMode = value == DevExpress.Utils.DefaultBoolean.False ? DataGridViewColumnSortMode.NotSortable : DataGridViewColumnSortMode.Automatic; }
+        }
         public bool AllowEdit { get { return !column.Column.ReadOnly; } set { column.Column.ReadOnly = !value; } }
     }
 
@@ -142,6 +159,8 @@ namespace DevExpress.XtraGrid.Columns
         public GridColumn() { Column.SortMode = DataGridViewColumnSortMode.Automatic; OptionsColumn = new OptionsColumn(this); }
 
         public OptionsColumn OptionsColumn { get; private set; }
+        // The editor of the column's cells (a date box, a link).
+        public DevExpress.XtraEditors.Repository.RepositoryItem ColumnEdit { get; set; }
         public OptionsColumnFilter OptionsFilter { get; } = new OptionsColumnFilter();
         public GridSummaryItem SummaryItem { get; } = new GridSummaryItem();
         public Views.Grid.ViewAppearance AppearanceCell { get { return appearanceCell ?? (appearanceCell = new Views.Grid.ViewAppearance(a => Column.DefaultCellStyle.BackColor = a.BackColor)); } }
@@ -229,6 +248,20 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public delegate void RowCellStyleEventHandler(object sender, RowCellStyleEventArgs e);
 
+    /// <summary>A row about to be drawn: the handler may change its colours.</summary>
+    public class RowStyleEventArgs : EventArgs
+    {
+        internal RowStyleEventArgs(int rowHandle, DataGridViewCellStyle style)
+        {
+            RowHandle = rowHandle;
+            Appearance = new ViewAppearance(a => { if (!a.ForeColor.IsEmpty) style.ForeColor = a.ForeColor; if (!a.BackColor.IsEmpty) style.BackColor = a.BackColor; });
+        }
+        public int RowHandle { get; private set; }
+        public ViewAppearance Appearance { get; private set; }
+    }
+
+    public delegate void RowStyleEventHandler(object sender, RowStyleEventArgs e);
+
     public class GridOptionsBehavior
     {
         private readonly GridView view;
@@ -250,7 +283,10 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         private readonly Action<ViewAppearance> apply;
         private Color backColor, foreColor;
+        private Font font;
         internal ViewAppearance(Action<ViewAppearance> apply) { this.apply = apply; }
+        public Font Font { get { return font; } set { font = value; apply(this); } }
+        public Color BackColor2 { get; set; }
         public DevExpress.Utils.AppearanceOptions Options { get; } = new DevExpress.Utils.AppearanceOptions();
         public Color BackColor { get { return backColor; } set { backColor = value; apply(this); } }
         public Color ForeColor { get { return foreColor; } set { foreColor = value; apply(this); } }
@@ -258,11 +294,26 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public class GridViewAppearances
     {
+        // The print appearances have no grid to apply to.
+        private static T On<T>(GridView view, Func<GridControl, T> action, T otherwise) { return view == null ? otherwise : view.Grid(action, otherwise); }
+
         internal GridViewAppearances(GridView view)
         {
-            FocusedRow = new ViewAppearance(a => view.Grid(g => { g.DefaultCellStyle.SelectionBackColor = a.BackColor; g.DefaultCellStyle.SelectionForeColor = a.ForeColor; return 0; }, 0));
+            FocusedRow = new ViewAppearance(a => On(view, g => { g.DefaultCellStyle.SelectionBackColor = a.BackColor; g.DefaultCellStyle.SelectionForeColor = a.ForeColor; return 0; }, 0));
             FocusedCell = new ViewAppearance(a => { });
+            Row = new ViewAppearance(a => On(view, g => { if (a.Font != null) g.DefaultCellStyle.Font = a.Font; return 0; }, 0));
+            SelectedRow = new ViewAppearance(a => On(view, g => { if (a.Font != null) g.DefaultCellStyle.Font = a.Font; return 0; }, 0));
+            HeaderPanel = new ViewAppearance(a => On(view, g => { if (a.Font != null) g.ColumnHeadersDefaultCellStyle.Font = a.Font; return 0; }, 0));
+            Empty = new ViewAppearance(a => On(view, g => g.BackgroundColor = a.BackColor, a.BackColor));
+            FilterPanel = new ViewAppearance(a => { });
+            FixedLine = new ViewAppearance(a => { });
         }
+        public ViewAppearance Row { get; private set; }
+        public ViewAppearance SelectedRow { get; private set; }
+        public ViewAppearance HeaderPanel { get; private set; }
+        public ViewAppearance Empty { get; private set; }
+        public ViewAppearance FilterPanel { get; private set; }
+        public ViewAppearance FixedLine { get; private set; }
         public ViewAppearance FocusedRow { get; private set; }
         public ViewAppearance FocusedCell { get; private set; }
     }
@@ -282,6 +333,14 @@ namespace DevExpress.XtraGrid.Views.Grid
         public Views.Base.ShowFilterPanelMode ShowFilterPanelMode { get; set; }
         public bool ShowChildrenInGroupPanel { get; set; }
         public bool ShowGroupPanel { get; set; } = true;
+        private bool horzLines = true, vertLines = true;
+        public bool ShowHorzLines { get { return horzLines; } set { horzLines = value; view.Grid(g => g.CellBorderStyle = CellBorders(), DataGridViewCellBorderStyle.Single); } }
+        public bool ShowVertLines { get { return vertLines; } set { vertLines = value; view.Grid(g => g.CellBorderStyle = CellBorders(), DataGridViewCellBorderStyle.Single); } }
+        internal DataGridViewCellBorderStyle CellBorders()
+        {
+            return horzLines && vertLines ? DataGridViewCellBorderStyle.Single : horzLines ? DataGridViewCellBorderStyle.SingleHorizontal
+                : vertLines ? DataGridViewCellBorderStyle.SingleVertical : DataGridViewCellBorderStyle.None;
+        }
         public bool ShowIndicator { get { return view.indicator; } set { view.indicator = value; view.Grid(g => g.RowHeadersVisible = value, false); } }
     }
 
@@ -306,6 +365,10 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridOptionsBehavior OptionsBehavior { get; private set; }
         public GridOptionsCustomization OptionsCustomization { get; private set; }
         public GridViewAppearances Appearance { get; private set; }
+        public GridViewAppearances AppearancePrint { get; } = new GridViewAppearances(null);
+        public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
+        public string PaintStyleName { get; set; } = "";
+        public bool ActiveFilterEnabled { get; set; } = true;
         public GridOptionsDetail OptionsDetail { get; } = new GridOptionsDetail();
         public GridOptionsFilter OptionsFilter { get; } = new GridOptionsFilter();
         public GridOptionsMenu OptionsMenu { get; } = new GridOptionsMenu();
@@ -317,6 +380,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event EventHandler Click;
         public event EventHandler DoubleClick;
         public event RowCellStyleEventHandler RowCellStyle;
+        public event RowStyleEventHandler RowStyle;
+        public event CellValueChangedEventHandler CellValueChanged;
 
         // Sizes each column to its contents.
         public void BestFitColumns() { Grid(g => { g.AutoResizeColumns(); return 0; }, 0); }
@@ -358,8 +423,14 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (rowHandle < 0 || rowHandle >= RowCount) return;
             Rows[rowHandle][fieldName] = value ?? DBNull.Value;
         }
+        public void SetRowCellValue(int rowHandle, GridColumn column, object value) { SetRowCellValue(rowHandle, column.FieldName, value); }
+        public void SetFocusedRowCellValue(GridColumn column, object value) { SetRowCellValue(FocusedRowHandle, column.FieldName, value); }
         public object GetFocusedRowCellValue(string fieldName) { return GetRowCellValue(FocusedRowHandle, fieldName); }
         public object GetFocusedRowCellValue(GridColumn column) { return GetRowCellValue(FocusedRowHandle, column.FieldName); }
+
+        // Both write the visible columns and rows to the file, as the export link does.
+        public void ExportToExcelOld(string fileName) { ExportToXls(fileName); }
+        public void ExportToXls(string fileName) { CreateExportLink(new XtraExport.ExportXlsProvider(fileName)).ExportTo(true); }
 
         public Export.BaseExportLink CreateExportLink(XtraExport.IExportProvider provider) { return new Export.GridViewExportLink(this, provider); }
 
@@ -387,6 +458,29 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             GridControl.ReadOnly = !editable;
             GridControl.RowHeadersVisible = indicator;
+            GridControl.CellBorderStyle = OptionsView.CellBorders();
+            // A link column raises its editor's Click; a date column opens its editor's popup, which may set the least date.
+            GridControl.CellContentClick += (s, e) =>
+            {
+                GridColumn column = Columns.FirstOrDefault(c => c.Column.Index == e.ColumnIndex);
+                DevExpress.XtraEditors.Repository.RepositoryItemHyperLinkEdit link = column == null ? null : column.ColumnEdit as DevExpress.XtraEditors.Repository.RepositoryItemHyperLinkEdit;
+                if (link != null && e.RowIndex >= 0) link.OnClick(GridControl);
+            };
+            DevExpress.XtraEditors.DateEdit popup = null;
+            GridControl.CellBeginEdit += (s, e) =>
+            {
+                GridColumn column = Columns.FirstOrDefault(c => c.Column.Index == e.ColumnIndex);
+                DevExpress.XtraEditors.Repository.RepositoryItemDateEdit date = column == null ? null : column.ColumnEdit as DevExpress.XtraEditors.Repository.RepositoryItemDateEdit;
+                popup = date == null ? null : new DevExpress.XtraEditors.DateEdit();
+                if (date != null) date.OnPopup(popup);
+            };
+            GridControl.CellValidating += (s, e) =>
+            {
+                DateTime value;
+                if (popup != null && popup.Properties.MinValue != DateTime.MinValue && DateTime.TryParse(Convert.ToString(e.FormattedValue), out value) && value < popup.Properties.MinValue)
+                    e.Cancel = true;
+            };
+            GridControl.CellEndEdit += (s, e) => popup = null;
             foreach (GridColumn column in Columns) ShowColumn(column);
             GridControl.CurrentCellChanged += (s, e) =>
             {
@@ -394,8 +488,15 @@ namespace DevExpress.XtraGrid.Views.Grid
             };
             GridControl.Click += (s, e) => { if (Click != null) Click(this, e); };
             GridControl.DoubleClick += (s, e) => { if (DoubleClick != null) DoubleClick(this, e); };
+            GridControl.CellValueChanged += (s, e) =>
+            {
+                GridColumn column = Columns.FirstOrDefault(c => c.Column.Index == e.ColumnIndex);
+                if (CellValueChanged != null && column != null && e.RowIndex >= 0)
+                    CellValueChanged(this, new CellValueChangedEventArgs(e.RowIndex, column, GridControl.Rows[e.RowIndex].Cells[e.ColumnIndex].Value));
+            };
             GridControl.CellFormatting += (s, e) =>
             {
+                if (RowStyle != null && e.RowIndex >= 0) RowStyle(this, new RowStyleEventArgs(e.RowIndex, e.CellStyle));
                 GridColumn column = Columns.FirstOrDefault(c => c.Column.Index == e.ColumnIndex);
                 if (RowCellStyle != null && column != null && e.RowIndex >= 0) RowCellStyle(this, new RowCellStyleEventArgs(e.RowIndex, column, e.CellStyle));
             };
