@@ -194,6 +194,15 @@ SELECT HistoryID, ClientID, strftime('%Y%m%d', NextHearingDate) AS HearingDay,
     strftime('%d/%m/%Y', NextHearingDate) AS HearingDate, CourtName, HearingStage, PurposeOfHearing, PresidingJudge
 FROM CaseHistory;
 
+-- The main window's board of due cases (frmMain.Cases_LoadDueCases) and its hearing-dates list (LoadDueDates):
+-- one row per hearing of a case not disposed of; a day's board is the rows whose HistoryID HearingDays gives.
+CREATE VIEW DueCases AS
+SELECT h.HistoryID, m.ClientID, m.CourtCaseNo AS CaseNum, h.NextHearingDate AS HearDate, m.ClientName AS PartyName,
+    h.PurposeOfHearing AS Purpose, m.OppositeCounsel AS Counsel, m.CaseNature, h.PresidingJudge, m.CaseTypName, m.Advocate,
+    m.CurStage, m.AssignedAdv, h.Proceedings, m.DateOfPresentation, h.HearingStage, h.CourtName, m.ClientOrgName
+FROM ClientMaster m INNER JOIN CaseHistory h ON h.ClientID = m.ClientID
+WHERE m.CaseDisposed IS NULL OR m.CaseDisposed = 0;
+
 -- The case details report (rptCaseDetails): one row per case with its latest hearing date.
 CREATE VIEW usp_rptCaseDetail1 AS
 SELECT m.CourtCaseNo AS CaseCode, m.ClientName AS CASETITLE, m.District AS STATIONNAME, m.DateOfPresentation AS FILINGDATE,
@@ -264,6 +273,13 @@ CREATE TABLE UpgradeWizardSQL (
 CREATE VIEW CaseTypes AS
 SELECT IntCaseTypeId AS TypeId, CaseTypeName AS CaseTypName
 FROM CaseTypeMaster;
+
+-- The main window's case-type summary (frmMain: load and ShowCaseTypes; TypeId and TypeDescription are hidden).
+CREATE VIEW CaseTypeSummary AS
+SELECT t.IntCaseTypeId AS TypeId, t.CaseTypeName AS CaseType, COUNT(m.ClientID) AS TotalCases,
+    SUM(CASE WHEN m.CaseDisposed = 1 THEN 1 ELSE 0 END) AS Disposed, t.Description AS TypeDescription
+FROM CaseTypeMaster t LEFT JOIN ClientMaster m ON m.CaseTypName = t.CaseTypeName
+GROUP BY t.IntCaseTypeId, t.CaseTypeName, t.Description;
 
 -- The office's advocates, for the Advocate combo (no form edits it yet; frmPersonalDet's Name is the first one).
 CREATE TABLE AdvocateMaster (
@@ -609,3 +625,8 @@ SELECT p.VisitDate, p.VisitTime, p.VisitTime AS VisitDateTime, p.VisitorName, v.
     v.MobileNo, v.Email, v.Fax, v.WebAddress, v.VisitorType, p.TeleCaller, u.Name AS VisitorUserName,
     p.VisitPurpose, p.VisitPlace, p.ActionToBeTaken, p.VReport AS Remarks
 FROM (VisitorPresence p LEFT JOIN LegalVisitors v ON v.Code = p.VisitorCode) LEFT JOIN Users u ON u.Code = p.UserCode;
+
+-- Days since the last backup, for the main window's auto-backup reminder (frmMain_Shown).
+-- (julianday is SQLite; the Access form of this saved query is DateDiff('d', LastBackupTaken, Now()).)
+CREATE VIEW BackupAge AS
+SELECT CAST(julianday('now') - julianday(LastBackupTaken) AS INTEGER) AS Days FROM BackupSetting;

@@ -56,6 +56,12 @@ namespace DevExpress.XtraBars.Docking
                 Controls.Add(button);
             }
             Visible = panels.Length > 0;
+            // A strip on the left or right is as wide as its widest button.
+            if (Dock == System.Windows.Forms.DockStyle.Left || Dock == System.Windows.Forms.DockStyle.Right)
+            {
+                FlowDirection = FlowDirection.TopDown;
+                Width = Controls.OfType<Button>().Select(b => b.PreferredSize.Width + 6).DefaultIfEmpty(Width).Max();
+            }
         }
     }
 

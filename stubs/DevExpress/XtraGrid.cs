@@ -421,7 +421,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void SetRowCellValue(int rowHandle, string fieldName, object value)
         {
             if (rowHandle < 0 || rowHandle >= RowCount) return;
-            Rows[rowHandle][fieldName] = value ?? DBNull.Value;
+            // An empty text clears a cell that does not hold text.
+            bool empty = value == null || (value as string == "" && Rows.Table.Columns[fieldName].DataType != typeof(string));
+            Rows[rowHandle][fieldName] = empty ? DBNull.Value : value;
         }
         public void SetRowCellValue(int rowHandle, GridColumn column, object value) { SetRowCellValue(rowHandle, column.FieldName, value); }
         public void SetFocusedRowCellValue(GridColumn column, object value) { SetRowCellValue(FocusedRowHandle, column.FieldName, value); }

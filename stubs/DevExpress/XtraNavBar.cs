@@ -5,6 +5,7 @@ using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace DevExpress.XtraNavBar
@@ -85,7 +86,10 @@ namespace DevExpress.XtraNavBar
         public void BeginInit() { initializing = true; }
         public void EndInit() { initializing = false; Relayout(); }
 
-        protected override void OnResize(EventArgs eventargs) { base.OnResize(eventargs); foreach (Control c in Controls) c.Width = ClientSize.Width - 4; }
+        // The width left for the headers and links beside the scroll bar.
+        private int ItemWidth { get { return Math.Max(ClientSize.Width - SystemInformation.VerticalScrollBarWidth - 8, 20); } }
+
+        protected override void OnResize(EventArgs eventargs) { base.OnResize(eventargs); foreach (Button c in Controls.OfType<Button>()) c.Width = ItemWidth; }
 
         internal void Relayout()
         {
@@ -93,7 +97,7 @@ namespace DevExpress.XtraNavBar
             SuspendLayout();
             foreach (Control old in new System.Collections.ArrayList(Controls)) ((Control)old).Dispose();
             Controls.Clear();
-            int width = ClientSize.Width - 4;
+            int width = ItemWidth;
             foreach (NavBarGroup group in Groups)
             {
                 NavBarGroup shown = group;
@@ -104,8 +108,9 @@ namespace DevExpress.XtraNavBar
                 foreach (NavBarItemLink link in group.ItemLinks)
                 {
                     NavBarItemLink clicked = link;
-                    LinkLabel label = new LinkLabel { Text = link.Item.Caption, Width = width, Height = 20, Padding = new Padding(12, 0, 0, 0) };
-                    label.LinkClicked += (s, e) => clicked.Item.OnLinkClicked(clicked);
+                    // A blue text that acts as a link (Mono's LinkLabel cuts the first letters of a bold font).
+                    Label label = new Label { Text = link.Item.Caption, AutoSize = true, ForeColor = Color.Blue, Cursor = Cursors.Hand };
+                    label.Click += (s, e) => clicked.Item.OnLinkClicked(clicked);
                     Controls.Add(label);
                 }
             }
