@@ -574,7 +574,7 @@ CREATE TABLE ClientDocuments (
     FilePath VARCHAR(255),
     Remarks VARCHAR(255)
 );
--- Visitors and their visits (rptVisitors, rptVisitorDetails; the visitor entry form writes them).
+-- Visitors and their visits (rptVisitors, rptVisitorDetails; frmVisitorMaster writes them).
 -- The office's users: rptVisitors prints the name of the user who kept a visit (UserCode) as its contact person.
 CREATE TABLE Users (
     Code VARCHAR(20) PRIMARY KEY,

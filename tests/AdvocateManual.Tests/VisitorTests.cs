@@ -73,6 +73,37 @@ namespace AdvocateManual.Tests
         }
 
         [Fact]
+        public void VisitorMaster_VisitSavedEditedDeletedAndListed()
+        {
+            TestData.NewDataFile();
+            var form = new frmVisitorMaster();
+            form.Show();
+            Control[] fields = Ui.Get<Control[]>(form, "txtFields");
+            foreach (string[] visit in new[] { new[] { "Anil Mehta", Tenth, "10:30", "Property dispute", "Office", "Clerk Sharma" }, new[] { "Kavita Rao", Eleventh } })
+            {
+                Ui.Click(form, "btn_New");
+                for (int i = 0; i < visit.Length; i++)
+                    fields[i].Text = visit[i];
+                Assert.Equal(new[] { "Record saved successfully." }, Ui.Answering(DialogResult.OK, () => Ui.Click(form, "btn_Save")));
+            }
+            var view = Ui.Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "grvRows");
+            view.FocusedRowHandle = 0;
+            Ui.Click(form, "btn_Edit");
+            fields[4].Text = "Court";
+            Assert.Equal(new[] { "Record updated successfully." }, Ui.Answering(DialogResult.OK, () => Ui.Click(form, "btn_Save")));
+            view.FocusedRowHandle = 1;
+            Ui.Answering(DialogResult.Yes, () => Ui.Click(form, "btn_Delete"));
+            form.Close();
+            Assert.Equal("Court", SQLHelper.GetFieldValue("VisitorPresence", "VisitPlace", "VisitorCode = 'V1'"));
+
+            List<string> day = Show("rdoDate", "rdoList", ByDate);
+            Assert.Equal(new[] { "P-1" }, day.Where(t => t.StartsWith("P-")).ToArray());
+            Assert.Contains("V1", day);                        // the visitor kept in LegalVisitors
+            Assert.Contains("Clerk Sharma", day);              // the person met kept in Users
+            Assert.DoesNotContain(Show("rdoAll", "rdoList"), t => t.Contains("Kavita"));
+        }
+
+        [Fact]
         public void VisitorDetails_ACardPerVisitorByDateAndByName()
         {
             AddVisits();

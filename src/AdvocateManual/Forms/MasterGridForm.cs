@@ -79,9 +79,16 @@ namespace AdvocateManual.Forms
             }
         }
 
-        private string ValueOf(Control field)
+        // The value a column is saved with: its field's text or chosen client; a form may store another.
+        protected virtual object ValueOf(int column)
         {
+            Control field = txtFields[column];
             return field is ComboBox ? Convert.ToString(((ComboBox)field).SelectedValue) : field.Text.Trim();
+        }
+
+        // After a row is saved (its key given): a form may write what goes with it.
+        protected virtual void Saved(int id)
+        {
         }
 
         private void grvRows_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
@@ -116,7 +123,7 @@ namespace AdvocateManual.Forms
 
         protected void btn_Save_Click(object sender, EventArgs e)
         {
-            if (ValueOf(txtFields[0]) == "")
+            if (Convert.ToString(ValueOf(0)) == "")
             {
                 MessageBox.Show("Please enter the " + Captions[0] + ".", title, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
@@ -124,10 +131,11 @@ namespace AdvocateManual.Forms
             Queries.TableName = table;
             SQLHelper.CurrentCommand = new OleDbCommand();
             bool isNew = saveMode == Convert.ToInt16(Functions.Savemode.newmode);
+            int id = isNew ? Functions.GetMaxId(table, key) : rowId;
             if (isNew)
-                SQLHelper.CurrentCommand.Parameters.AddWithValue(key, Functions.GetMaxId(table, key));
+                SQLHelper.CurrentCommand.Parameters.AddWithValue(key, id);
             for (int i = 0; i < Columns.Length; i++)
-                SQLHelper.CurrentCommand.Parameters.AddWithValue(Columns[i], ValueOf(txtFields[i]));
+                SQLHelper.CurrentCommand.Parameters.AddWithValue(Columns[i], ValueOf(i));
             if (!isNew)
                 SQLHelper.CurrentCommand.Parameters.AddWithValue(key, rowId);
             errorMessage = isNew ? Queries.Insert() : Queries.Update();
@@ -138,6 +146,7 @@ namespace AdvocateManual.Forms
                     MessageBox.Show(errorMessage, Functions.ComErrorMSG, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
             }
+            Saved(id);
             BindGrid();
             MessageBox.Show(Functions.Message(isNew ? "DataInserted" : "DataUpdated"), title, MessageBoxButtons.OK, MessageBoxIcon.Information);
             Functions.ChangeControlsStatus(pnlMain, false);

@@ -317,6 +317,18 @@ namespace AdvocateManual
             {
                 return "DELETE FROM ClientExhibits WHERE ExhibitID = ?";
             }
+            else if (strRequestQuery.ToUpper() == "VisitorPresenceIns".ToUpper())
+            {
+                return "INSERT INTO VisitorPresence (ID, VisitorName, VisitDate, VisitTime, VisitPurpose, VisitPlace, ContactPerson, VReport, ActionToBeTaken) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?)";
+            }
+            else if (strRequestQuery.ToUpper() == "VisitorPresenceUpd".ToUpper())
+            {
+                return "UPDATE VisitorPresence SET VisitorName = ?, VisitDate = ?, VisitTime = ?, VisitPurpose = ?, VisitPlace = ?, ContactPerson = ?, VReport = ?, ActionToBeTaken = ? WHERE ID = ?";
+            }
+            else if (strRequestQuery.ToUpper() == "VisitorPresenceDel".ToUpper())
+            {
+                return "DELETE FROM VisitorPresence WHERE ID = ?";
+            }
             else if (strRequestQuery.ToUpper() == "ClientCitationIns".ToUpper())
             {
                 return "INSERT INTO ClientCitation (CitationID, ClientID, PartyName, WhoHasCase, PartyAddress, FirmName, AttorneyName, CaseNumber, Phone, Email) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?)";
