@@ -73,6 +73,15 @@ namespace AdvocateManual
         private SimpleButton btnExport;
         private System.Windows.Forms.Label label2;
 
+        public frmMain(frmSplash spl)
+        {
+            mySpl = spl;
+            m_skinHeader = "Skin: ";
+            InitializeComponent();
+            CreateMenus();
+            GenerateSkinMenu();
+        }
+
         private void GenerateSkinMenu()
         {
             string activeSkin = XmlConfog.Read(ProcessMemoryHelper.ResolveText(25358)).ToString();
@@ -343,7 +352,7 @@ namespace AdvocateManual
                 {
                     return;
                 }
-                Footer(new frmAccount());
+                Footer(new frmAccountTrans(0));
             }
             else if (item.Trim() == ProcessMemoryHelper.ResolveText(26670))
             {
@@ -1578,7 +1587,7 @@ namespace AdvocateManual
         {
             int start = Functions.GetInt32(DateTime.Now.ToString(ProcessMemoryHelper.ResolveText(50068)));
             int end = start + seconds;
-            while (start <= end)
+            for (DateTime limit = DateTime.Now.AddSeconds(seconds); DateTime.Now <= limit; )
             {
                 Application.DoEvents();
                 if (System.IO.File.Exists(path))
@@ -1594,7 +1603,7 @@ namespace AdvocateManual
                 frmLogin login = new frmLogin(1);
                 login.ShowDialog();
                 if (login.DialogResult != DialogResult.OK)
-                    this.Close();
+                { this.Close(); return; }
                 login.Dispose();
             }
 

@@ -22,7 +22,7 @@ namespace AdvocateManual.Tests
             return form;
         }
 
-        private static void Fill(frmClientMaster_Entry form, string client, string caseNo)
+        internal static void Fill(frmClientMaster_Entry form, string client, string caseNo)
         {
             Ui.Get<Control>(form, "AgentCombo").Text = client;
             Ui.Get<Control>(form, "GroupCombo").Text = "Petitioner";

@@ -1,0 +1,168 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using AdvocateManual.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraNavBar;
+using Xunit;
+
+namespace AdvocateManual.Tests
+{
+    // The main window as Program starts it behind the licence check, and its menu's areas.
+    public class MainWindowTests
+    {
+        // Runs the action, closing each dialog it opens (message boxes answered OK); returns the dialogs' types or texts.
+        private static List<string> Dismissing(Action action, Action<Form> fill = null)
+        {
+            var seen = new List<string>();
+            var filled = new List<Form>();
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        if (!open.Visible || !open.Modal || filled.Contains(open)) continue;
+                        FieldInfo text = open.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                        seen.Add(text != null ? (string)text.GetValue(open) : open.GetType().Name);
+                        if (text == null && fill != null) { filled.Add(open); open.BeginInvoke(fill, open); continue; }
+                        open.DialogResult = DialogResult.OK;
+                        open.Close();
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return seen;
+        }
+
+        private static void Navigate(frmMain main, string item)
+        {
+            typeof(frmMain).GetMethod("NavigateForm", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { item });
+        }
+
+        // What Main runs after the licence check, on a new config and data file.
+        private static frmMain Start(out List<string> dialogs)
+        {
+            XmlConfog.path = Path.Combine(Path.GetTempPath(), "advman-" + Guid.NewGuid().ToString("N"));
+            Assert.Equal("", XmlConfog.Read("InstallationType"));
+            XmlConfog.CreateDefaultEntries();
+            XmlConfog.Write("InstallationType", "Single");
+            var splash = new frmSplash();
+            Assert.Equal(DialogResult.OK, splash.ShowDialog());
+            new UniqueEntries().TransferEntries();
+            splash.doNothing = true;
+            splash.Show();
+            frmMain main = new frmMain(splash);
+            dialogs = Dismissing(() => { main.Show(); Application.DoEvents(); });
+            return main;
+        }
+
+        [Fact]
+        public void Start_MainWindowWithItsMenu_PersonalDetailsOnFirstRun_LayoutsSavedOnClose()
+        {
+            List<string> dialogs;
+            frmMain main = Start(out dialogs);
+            Assert.Equal(new[] { "frmPersonalDet" }, dialogs);
+            Assert.Equal("Advocate Manual", main.Text);
+            var groups = Ui.Get<NavBarControl>(main, "navBarControl1").Groups;
+            Assert.Equal(new[] { "File", "Masters", "Cases", "Office", "Reports", "View", "Help" }, groups.Select(g => g.Caption));
+            BarManager bars = Ui.Get<BarManager>(main, "barManager1");
+            Assert.Contains(bars.Items.OfType<BarButtonItem>(), i => i.Caption == "Client Case Entry");
+            Assert.Contains(bars.Items.OfType<BarButtonItem>(), i => i.Caption == "Skin: Lilian");
+
+            // The chosen skin is kept in the config.
+            bars.Items.OfType<BarButtonItem>().First(i => i.Caption == "Skin: Caramel").PerformClick();
+            Assert.Equal("Caramel", XmlConfog.Read("CurrentSkin"));
+
+            // The logo: set in the config, shown on the next start; removed from the menu.
+            Assert.Empty(Dismissing(() => main.Close()));
+            Assert.True(SQLHelper.GetRecordCount("GridColumnLayout") > 0);
+            string logo = Path.Combine(XmlConfog.path, "logo.png");
+            new System.Drawing.Bitmap(4, 4).Save(logo);
+            XmlConfog.Write("LogoImage", logo);
+            SQLHelper.ExecuteSQLStatement("INSERT INTO PersonalDet (Name, EngTitle) VALUES ('R. Kulkarni', 'Kulkarni Associates')");
+            var splash = new frmSplash { doNothing = true };
+            splash.Show();
+            main = new frmMain(splash);
+            Assert.Empty(Dismissing(() => { main.Show(); Application.DoEvents(); }));
+            Assert.Equal("Kulkarni Associates", main.Text);
+            Assert.True(Ui.Get<Control>(main, "pictureEdit1").Visible);
+            Assert.Equal("Remove the logo from the main window?", Ui.Answering(DialogResult.Yes, () => Navigate(main, "Remove Background Logo")).Single());
+            Assert.Equal("", XmlConfog.Read("LogoImage"));
+            Assert.False(Ui.Get<Control>(main, "pictureEdit1").Visible);
+            Dismissing(() => main.Close());
+        }
+        [Fact]
+        public void Board_ClientEnteredFromTheMenu_NextDateFollowedUp_HearingList_CalendarDay()
+        {
+            List<string> dialogs;
+            frmMain main = Start(out dialogs);
+            ReportTests.AddCourts();
+            SQLHelper.ExecuteSQLStatement("INSERT INTO ClientCategoryMaster VALUES (1, 'Individual', 'Active')");
+            DateTime day = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 10);
+            Ui.Get<DevExpress.XtraEditors.DateEdit>(main, "dateEdit3").DateTime = day;
+
+            var seen = Dismissing(() => Navigate(main, "Client Case Entry"), form =>
+            {
+                ClientEntryTests.Fill((frmClientMaster_Entry)form, "Ramesh Patil", "RCS 101");
+                Ui.Get<DevExpress.XtraEditors.DateEdit>(form, "ExpiryDate").DateTime = day;
+                Ui.Click(form, "cancelButton");
+            });
+            Assert.Equal(new[] { "frmClientMaster_Entry", "Record saved successfully" }, seen);
+            GridView board = Ui.Get<GridView>(main, "gridView4");
+            Assert.Equal(1, board.RowCount);
+            Assert.Equal("Ramesh Patil", board.GetRowCellValue(0, "PartyName"));
+            GridView dates = Ui.Get<GridView>(main, "gridView3");
+            Assert.Equal(1, dates.RowCount);
+
+            // A next date entered on the board, then its Save link: the follow-up is a new hearing row.
+            board.FocusedRowHandle = 0;
+            board.GridControl.Rows[0].Cells["colNextDate"].Value = day.AddDays(14);
+            Assert.Equal("Changed", board.GetRowCellValue(0, "Edited"));
+            typeof(frmMain).GetMethod("Cases_loadDueCase_imageClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { null, EventArgs.Empty });
+            Assert.Equal(2, SQLHelper.GetRecordCount("CaseHistory", "ClientID = 1"));
+            Assert.Equal(1, SQLHelper.GetRecordCount("CaseHistory", "NextHearingDate = '" + day.AddDays(14).ToString("yyyy-MM-dd") + " 00:00:00'"));
+            Navigate(main, "Show Hearing Bar");
+            Assert.Equal(2, dates.RowCount);
+
+            // The calendar: a click on the later day shows that day's board.
+            Navigate(main, "Show or Hide Calendar");
+            ucCalander calendar = Ui.Get<ucCalander>(main, "calander1");
+            Assert.True(calendar.Visible);
+            if (day.AddDays(14).Month != day.Month) Ui.Click(calendar, "btnNext");
+            Ui.Get<Control>(calendar, "pnlCalander").Controls.OfType<DevExpress.XtraEditors.SimpleButton>().Single(b => b.Text == "24").PerformClick();
+            Assert.False(calendar.Visible);
+            Assert.Equal(1, board.RowCount);
+            Assert.Equal(day.AddDays(14), Ui.Get<DevExpress.XtraEditors.DateEdit>(main, "dateEdit3").DateTime);
+            Dismissing(() => main.Close());
+        }
+        [Fact]
+        public void Reports_DailyBoardAndTasksFromTheMenu()
+        {
+            List<string> dialogs;
+            frmMain main = Start(out dialogs);
+            DateTime day = new DateTime(2026, 12, 10);
+            SQLHelper.ExecuteSQLStatement("INSERT INTO ClientMaster (ClientID, ClientName, CourtCaseNo) VALUES (1, 'Ramesh Patil', 'RCS 101')");
+            SQLHelper.ExecuteSQLStatement("INSERT INTO CaseHistory (HistoryID, ClientID, NextHearingDate, CourtName) VALUES (1, 1, '2026-12-10 00:00:00', 'Civil Court Pune')");
+            foreach (string item in new[] { "Daily Board Report Type 6", "Tasks Report" })
+            {
+                Dismissing(() => Navigate(main, item), filter =>
+                {
+                    Ui.Get<DateTimePicker>(filter, "dtpDate").Value = day;
+                    Ui.Click(filter, "btnOk");
+                });
+                Form viewer = Application.OpenForms.Cast<Form>().Last();
+                var pages = viewer.Controls.OfType<DataDynamics.ActiveReports.Viewer.Viewer>().Single().Document.Pages;
+                string[] texts = pages.SelectMany(p => p.Items).Select(i => i.Text).Where(t => t != null).ToArray();
+                Assert.Contains(item == "Tasks Report" ? "Print Date : 10/12/2026" : "Ramesh Patil", texts);
+                viewer.Close();
+            }
+            Dismissing(() => main.Close());
+        }
+    }
+}
