@@ -95,7 +95,7 @@ namespace AdvocateManual.Tests
                 close.Tick += (s, e) =>
                 {
                     foreach (Form open in Application.OpenForms)
-                        if (open is frmClientMaster_Entry && open.Visible) { opened = Ui.Get<Control>(open, "AgentCombo").Text; open.Close(); break; }
+                        if (open is frmClientMaster_Entry && open.Visible && open.Modal) { opened = Ui.Get<Control>(open, "AgentCombo").Text; open.DialogResult = DialogResult.Cancel; break; }
                 };
                 close.Start();
                 Ui.Answering(DialogResult.OK, () => Ui.Click(view, "btnEdit"));

@@ -111,7 +111,7 @@ namespace AdvocateManual.Tests
             {
                 timer.Tick += (s, e) =>
                 {
-                    if (!filter.Visible) return;
+                    if (!filter.Visible || !filter.Modal) return;
                     timer.Stop();
                     Ui.Get<DateTimePicker>(filter, "dtpDate").Value = new DateTime(2026, 12, 10);
                     filter.cboGroup.SelectedIndex = 1;

@@ -33,7 +33,7 @@ namespace AdvocateManual.Tests
                     {
                         foreach (Form open in Application.OpenForms)
                         {
-                            if (!(open is frmLetterDesign) || !open.Visible) continue;
+                            if (!(open is frmLetterDesign) || !open.Visible || !open.Modal) continue;
                             timer.Stop();
                             RichEditControl editor = Ui.Get<RichEditControl>(open, "letterEditor");
                             editor.AppendText("To ");

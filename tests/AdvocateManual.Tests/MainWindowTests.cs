@@ -30,7 +30,7 @@ namespace AdvocateManual.Tests
                         FieldInfo text = open.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                         seen.Add(text != null ? (string)text.GetValue(open) : open.GetType().Name);
                         if (text == null && fill != null) { filled.Add(open); open.BeginInvoke(fill, open); continue; }
-                        open.DialogResult = DialogResult.OK;
+                        open.DialogResult = text != null ? DialogResult.Yes : DialogResult.OK;
                         open.Close();
                     }
                 };
@@ -162,6 +162,32 @@ namespace AdvocateManual.Tests
                 Assert.Contains(item == "Tasks Report" ? "Print Date : 10/12/2026" : "Ramesh Patil", texts);
                 viewer.Close();
             }
+            Dismissing(() => main.Close());
+        }
+        // A file dialog (Mono's own form): the file name typed and its Open/Save button pressed.
+        private static void Choose(Form dialog, string file)
+        {
+            object owner = dialog.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
+            Func<string, Control> control = name => (Control)typeof(FileDialog).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+            control("fileNameComboBox").Text = file;
+            ((Button)control("openSaveButton")).PerformClick();
+        }
+
+        [Fact]
+        public void DataFile_ExportedAndOpenedBack()
+        {
+            List<string> dialogs;
+            frmMain main = Start(out dialogs);
+            string copy = Path.Combine(XmlConfog.path, "copy.mdb");
+            var seen = Dismissing(() => Navigate(main, "Export Data File"), dialog => Choose(dialog, copy));
+            Assert.Equal(3, seen.Count);
+            Assert.True(File.Exists(copy));
+            SQLHelper.ExecuteSQLStatement("INSERT INTO Court (CourtId, CourtName) VALUES (1, 'Civil Court Pune')");
+            Assert.Equal(1, SQLHelper.GetRecordCount("Court"));
+
+            seen = Dismissing(() => Navigate(main, "Open a Data File"), dialog => Choose(dialog, copy));
+            Assert.Equal(0, SQLHelper.GetRecordCount("Court"));
+            Assert.True(File.Exists(Path.Combine(XmlConfog.path, "advman.mdb")));
             Dismissing(() => main.Close());
         }
     }
