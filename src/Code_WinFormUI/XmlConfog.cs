@@ -96,6 +96,10 @@ public static class XmlConfog
         Write("europeToJapanDayForDay", "");
         Write("personalnumber", "personalnumber");
         Write("company", "office");
+        // The calendar's colours (ucCalander reads them by name; an empty one is transparent).
+        foreach (string[] entry in new[] { new[] { "CalHeadForeColor", "Black" }, new[] { "CalWeekNamesColor", "LightSkyBlue" }, new[] { "CalWeekendBkColor", "WhiteSmoke" },
+            new[] { "CalTodayBackColor", "DarkGreen" }, new[] { "CalDateBackColour1", "Teal" }, new[] { "CalDateBackColour2", "White" }, new[] { "CalGridBorderColour", "Black" }, new[] { "CalGridBorderColor2", "Red" } })
+            Write(entry[0], entry[1]);
     }
 
 }
