@@ -136,6 +136,7 @@ namespace AdvocateManual.Forms
                         int clientid = Convert.ToInt32(cbClients.SelectedValue.ToString());
                         Dictionary<String, String> dictValues = new Dictionary<String, String>();
                         dictValues.Add("<txt_today>", DateTime.Now.Date.ToShortDateString());
+                        dictValues.Add("{Current Date}", DateTime.Now.Date.ToShortDateString());
 
                         dictValues.Add("<txt_firmname>", SQLHelper.GetFieldValue("PersonalDet", "Name"));
                         dictValues.Add("<txt_solicitorsname>", SQLHelper.GetFieldValue("PersonalDet", "Name"));
@@ -147,9 +148,6 @@ namespace AdvocateManual.Forms
                             + "(SELECT MIN(Name) FROM PersonalDet) AS ShortName, (SELECT MIN(Telephone) FROM PersonalDet) AS StandardPhoneNo, (SELECT MIN(FAX) FROM PersonalDet) AS FaxNo, c.City AS AddressLocality, c.State AS AddressRegion, c.Pin AS PostalCode, c.District AS Town, '' AS TownPhoneNo, c.FileNo AS LastFileNo, '' AS VATNo, '' AS DXNo, "
                             + "c.ClientName AS [Client Name], c.ClientName AS [Sir Full Name], c.FathersName AS [Sir RelationName], c.Mobile AS [Client Mobile], c.Email AS [Client Email], c.Taluka AS Landmark, c.FileNo AS [CaseFile No], c.DateOfPresentation AS [Case Registration Date], c.CourtCaseNo AS CaseDecription, c.CurStage AS [Stage Of Case], c.AppearanceDt AS [Court Entry Date], "
                             + "(SELECT MAX(NextHearingDate) FROM CaseHistory h WHERE h.ClientID = c.ClientID) AS [Next Hearing Date] FROM ClientMaster c WHERE c.ClientID=" + clientid);
-                        string[] names = dtClient.Rows.Count > 0 ? dtClient.Rows[0]["ClientName"].ToString().Split(' ') : new string[] { "" };
-                        dictValues.Add("{First Name}", names[0]); dictValues.Add("{Middle Name}", names.Length > 2 ? names[1] : ""); dictValues.Add("{Last Name}", names.Length > 1 ? names[names.Length - 1] : ""); dictValues.Add("{Current Date}", DateTime.Now.ToShortDateString());
-                        foreach (DataColumn col in dtClient.Columns) foreach (DataRow row in dtClient.Rows) dictValues["{" + col.ColumnName + "}"] = row[col] is DateTime ? ((DateTime)row[col]).ToShortDateString() : row[col].ToString();
 
                         try
                         {
@@ -158,6 +156,10 @@ namespace AdvocateManual.Forms
 
                             if (dtClient != null && dtClient.Rows.Count > 0)
                             {
+                                // The designer's merge fields ({Caption}): the query's columns of that name, and the name's parts.
+                                foreach (DataColumn col in dtClient.Columns) dictValues["{" + col.ColumnName + "}"] = dtClient.Rows[0][col] is DateTime ? ((DateTime)dtClient.Rows[0][col]).ToShortDateString() : dtClient.Rows[0][col].ToString();
+                                string[] names = dtClient.Rows[0]["ClientName"].ToString().Split(' ');
+                                dictValues.Add("{First Name}", names[0]); dictValues.Add("{Middle Name}", names.Length > 2 ? names[1] : ""); dictValues.Add("{Last Name}", names.Length > 1 ? names[names.Length - 1] : "");
                                 #region "Client Contact Details"
 
                                 if (dtClient.Rows[0]["RefValue1"].ToString() == "WIFE" || dtClient.Rows[0]["RefValue1"].ToString() == "HUSBAND" || dtClient.Rows[0]["RefValue1"].ToString() == "PLAINTIFF" || dtClient.Rows[0]["RefValue1"].ToString() == "DEFENDANT") 
