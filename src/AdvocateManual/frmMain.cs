@@ -1585,8 +1585,6 @@ namespace AdvocateManual
 
         private bool WaitForFile(int seconds, string path)
         {
-            int start = Functions.GetInt32(DateTime.Now.ToString(ProcessMemoryHelper.ResolveText(50068)));
-            int end = start + seconds;
             for (DateTime limit = DateTime.Now.AddSeconds(seconds); DateTime.Now <= limit; )
             {
                 Application.DoEvents();

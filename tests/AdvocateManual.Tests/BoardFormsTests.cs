@@ -87,18 +87,15 @@ namespace AdvocateManual.Tests
             ReportTests.AddCases();
             string opened = "";
             using (frmClientMaster_View view = new frmClientMaster_View())
-            using (Timer close = new Timer { Interval = 50 })
             {
                 view.Show();
                 Ui.Get<Control>(view, "txtSearch").Text = "CRA";
                 Assert.Equal(1, Ui.Get<DataGridView>(view, "grid").Rows.Count);
-                close.Tick += (s, e) =>
+                Assert.Equal(new[] { "frmClientMaster_Entry" }, Ui.Dismissing(() => Ui.Click(view, "btnEdit"), entry =>
                 {
-                    foreach (Form open in Application.OpenForms)
-                        if (open is frmClientMaster_Entry && open.Visible && open.Modal) { opened = Ui.Get<Control>(open, "AgentCombo").Text; open.DialogResult = DialogResult.Cancel; break; }
-                };
-                close.Start();
-                Ui.Answering(DialogResult.OK, () => Ui.Click(view, "btnEdit"));
+                    opened = Ui.Get<Control>(entry, "AgentCombo").Text;
+                    entry.DialogResult = DialogResult.Cancel;
+                }));
             }
             Assert.Equal("Sunita Joshi", opened);
 

@@ -107,19 +107,12 @@ namespace AdvocateManual.Tests
             TestData.NewDataFile();
             AddBoard();
             frmDailyReportFilter filter = new frmDailyReportFilter(true);
-            using (Timer timer = new Timer { Interval = 20 })
+            Ui.Dismissing(() => filter.ShowDialog(), dialog =>
             {
-                timer.Tick += (s, e) =>
-                {
-                    if (!filter.Visible || !filter.Modal) return;
-                    timer.Stop();
-                    Ui.Get<DateTimePicker>(filter, "dtpDate").Value = new DateTime(2026, 12, 10);
-                    filter.cboGroup.SelectedIndex = 1;
-                    Ui.Click(filter, "btnOk");
-                };
-                timer.Start();
-                filter.ShowDialog();
-            }
+                Ui.Get<DateTimePicker>(filter, "dtpDate").Value = new DateTime(2026, 12, 10);
+                filter.cboGroup.SelectedIndex = 1;
+                Ui.Click(filter, "btnOk");
+            });
             Assert.Equal(Day, filter.CompareDate);
             Assert.Equal(Shown, filter.DisplayDate);
             Assert.Equal("Civil matters", filter.cboGroup.Text);

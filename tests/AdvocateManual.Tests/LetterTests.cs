@@ -27,29 +27,18 @@ namespace AdvocateManual.Tests
                 tree.SelectedNode = tree.Nodes.Find(template, true)[0];
 
                 // Edit opens the designer on the template: two merge fields, then Save.
-                using (Timer timer = new Timer { Interval = 50 })
+                Ui.Dismissing(() => Ui.Get<ToolStripButton>(form, "btnEdit").PerformClick(), open =>
                 {
-                    timer.Tick += (s, e) =>
-                    {
-                        foreach (Form open in Application.OpenForms)
-                        {
-                            if (!(open is frmLetterDesign) || !open.Visible || !open.Modal) continue;
-                            timer.Stop();
-                            RichEditControl editor = Ui.Get<RichEditControl>(open, "letterEditor");
-                            editor.AppendText("To ");
-                            editor.Select(editor.TextLength, 0);
-                            Ui.Get<BarButtonItem>(open, "historyButton").PerformClick();
-                            editor.AppendText(", ");
-                            editor.Select(editor.TextLength, 0);
-                            Ui.Get<BarButtonItem>(open, "shareButton").PerformClick();
-                            Ui.Get<BarItem>(open, "saveFileCommand").PerformClick();
-                            open.Close();
-                            return;
-                        }
-                    };
-                    timer.Start();
-                    Ui.Get<ToolStripButton>(form, "btnEdit").PerformClick();
-                }
+                    RichEditControl editor = Ui.Get<RichEditControl>(open, "letterEditor");
+                    editor.AppendText("To ");
+                    editor.Select(editor.TextLength, 0);
+                    Ui.Get<BarButtonItem>(open, "historyButton").PerformClick();
+                    editor.AppendText(", ");
+                    editor.Select(editor.TextLength, 0);
+                    Ui.Get<BarButtonItem>(open, "shareButton").PerformClick();
+                    Ui.Get<BarItem>(open, "saveFileCommand").PerformClick();
+                    open.Close();
+                });
                 var saved = new RichEditControl();
                 saved.LoadDocument(template);
                 Assert.Equal("To {Client Name}, {Address}", saved.Text.Trim());

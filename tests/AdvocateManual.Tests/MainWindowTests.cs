@@ -15,31 +15,6 @@ namespace AdvocateManual.Tests
     // The main window as Program starts it behind the licence check, and its menu's areas.
     public class MainWindowTests
     {
-        // Runs the action, closing each dialog it opens (message boxes answered OK); returns the dialogs' types or texts.
-        private static List<string> Dismissing(Action action, Action<Form> fill = null)
-        {
-            var seen = new List<string>();
-            var filled = new List<Form>();
-            using (var timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
-                    {
-                        if (!open.Visible || !open.Modal || filled.Contains(open)) continue;
-                        FieldInfo text = open.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                        seen.Add(text != null ? (string)text.GetValue(open) : open.GetType().Name);
-                        if (text == null && fill != null) { filled.Add(open); open.BeginInvoke(fill, open); continue; }
-                        open.DialogResult = text != null ? DialogResult.Yes : DialogResult.OK;
-                        open.Close();
-                    }
-                };
-                timer.Start();
-                action();
-            }
-            return seen;
-        }
-
         private static void Navigate(frmMain main, string item)
         {
             typeof(frmMain).GetMethod("NavigateForm", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { item });
@@ -58,7 +33,7 @@ namespace AdvocateManual.Tests
             splash.doNothing = true;
             splash.Show();
             frmMain main = new frmMain(splash);
-            dialogs = Dismissing(() => { main.Show(); Application.DoEvents(); });
+            dialogs = Ui.Dismissing(() => { main.Show(); Application.DoEvents(); });
             return main;
         }
 
@@ -80,7 +55,7 @@ namespace AdvocateManual.Tests
             Assert.Equal("Caramel", XmlConfog.Read("CurrentSkin"));
 
             // The logo: set in the config, shown on the next start; removed from the menu.
-            Assert.Empty(Dismissing(() => main.Close()));
+            Assert.Empty(Ui.Dismissing(() => main.Close()));
             Assert.True(SQLHelper.GetRecordCount("GridColumnLayout") > 0);
             string logo = Path.Combine(XmlConfog.path, "logo.png");
             new System.Drawing.Bitmap(4, 4).Save(logo);
@@ -89,13 +64,13 @@ namespace AdvocateManual.Tests
             var splash = new frmSplash { doNothing = true };
             splash.Show();
             main = new frmMain(splash);
-            Assert.Empty(Dismissing(() => { main.Show(); Application.DoEvents(); }));
+            Assert.Empty(Ui.Dismissing(() => { main.Show(); Application.DoEvents(); }));
             Assert.Equal("Kulkarni Associates", main.Text);
             Assert.True(Ui.Get<Control>(main, "pictureEdit1").Visible);
             Assert.Equal("Remove the logo from the main window?", Ui.Answering(DialogResult.Yes, () => Navigate(main, "Remove Background Logo")).Single());
             Assert.Equal("", XmlConfog.Read("LogoImage"));
             Assert.False(Ui.Get<Control>(main, "pictureEdit1").Visible);
-            Dismissing(() => main.Close());
+            Ui.Dismissing(() => main.Close());
         }
         [Fact]
         public void Board_ClientEnteredFromTheMenu_NextDateFollowedUp_HearingList_CalendarDay()
@@ -107,7 +82,7 @@ namespace AdvocateManual.Tests
             DateTime day = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 10);
             Ui.Get<DevExpress.XtraEditors.DateEdit>(main, "dateEdit3").DateTime = day;
 
-            var seen = Dismissing(() => Navigate(main, "Client Case Entry"), form =>
+            var seen = Ui.Dismissing(() => Navigate(main, "Client Case Entry"), form =>
             {
                 ClientEntryTests.Fill((frmClientMaster_Entry)form, "Ramesh Patil", "RCS 101");
                 Ui.Get<DevExpress.XtraEditors.DateEdit>(form, "ExpiryDate").DateTime = day;
@@ -139,7 +114,7 @@ namespace AdvocateManual.Tests
             Assert.False(calendar.Visible);
             Assert.Equal(1, board.RowCount);
             Assert.Equal(day.AddDays(14), Ui.Get<DevExpress.XtraEditors.DateEdit>(main, "dateEdit3").DateTime);
-            Dismissing(() => main.Close());
+            Ui.Dismissing(() => main.Close());
         }
         [Fact]
         public void Reports_DailyBoardAndTasksFromTheMenu()
@@ -151,7 +126,7 @@ namespace AdvocateManual.Tests
             SQLHelper.ExecuteSQLStatement("INSERT INTO CaseHistory (HistoryID, ClientID, NextHearingDate, CourtName) VALUES (1, 1, '2026-12-10 00:00:00', 'Civil Court Pune')");
             foreach (string item in new[] { "Daily Board Report Type 6", "Tasks Report" })
             {
-                Dismissing(() => Navigate(main, item), filter =>
+                Ui.Dismissing(() => Navigate(main, item), filter =>
                 {
                     Ui.Get<DateTimePicker>(filter, "dtpDate").Value = day;
                     Ui.Click(filter, "btnOk");
@@ -162,7 +137,7 @@ namespace AdvocateManual.Tests
                 Assert.Contains(item == "Tasks Report" ? "Print Date : 10/12/2026" : "Ramesh Patil", texts);
                 viewer.Close();
             }
-            Dismissing(() => main.Close());
+            Ui.Dismissing(() => main.Close());
         }
         // A file dialog (Mono's own form): the file name typed and its Open/Save button pressed.
         private static void Choose(Form dialog, string file)
@@ -179,16 +154,16 @@ namespace AdvocateManual.Tests
             List<string> dialogs;
             frmMain main = Start(out dialogs);
             string copy = Path.Combine(XmlConfog.path, "copy.mdb");
-            var seen = Dismissing(() => Navigate(main, "Export Data File"), dialog => Choose(dialog, copy));
+            var seen = Ui.Dismissing(() => Navigate(main, "Export Data File"), dialog => Choose(dialog, copy));
             Assert.Equal(3, seen.Count);
             Assert.True(File.Exists(copy));
             SQLHelper.ExecuteSQLStatement("INSERT INTO Court (CourtId, CourtName) VALUES (1, 'Civil Court Pune')");
             Assert.Equal(1, SQLHelper.GetRecordCount("Court"));
 
-            seen = Dismissing(() => Navigate(main, "Open a Data File"), dialog => Choose(dialog, copy));
+            seen = Ui.Dismissing(() => Navigate(main, "Open a Data File"), dialog => Choose(dialog, copy));
             Assert.Equal(0, SQLHelper.GetRecordCount("Court"));
             Assert.True(File.Exists(Path.Combine(XmlConfog.path, "advman.mdb")));
-            Dismissing(() => main.Close());
+            Ui.Dismissing(() => main.Close());
         }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -41,6 +42,32 @@ namespace AdvocateManual.Tests
                 action();
             }
             return texts;
+        }
+
+        /// <summary>Runs the action, acting on each dialog it opens once the dialog is modal: fill handles a form
+        /// (message boxes are answered Yes), otherwise the dialog is closed with OK; returns the dialogs' types or texts.</summary>
+        public static List<string> Dismissing(Action action, Action<Form> fill = null)
+        {
+            var seen = new List<string>();
+            var filled = new List<Form>();
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        if (!open.Visible || !open.Modal || filled.Contains(open)) continue;
+                        FieldInfo text = open.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                        seen.Add(text != null ? (string)text.GetValue(open) : open.GetType().Name);
+                        if (text == null && fill != null) { filled.Add(open); open.BeginInvoke(fill, open); continue; }
+                        open.DialogResult = text != null ? DialogResult.Yes : DialogResult.OK;
+                        open.Close();
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return seen;
         }
 
         private static IEnumerable<Form> EnumerateOpenForms()
