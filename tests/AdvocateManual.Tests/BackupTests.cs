@@ -1,7 +1,9 @@
 using System;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using AdvocateManual.Forms;
+using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
 
 namespace AdvocateManual.Tests
@@ -14,9 +16,22 @@ namespace AdvocateManual.Tests
             string data = TestData.NewDataFile();
             string folder = Path.Combine(Path.GetDirectoryName(XmlConfog.path), "backups");
             Directory.CreateDirectory(folder);
-            SQLHelper.ExecuteSQLStatement("INSERT INTO Backups (ID, BackupPath) VALUES (1, '" + folder + "')");
             var form = new frmBackup(false);
             form.Show();
+            // the folder chosen in the folder dialog: added once, a second time refused; a second folder added, then deleted
+            Action<string> add = path => Ui.Dismissing(() => Ui.Click(form, "btnBackup"), dialog =>
+            {
+                var browser = (FolderBrowserDialog)dialog.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
+                browser.SelectedPath = path;
+                ((Button)typeof(FolderBrowserDialog).GetField("okButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(browser)).PerformClick();
+            });
+            add(folder);
+            add(folder);
+            add(Path.GetDirectoryName(folder));
+            Assert.Equal(2, SQLHelper.GetRecordCount("Backups"));
+            Ui.Get<GridView>(form, "gv").FocusedRowHandle = 1;
+            Ui.Click(form, "btnDelete");
+            Assert.Equal(folder, SQLHelper.GetFieldValue("Backups", "BackupPath"));
             Ui.Get<CheckBox>(form, "chkAutoBackup").Checked = true;
             Assert.Equal(new[] { "Backup finished. See the status of each folder." }, Ui.Answering(DialogResult.OK, () => Ui.Click(form, "btnRestore")));
             Assert.Single(Directory.GetFiles(folder, "advman_bk_*.mdb"));

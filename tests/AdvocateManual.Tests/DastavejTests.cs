@@ -3,7 +3,6 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using AdvocateManual.Forms;
-using AdvocateManual.Reports;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
 
@@ -46,11 +45,17 @@ namespace AdvocateManual.Tests
             Ui.Answering(DialogResult.OK, () => Ui.Click(form, "btnOk"));
             Assert.Equal("2025", SQLHelper.GetFieldValue("tbldastavej", "chrCaseYear", "DastavejId = 1"));
 
-            var report = new rptDastavejDoc(1);
-            string[] page = ReportTests.Run(report)[0];
+            Ui.Click(form, "btnEsutti");
+            Form viewer = Application.OpenForms.Cast<Form>().Single(f => f.Text == "saWTU dSturt D{tAOja{");
+            string[] page = viewer.Controls.OfType<DataDynamics.ActiveReports.Viewer.Viewer>().Single().Document.Pages[0].Items.Select(i => i.Text).ToArray();
             Assert.Contains("Pune", page);
             Assert.Contains("D-7", page);
             Assert.Contains("Bombay High Court", page);
+            viewer.Close();
+            string rtf = Path.Combine(Path.GetDirectoryName(XmlConfog.path), "entry");
+            Ui.Dismissing(() => Ui.Click(form, "btnPrint"), dialog => MainWindowTests.Choose(dialog, rtf));
+            Assert.Contains("D-7", File.ReadAllText(rtf + ".rtf"));
+            Assert.Equal(new[] { "frmDastavejDetails" }, Ui.Dismissing(() => Ui.Click(form, "btnDetails")));
 
             view.FocusedRowHandle = 0;
             Ui.Answering(DialogResult.Yes, () => Ui.Click(form, "btnDelete"));
@@ -70,17 +75,59 @@ namespace AdvocateManual.Tests
             form.Show();
             Ui.Click(form, "btnNew");
             Ui.Get<Control>(form, "txtDastavejType").Text = "Sale deed";
-            Ui.Get<Control>(form, "txtSide1").Text = side1;
-            Ui.Get<Control>(form, "txtSide2").Text = side2;
+            Ui.Dismissing(() => Ui.Click(form, "btnImageBrowse"), dialog => MainWindowTests.Choose(dialog, side1));
+            Ui.Dismissing(() => Ui.Click(form, "btnFileBrowse"), dialog => MainWindowTests.Choose(dialog, side2));
             Ui.Answering(DialogResult.OK, () => Ui.Click(form, "btnPrint"));
             Assert.Equal(1, SQLHelper.GetRecordCount("DastavejMaster", "ParentDastavejID = 1"));
 
+            // read back: the grid's row shows both sides from the data file
+            Ui.Get<PictureBox>(form, "picSide1").Image = Ui.Get<PictureBox>(form, "picSide2").Image = null;
             GridView view = Ui.Get<GridView>(form, "gridView1");
             Assert.Equal(1, view.RowCount);
+            view.FocusedRowHandle = -1;
             view.FocusedRowHandle = 0;
-            typeof(frmDastavejDetails).GetMethod("gridView1_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { view, System.EventArgs.Empty });
             Assert.Equal(new Size(20, 10), Ui.Get<PictureBox>(form, "picSide1").Image.Size);
             Assert.Equal(new Size(30, 15), Ui.Get<PictureBox>(form, "picSide2").Image.Size);
+            Ui.Answering(DialogResult.Yes, () => Ui.Click(form, "btnDelete"));
+            Assert.Equal(0, SQLHelper.GetRecordCount("DastavejMaster"));
+            form.Close();
+        }
+        // The form reads its lists and contracts beside the program (the test host's folder in a test): pointed at a folder.
+        private static frmDeedDocs OpenDeeds(string folder)
+        {
+            var form = new frmDeedDocs();
+            foreach (string field in new[] { "WordXmlLocation", "WordDocLocation" })
+                typeof(frmDeedDocs).GetField(field, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(form, folder);
+            Assert.Empty(Ui.Answering(DialogResult.OK, () => form.Show()));
+            return form;
+        }
+
+        [Fact]
+        public void DeedDocuments_ListedWithTheClientsOfEach_AMissingContractFileReported()
+        {
+            // the program's own lists, shipped empty beside it, open without an error
+            frmDeedDocs shipped = OpenDeeds(Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "vnitros", "xml") + Path.DirectorySeparatorChar);
+            Assert.Equal(0, Ui.Get<GridView>(shipped, "gvDeeds").RowCount);
+            shipped.Close();
+
+            string folder = Path.Combine(Path.GetTempPath(), "advman-" + System.Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(folder + "seznamSmlouvDohod.xml", "<seznamSmlouvDohod>"
+                + "<Smlouva><OznaceniSmlouvyDeji>S-1</OznaceniSmlouvyDeji><NazevCeleSmlouvyDeji>Sale deed</NazevCeleSmlouvyDeji></Smlouva>"
+                + "<Smlouva><OznaceniSmlouvyDeji>S-2</OznaceniSmlouvyDeji><NazevCeleSmlouvyDeji>Lease</NazevCeleSmlouvyDeji></Smlouva></seznamSmlouvDohod>");
+            System.Func<string, string, string, string> client = (name, deed, file) => "<Klient><CisloKlienta>1</CisloKlienta><TitulPred>Mr</TitulPred>"
+                + "<Jmeno>" + name + "</Jmeno><Prijmeni>Patil</Prijmeni><ZalozenySouborSmlouvaDeji>" + file + "</ZalozenySouborSmlouvaDeji>"
+                + "<Nazev>" + deed + "</Nazev><NazevCelePlneMoci>Power of attorney</NazevCelePlneMoci></Klient>";
+            File.WriteAllText(folder + "seznamKlientuKSmloveDohode.xml", "<seznamKlientuKSmloveDohode>"
+                + client("Asha", "S-1", "asha.docx") + client("Ravi", "S-2", "ravi.docx") + "</seznamKlientuKSmloveDohode>");
+            frmDeedDocs form = OpenDeeds(folder);
+            GridView deeds = Ui.Get<GridView>(form, "gvDeeds"), clients = Ui.Get<GridView>(form, "gvClients");
+            Assert.Equal(2, deeds.RowCount);
+            deeds.FocusedRowHandle = 1;
+            Assert.Equal(1, clients.RowCount);
+            Assert.Equal("Ravi", clients.GetRowCellValue(0, "Jmeno"));
+            clients.FocusedRowHandle = 0;
+            Assert.Equal(new[] { "Pokoušíte se spustit neexistující soubor " + folder + "ravi.docx" }, Ui.Answering(DialogResult.OK, () => Ui.Click(form, "btnOpenFile")));
             form.Close();
         }
     }

@@ -15,13 +15,13 @@ namespace AdvocateManual.Tests
     // The main window as Program starts it behind the licence check, and its menu's areas.
     public class MainWindowTests
     {
-        private static void Navigate(frmMain main, string item)
+        internal static void Navigate(frmMain main, string item)
         {
             typeof(frmMain).GetMethod("NavigateForm", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { item });
         }
 
         // What Main runs after the licence check, on a new config and data file.
-        private static frmMain Start(out List<string> dialogs)
+        internal static frmMain Start(out List<string> dialogs)
         {
             XmlConfog.path = Path.Combine(Path.GetTempPath(), "advman-" + Guid.NewGuid().ToString("N"));
             Assert.Equal("", XmlConfog.Read("InstallationType"));
@@ -140,7 +140,7 @@ namespace AdvocateManual.Tests
             Ui.Dismissing(() => main.Close());
         }
         // A file dialog (Mono's own form): the file name typed and its Open/Save button pressed.
-        private static void Choose(Form dialog, string file)
+        internal static void Choose(Form dialog, string file)
         {
             object owner = dialog.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
             Func<string, Control> control = name => (Control)typeof(FileDialog).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);

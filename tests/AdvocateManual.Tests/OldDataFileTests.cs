@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using AdvocateManual.Forms;
 using Xunit;
@@ -9,27 +11,32 @@ namespace AdvocateManual.Tests
     public class OldDataFileTests
     {
         // The form restarts the program when it is done; in an application domain of its own (which has no
-        // entry assembly) the restart is refused, so the test runs the form there and reads the files after.
+        // entry assembly) the restart is refused, so the test runs the program there and reads the files after.
         public class Run : MarshalByRefObject
         {
-            public string[] UseOldFile(string configFolder, string oldFile)
+            public string UseOldFile(string oldFile)
             {
-                XmlConfog.path = configFolder;
-                Functions.OpenDataFile();
-                var form = new frmUseOldFile();
-                form.Show();
-                Ui.Get<Control>(form, "labelControl2").Text = oldFile;
-                return Ui.Answering(DialogResult.Yes, () => Ui.Click(form, "simpleButton1")).ToArray();
+                List<string> dialogs;
+                frmMain main = MainWindowTests.Start(out dialogs);
+                XmlConfog.Write("Password", "secret");
+                SQLHelper.ExecuteSQLStatement("INSERT INTO Court (CourtId, CourtName) VALUES (1, 'Current Court')");
+                // from the menu: the administrator's password (a wrong one refused), the old file chosen in the file dialog, Continue
+                var seen = Ui.Dismissing(() => MainWindowTests.Navigate(main, "Use Old Version Data File"), dialog =>
+                {
+                    if (dialog is frmAdminCheck)
+                        foreach (string password in new[] { "wrong", "secret" }) { Ui.Get<Control>(dialog, "txtPassword").Text = password; Ui.Click(dialog, "btnOk"); }
+                    else if (dialog is frmUseOldFile) { Ui.Click(dialog, "simpleButton3"); Ui.Click(dialog, "simpleButton1"); dialog.Close(); }
+                    else MainWindowTests.Choose(dialog, oldFile);
+                });
+                Assert.Equal(new[] { "frmAdminCheck", "Invalid administrator password.", "frmUseOldFile" }, seen.Take(3));
+                return XmlConfog.path;
             }
         }
 
         [Fact]
         public void AnOldDataFileIsUpgradedAndPutInPlaceThePreviousOneKept()
         {
-            string current = TestData.NewDataFile();
-            SQLHelper.ExecuteSQLStatement("INSERT INTO Court (CourtId, CourtName) VALUES (1, 'Current Court')");
-            SQLHelper.CloseConnection();
-            string old = Path.Combine(Path.GetDirectoryName(XmlConfog.path), "old.mdb");
+            string old = Path.Combine(Path.GetTempPath(), "advman-" + Guid.NewGuid().ToString("N") + ".mdb");
             Mono.Data.Sqlite.SqliteConnection.CreateFile(old);
             using (var connection = new Mono.Data.Sqlite.SqliteConnection("Data Source=" + old))
             {
@@ -44,18 +51,21 @@ namespace AdvocateManual.Tests
             try
             {
                 var run = (Run)domain.CreateInstanceAndUnwrap(typeof(Run).Assembly.FullName, typeof(Run).FullName);
-                run.UseOldFile(XmlConfog.path, old);
+                XmlConfog.path = run.UseOldFile(old);
             }
             finally
             {
                 AppDomain.Unload(domain);
             }
 
-            Assert.True(File.Exists(current + "-" + DateTime.Today.ToString("yyyyMMdd")));
+            string current = XmlConfog.Read("databaseLocation");
             Assert.Equal("", Functions.OpenDataFile());
             Assert.Equal("Old Court", SQLHelper.GetFieldValue("Court", "CourtName"));
             Assert.Equal("Old Client", SQLHelper.GetFieldValue("ClientMaster", "ClientName"));
             Assert.Equal(0, SQLHelper.GetRecordCount("CaseHistory"));
+            XmlConfog.Write("databaseLocation", current + "-" + DateTime.Today.ToString("yyyyMMdd"));
+            Assert.Equal("", Functions.OpenDataFile());
+            Assert.Equal("Current Court", SQLHelper.GetFieldValue("Court", "CourtName"));
         }
     }
 }
