@@ -19,6 +19,7 @@ namespace AdvocateManual.Tests
             SQLHelper.ExecuteSQLStatement("INSERT INTO mstCourtCaseType VALUES (1, 'Civil', 1)");
             SQLHelper.ExecuteSQLStatement("INSERT INTO Mstclaimamount VALUES (1, 10000, 1)");
             SQLHelper.ExecuteSQLStatement("INSERT INTO mst_IntoleratButler VALUES (1, 'Receiver', 1)");
+            SQLHelper.ExecuteSQLStatement("INSERT INTO tblcourtsinglefee VALUES (1, 'Decree for the claim', 250)");
         }
 
         [Fact]
@@ -31,6 +32,7 @@ namespace AdvocateManual.Tests
             Ui.Get<ComboBox>(form, "cmbCourtName").Text = "Pune";
             Ui.Get<ComboBox>(form, "cmbCaseType").Text = "Civil";
             Ui.Get<ComboBox>(form, "cmbClaimAmount").Text = "10000";
+            Assert.Equal("Decree for the claim", Ui.Get<Control>(form, "txtDecisionText").Text);
             Ui.Get<ComboBox>(form, "cmbIntolerButlerBox").Text = "Receiver";
             Ui.Get<Control>(form, "txtCaseNo").Text = "12";
             Ui.Get<Control>(form, "txtCaseYear").Text = "2024";
@@ -87,6 +89,12 @@ namespace AdvocateManual.Tests
             view.FocusedRowHandle = -1;
             view.FocusedRowHandle = 0;
             Assert.Equal(new Size(20, 10), Ui.Get<PictureBox>(form, "picSide1").Image.Size);
+            Assert.Equal(new Size(30, 15), Ui.Get<PictureBox>(form, "picSide2").Image.Size);
+            // edited without new images: the name changes, the sides stay
+            Ui.Click(form, "btnEdit");
+            Ui.Get<Control>(form, "txtDastavejType").Text = "Gift deed";
+            Assert.Empty(Ui.Answering(DialogResult.OK, () => Ui.Click(form, "btnPrint")));
+            Assert.Equal("Gift deed", SQLHelper.GetFieldValue("DastavejMaster", "DastavejType", "DastavejID = 1"));
             Assert.Equal(new Size(30, 15), Ui.Get<PictureBox>(form, "picSide2").Image.Size);
             Ui.Answering(DialogResult.Yes, () => Ui.Click(form, "btnDelete"));
             Assert.Equal(0, SQLHelper.GetRecordCount("DastavejMaster"));
