@@ -93,6 +93,7 @@ namespace AdvocateManual.Tests
             // edited without new images: the name changes, the sides stay
             Ui.Click(form, "btnEdit");
             Ui.Get<Control>(form, "txtDastavejType").Text = "Gift deed";
+            Ui.Get<PictureBox>(form, "picSide2").Image = null;
             Assert.Empty(Ui.Answering(DialogResult.OK, () => Ui.Click(form, "btnPrint")));
             Assert.Equal("Gift deed", SQLHelper.GetFieldValue("DastavejMaster", "DastavejType", "DastavejID = 1"));
             Assert.Equal(new Size(30, 15), Ui.Get<PictureBox>(form, "picSide2").Image.Size);
@@ -100,6 +101,7 @@ namespace AdvocateManual.Tests
             Assert.Equal(0, SQLHelper.GetRecordCount("DastavejMaster"));
             form.Close();
         }
+
         // The form reads its lists and contracts beside the program (the test host's folder in a test): pointed at a folder.
         private static frmDeedDocs OpenDeeds(string folder)
         {
