@@ -133,10 +133,7 @@ namespace AdvocateManual.Tests
 
             view.FocusedRowHandle = 1;
             Ui.Answering(DialogResult.OK, () => Ui.Click(form, "btnReceipt"));
-            Form viewer = Application.OpenForms.Cast<Form>().Last();
-            var document = viewer.Controls.OfType<DataDynamics.ActiveReports.Viewer.Viewer>().Single().Document;
-            Assert.Contains("3800", document.Pages[0].Items.Select(i => i.Text));
-            viewer.Close();
+            Assert.Contains("3800", Ui.CloseViewer().Pages[0].Items.Select(i => i.Text));
 
             view.FocusedRowHandle = 0;
             Ui.Answering(DialogResult.Yes, () => Ui.Click(form, "btn_Delete"));

@@ -82,10 +82,7 @@ namespace AdvocateManual.Tests
             Assert.Equal(1, grid.RowCount);
             Assert.Equal("Sunita Joshi", grid.GetRowCellValue(0, "ClientName"));
             Ui.Click(view, "btnPrint");
-            Form viewer = Application.OpenForms.Cast<Form>().Single(f => f.Text == "Client Citation");
-            var document = viewer.Controls.OfType<DataDynamics.ActiveReports.Viewer.Viewer>().Single().Document;
-            Assert.Contains(document.Pages[0].Items, i => i.Text == "Adv. K. Rao");
-            viewer.Close();
+            Assert.Contains(Ui.CloseViewer("Client Citation").Pages[0].Items, i => i.Text == "Adv. K. Rao");
             Ui.Get<Control>(view, "txtSearch").Text = "Nobody";
             Ui.Click(view, "btnSearch");
             Assert.Equal(0, grid.RowCount);

@@ -48,12 +48,10 @@ namespace AdvocateManual.Tests
             Assert.Equal("2025", SQLHelper.GetFieldValue("tbldastavej", "chrCaseYear", "DastavejId = 1"));
 
             Ui.Click(form, "btnEsutti");
-            Form viewer = Application.OpenForms.Cast<Form>().Single(f => f.Text == "saWTU dSturt D{tAOja{");
-            string[] page = viewer.Controls.OfType<DataDynamics.ActiveReports.Viewer.Viewer>().Single().Document.Pages[0].Items.Select(i => i.Text).ToArray();
+            string[] page = Ui.CloseViewer("saWTU dSturt D{tAOja{").Pages[0].Items.Select(i => i.Text).ToArray();
             Assert.Contains("Pune", page);
             Assert.Contains("D-7", page);
             Assert.Contains("Bombay High Court", page);
-            viewer.Close();
             string rtf = Path.Combine(Path.GetDirectoryName(XmlConfog.path), "entry");
             Ui.Dismissing(() => Ui.Click(form, "btnPrint"), dialog => MainWindowTests.Choose(dialog, rtf));
             Assert.Contains("D-7", File.ReadAllText(rtf + ".rtf"));

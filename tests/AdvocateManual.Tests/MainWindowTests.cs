@@ -131,11 +131,8 @@ namespace AdvocateManual.Tests
                     Ui.Get<DateTimePicker>(filter, "dtpDate").Value = day;
                     Ui.Click(filter, "btnOk");
                 });
-                Form viewer = Application.OpenForms.Cast<Form>().Last();
-                var pages = viewer.Controls.OfType<DataDynamics.ActiveReports.Viewer.Viewer>().Single().Document.Pages;
-                string[] texts = pages.SelectMany(p => p.Items).Select(i => i.Text).Where(t => t != null).ToArray();
+                string[] texts = Ui.CloseViewer().Pages.SelectMany(p => p.Items).Select(i => i.Text).Where(t => t != null).ToArray();
                 Assert.Contains(item == "Tasks Report" ? "Print Date : 10/12/2026" : "Ramesh Patil", texts);
-                viewer.Close();
             }
             Ui.Dismissing(() => main.Close());
         }

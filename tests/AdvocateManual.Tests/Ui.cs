@@ -70,6 +70,16 @@ namespace AdvocateManual.Tests
             return seen;
         }
 
+        /// <summary>Closes the report viewer opened last (checking its title when one is given) and returns its document.</summary>
+        public static DataDynamics.ActiveReports.Document.Document CloseViewer(string title = null)
+        {
+            Form form = Application.OpenForms.Cast<Form>().Last(f => f.Controls.OfType<DataDynamics.ActiveReports.Viewer.Viewer>().Any());
+            if (title != null) Assert.Equal(title, form.Text);
+            var document = form.Controls.OfType<DataDynamics.ActiveReports.Viewer.Viewer>().Single().Document;
+            form.Close();
+            return document;
+        }
+
         private static IEnumerable<Form> EnumerateOpenForms()
         {
             foreach (Form form in Application.OpenForms) yield return form;

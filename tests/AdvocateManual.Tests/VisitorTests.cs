@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using AdvocateManual.Forms;
-using DataDynamics.ActiveReports.Viewer;
 using Xunit;
 
 namespace AdvocateManual.Tests
@@ -38,10 +37,7 @@ namespace AdvocateManual.Tests
                 Ui.Get<RadioButton>(form, report).Checked = true;
                 choose?.Invoke(form);
                 Ui.Click(form, "btnShow");
-                Form viewerForm = Application.OpenForms.Cast<Form>().Last(f => f.Controls.OfType<Viewer>().Any());
-                Viewer viewer = viewerForm.Controls.OfType<Viewer>().Single();
-                viewerForm.Close();
-                List<string> texts = viewer.Document.Pages.SelectMany(p => p.Items).Where(i => i.Text != null).Select(i => i.Text).ToList();
+                List<string> texts = Ui.CloseViewer().Pages.SelectMany(p => p.Items).Where(i => i.Text != null).Select(i => i.Text).ToList();
                 Assert.DoesNotContain(texts, t => t.Contains("no such") || t.Contains("syntax error") || t.Contains("SQLite error"));
                 return texts;
             }
