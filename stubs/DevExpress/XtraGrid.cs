@@ -110,6 +110,8 @@ namespace DevExpress.XtraGrid.Views.Base
             get { return gridControl; }
             set
             {
+                // A view is attached to its grid once, however often the designer names the pair.
+                if (gridControl == value) return;
                 gridControl = value;
                 if (value.MainView != this) value.MainView = this;
                 OnAttached();
@@ -191,8 +193,12 @@ namespace DevExpress.XtraGrid.Columns
             {
                 Visible = value >= 0;
                 pendingIndex = value;
-                if (value >= 0 && Column.DataGridView != null)
-                    Column.DisplayIndex = Math.Min(value, Column.DataGridView.Columns.Count - 1);
+                if (value < 0 || Column.DataGridView == null) return;
+                // Mono's DataGridView sorts its columns by DisplayIndex and numbers them again, so each column, in
+                // the new order (the visible ones first), is moved to the end by an index past the last.
+                var order = Column.DataGridView.Columns.Cast<DataGridViewColumn>().Where(c => c != Column).OrderBy(c => !c.Visible).ThenBy(c => c.DisplayIndex).ToList();
+                order.Insert(Math.Min(value, order.Count(c => c.Visible)), Column);
+                foreach (DataGridViewColumn column in order) column.DisplayIndex = order.Count;
             }
         }
 
@@ -239,7 +245,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             RowHandle = rowHandle;
             Column = column;
-            Appearance = new ViewAppearance(a => { style.ForeColor = a.ForeColor; if (!a.BackColor.IsEmpty) style.BackColor = a.BackColor; });
+            Appearance = new ViewAppearance(a => { if (!a.ForeColor.IsEmpty) style.ForeColor = a.ForeColor; if (!a.BackColor.IsEmpty) style.BackColor = a.BackColor; });
         }
         public int RowHandle { get; private set; }
         public GridColumn Column { get; private set; }
@@ -461,8 +467,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             GridControl.ReadOnly = !editable;
             GridControl.RowHeadersVisible = indicator;
             GridControl.CellBorderStyle = OptionsView.CellBorders();
-            // A link column raises its editor's Click; a date column opens its editor's popup, which may set the least date.
-            GridControl.CellContentClick += (s, e) =>
+            // A link column raises its editor's Click on a click in the cell; a date column opens its editor's popup, which may set the least date.
+            GridControl.CellClick += (s, e) =>
             {
                 GridColumn column = Columns.FirstOrDefault(c => c.Column.Index == e.ColumnIndex);
                 DevExpress.XtraEditors.Repository.RepositoryItemHyperLinkEdit link = column == null ? null : column.ColumnEdit as DevExpress.XtraEditors.Repository.RepositoryItemHyperLinkEdit;
@@ -501,6 +507,9 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (RowStyle != null && e.RowIndex >= 0) RowStyle(this, new RowStyleEventArgs(e.RowIndex, e.CellStyle));
                 GridColumn column = Columns.FirstOrDefault(c => c.Column.Index == e.ColumnIndex);
                 if (RowCellStyle != null && column != null && e.RowIndex >= 0) RowCellStyle(this, new RowCellStyleEventArgs(e.RowIndex, column, e.CellStyle));
+                // An empty link cell shows the link's text.
+                DevExpress.XtraEditors.Repository.RepositoryItemHyperLinkEdit link = column == null ? null : column.ColumnEdit as DevExpress.XtraEditors.Repository.RepositoryItemHyperLinkEdit;
+                if (link != null && Convert.ToString(e.Value) == "") { e.Value = link.NullText; e.FormattingApplied = true; }
             };
         }
 
@@ -518,7 +527,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             syncing = true;
             try
             {
-                if (focusedRowHandle >= 0 && focusedRowHandle < GridControl.Rows.Count)
+                // A cell clicked in the focused row stays current.
+                if (focusedRowHandle >= 0 && focusedRowHandle < GridControl.Rows.Count
+                    && (GridControl.CurrentCell == null || !GridControl.CurrentCell.Visible || GridControl.CurrentCell.RowIndex != focusedRowHandle))
                 {
                     DataGridViewCell cell = GridControl.Rows[focusedRowHandle].Cells.Cast<DataGridViewCell>().FirstOrDefault(c => c.Visible);
                     if (cell != null) GridControl.CurrentCell = cell;

@@ -88,11 +88,20 @@ namespace DevExpress.XtraRichEdit
                 case DocumentFormat.OpenXml: Export.OpenXmlFile.WriteText(path, Text); break;
                 case DocumentFormat.PlainText: File.WriteAllText(path, Text); break;
                 default:
-                    // Mono's RTF writer leaves the document's last character unescaped: escape a brace or backslash there.
+                    // Mono's RTF writer leaves the last character of each run of text unescaped: a backslash that ends the
+                    // document is escaped, and so is every brace of the body (which holds no group) but the closing one.
                     string rtf = Rtf;
                     int end = rtf.LastIndexOf("\\par");
-                    if (end > 1 && "{}\\".IndexOf(rtf[end - 1]) >= 0 && rtf[end - 2] != '\\') rtf = rtf.Insert(end - 1, "\\");
-                    File.WriteAllText(path, rtf);
+                    if (end > 1 && rtf[end - 1] == '\\' && rtf[end - 2] != '\\') rtf = rtf.Insert(end - 1, "\\");
+                    StringBuilder escaped = new StringBuilder();
+                    int body = rtf.IndexOf("\\pard"), close = rtf.LastIndexOf('}'), slashes = 0;
+                    for (int i = 0; i < rtf.Length; i++)
+                    {
+                        if (body >= 0 && i > body && i != close && (rtf[i] == '{' || rtf[i] == '}') && slashes % 2 == 0) escaped.Append('\\');
+                        slashes = rtf[i] == '\\' ? slashes + 1 : 0;
+                        escaped.Append(rtf[i]);
+                    }
+                    File.WriteAllText(path, escaped.ToString());
                     break;
             }
             FileName = path;

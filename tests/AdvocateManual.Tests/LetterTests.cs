@@ -26,7 +26,7 @@ namespace AdvocateManual.Tests
                 TreeView tree = Ui.Get<TreeView>(form, "tvLetters");
                 tree.SelectedNode = tree.Nodes.Find(template, true)[0];
 
-                // Edit opens the designer on the template: two merge fields, then Save.
+                // Edit opens the designer on the template: three merge fields on one line, then Save.
                 Ui.Dismissing(() => Ui.Get<ToolStripButton>(form, "btnEdit").PerformClick(), open =>
                 {
                     RichEditControl editor = Ui.Get<RichEditControl>(open, "letterEditor");
@@ -36,18 +36,22 @@ namespace AdvocateManual.Tests
                     editor.AppendText(", ");
                     editor.Select(editor.TextLength, 0);
                     Ui.Get<BarButtonItem>(open, "shareButton").PerformClick();
+                    editor.AppendText(", ");
+                    editor.Select(editor.TextLength, 0);
+                    Ui.Get<BarButtonItem>(open, "openTemplateButton").PerformClick();
+                    editor.AppendText(".");
                     Ui.Get<BarItem>(open, "saveFileCommand").PerformClick();
                     open.Close();
                 });
                 var saved = new RichEditControl();
                 saved.LoadDocument(template);
-                Assert.Equal("To {Client Name}, {Address}", saved.Text.Trim());
+                Assert.Equal("To {Client Name}, {Address}, {City}.", saved.Text.Trim());
 
-                // Choosing the client fills the fields with the client's name and address.
+                // Choosing the client fills the fields with the client's name, address and city.
                 ComboBox clients = Ui.Get<ComboBox>(form, "cbClients");
                 clients.SelectedValue = 1;
                 Assert.Equal("Shankar Patil", Ui.Get<Control>(form, "txtSalutation").Text);
-                Assert.Equal("To Ram Shankar Patil, 12 MG Road", Ui.Get<RichEditControl>(form, "reLetter").Text.Trim());
+                Assert.Equal("To Ram Shankar Patil, 12 MG Road, Pune.", Ui.Get<RichEditControl>(form, "reLetter").Text.Trim());
 
                 Assert.Equal(new[] { "Do you want to delete selected document?" },
                     Ui.Answering(DialogResult.Yes, () => Ui.Get<ToolStripButton>(form, "btnDelete").PerformClick()));

@@ -95,11 +95,18 @@ namespace AdvocateManual.Tests
             GridView dates = Ui.Get<GridView>(main, "gridView3");
             Assert.Equal(1, dates.RowCount);
 
-            // A next date entered on the board, then its Save link: the follow-up is a new hearing row.
-            board.FocusedRowHandle = 0;
-            board.GridControl.Rows[0].Cells["colNextDate"].Value = day.AddDays(14);
+            // A next date typed into its cell (marked, still readable), then a click on the Update link: the follow-up is a new hearing row.
+            DataGridView grid = board.GridControl;
+            Assert.Equal(2, board.Columns["PreviousDate"].VisibleIndex);
+            Assert.Equal("Update", grid.Rows[0].Cells["colSave"].FormattedValue);
+            Ui.Mouse(grid, "colNextDate", 0, Ui.ButtonDown, Ui.ButtonUp);
+            Ui.Type(grid, day.AddDays(14).ToString("d"));
+            Ui.Mouse(grid, "colPartyName", 0, Ui.ButtonDown, Ui.ButtonUp);
             Assert.Equal("Changed", board.GetRowCellValue(0, "Edited"));
-            typeof(frmMain).GetMethod("Cases_loadDueCase_imageClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { null, EventArgs.Empty });
+            var style = new DataGridViewCellFormattingEventArgs(grid.Columns["colNextDate"].Index, 0, day.AddDays(14), typeof(string), new DataGridViewCellStyle { ForeColor = System.Drawing.Color.Black });
+            typeof(DataGridView).GetMethod("OnCellFormatting", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { style });
+            Assert.Equal(new[] { System.Drawing.Color.LightBlue, System.Drawing.Color.Black }, new[] { style.CellStyle.BackColor, style.CellStyle.ForeColor });
+            Ui.Mouse(grid, "colSave", 0, Ui.ButtonDown, Ui.ButtonUp);
             Assert.Equal(2, SQLHelper.GetRecordCount("CaseHistory", "ClientID = 1"));
             Assert.Equal(1, SQLHelper.GetRecordCount("CaseHistory", "NextHearingDate = '" + day.AddDays(14).ToString("yyyy-MM-dd") + " 00:00:00'"));
             Navigate(main, "Show Hearing Bar");
@@ -114,6 +121,11 @@ namespace AdvocateManual.Tests
             Assert.False(calendar.Visible);
             Assert.Equal(1, board.RowCount);
             Assert.Equal(day.AddDays(14), Ui.Get<DevExpress.XtraEditors.DateEdit>(main, "dateEdit3").DateTime);
+
+            // A double-click on the earlier date in the hearing-dates list shows that date's board.
+            Assert.Equal(day, dates.GetRowCellValue(1, "HearDate"));
+            Ui.Mouse(dates.GridControl, "colHearDate", 1, Ui.ButtonDown, Ui.ButtonUp, Ui.DoubleClick, Ui.ButtonUp);
+            Assert.Equal(day, Ui.Get<DevExpress.XtraEditors.DateEdit>(main, "dateEdit3").DateTime);
             Ui.Dismissing(() => main.Close());
         }
         [Fact]

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -78,6 +79,27 @@ namespace AdvocateManual.Tests
             var document = form.Controls.OfType<DataDynamics.ActiveReports.Viewer.Viewer>().Single().Document;
             form.Close();
             return document;
+        }
+
+        public const int ButtonDown = 0x201, ButtonUp = 0x202, DoubleClick = 0x203;
+
+        /// <summary>Sends a grid the mouse's messages (button down, up, double-click) at the middle of a cell.</summary>
+        public static void Mouse(DataGridView grid, string column, int row, params int[] messages)
+        {
+            Rectangle cell = grid.GetCellDisplayRectangle(grid.Columns[column].Index, row, false);
+            foreach (int message in messages) Send(grid, message, message == ButtonUp ? 0 : 1, ((cell.Y + cell.Height / 2) << 16) | (cell.X + cell.Width / 2));
+            Application.DoEvents();
+        }
+
+        /// <summary>Types the text into the control, a character message each.</summary>
+        public static void Type(Control control, string text)
+        {
+            foreach (char c in text) Send(control, 0x102, c, 0);
+        }
+
+        private static void Send(Control control, int message, int wParam, int lParam)
+        {
+            typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { Message.Create(control.Handle, message, (IntPtr)wParam, (IntPtr)lParam) });
         }
 
         private static IEnumerable<Form> EnumerateOpenForms()
