@@ -42,9 +42,7 @@ namespace Launcher
         UniqueEntries objUniqueEntries=new UniqueEntries();
         objUniqueEntries.TransferEntries();
 
-        string strFamily=XmlConfog.Read("DefaultFont");
-        float fFontSize=Convert.ToSingle(XmlConfog.Read("DefaultFontSize"));
-        Functions.selectFont=new System.Drawing.Font(strFamily,fFontSize); 
+        Functions.ReadFonts();
       }
       catch
       {

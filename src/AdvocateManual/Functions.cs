@@ -18,6 +18,16 @@ public static class Functions
     public static Font ReportselectFont = new Font("Times New Roman", 8);
     public static Font EnglishFont = new Font("Times New Roman", 8);
 
+    // The start's fonts, as frmFontSelection keeps them: the program's font and the reports' font (config
+    // ReportFont). A missing or wrong size throws, and the start falls back to its font.
+    public static void ReadFonts()
+    {
+        string strFamily = XmlConfog.Read("DefaultFont");
+        float fFontSize = Convert.ToSingle(XmlConfog.Read("DefaultFontSize"));
+        selectFont = new Font(strFamily, fFontSize);
+        if (XmlConfog.Read("ReportFont") != "") ReportselectFont = new Font(XmlConfog.Read("ReportFont"), ReportselectFont.Size);
+    }
+
     // The data file's default name, in the program's folder under My Documents (XmlConfog.path).
     public const string DataFileName = "advman.mdb";
 

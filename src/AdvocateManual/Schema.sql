@@ -46,7 +46,8 @@ CREATE TABLE PersonalDet (
     UrduTitle VARCHAR(255),
     UrdFee VARCHAR(50),
     showCNIC VARCHAR(3),
-    Prefix VARCHAR(20)
+    Prefix VARCHAR(20),
+    ShowCalendar VARCHAR(5)
 );
 
 -- The firm as the landscape letter head (rptSubHeaderLS) reads it: the personal details.

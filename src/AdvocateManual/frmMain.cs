@@ -385,7 +385,7 @@ namespace AdvocateManual
             }
             else if (item.Trim() == ProcessMemoryHelper.ResolveText(26934))
             {
-                Footer(new frmCalander());
+                Footer(new frmCalander(calander1, calander1_DateClicked, calander1_ContextMenuClicked));
             }
             else if (item.Trim() == ProcessMemoryHelper.ResolveText(26954))
             {

@@ -259,6 +259,7 @@ namespace AdvocateManual.Forms
                 XmlConfog.Write("LoginID", this.txtLoginID.Text); 
                 XmlConfog.Write("Password", this.txtPassword.Text);
                 XmlConfog.Write("RememberMe", this.chkSaveToRememberMe.Checked.ToString());
+                XmlConfog.Write("Login", "TRUE");
                 
                 MessageBox.Show("Settings are changed & saved successfully!", "Settings", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 this.Close();

@@ -11,14 +11,13 @@ namespace AdvocateManual.Tests
     public class BoardFormsTests
     {
         [Fact]
-        public void Calendar_MarksHearingsAndRaisesDateAndReport()
+        public void Calendar_MarksTheBoardsHearings_MonthsAndSettings()
         {
             TestData.NewDataFile();
             DateTime day = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 10);
-            foreach (int id in new[] { 1, 2, 3 })
-                SQLHelper.ExecuteSQLStatement("INSERT INTO CaseHistory (HistoryID, ClientID, NextHearingDate) VALUES (" + id + ", " + id + ", '" + day.AddDays(id / 3 * 10).ToString("yyyy-MM-dd") + " 00:00:00')");
+            AddHearings(day);
 
-            using (frmCalander form = new frmCalander())
+            using (frmCalander form = new frmCalander(new ucCalander(), null, null))
             {
                 form.Show();
                 ucCalander cal = Ui.Get<ucCalander>(form, "calander1");
@@ -28,13 +27,6 @@ namespace AdvocateManual.Tests
                 Assert.Equal(new[] { "2", "1" }, days.Controls.OfType<Label>().OrderBy(l => l.Top * 1000 + l.Left).Select(l => l.Text).ToArray());
                 Assert.Equal("2", days.Controls.OfType<Label>().Single(l => l.Left == tenth.Left + 5 && l.Top == tenth.Top + 5).Text);
                 Assert.Equal("3", Ui.Get<Control>(cal, "lblLastRighthandNoYear").Text);
-
-                string raised = "";
-                cal.DateClicked += (s, e) => raised += ((ucCalander)s).SelectedDate.ToString("yyyyMMdd");
-                cal.ContextMenuClicked += (s, e) => raised += "|" + cal.SelectedReport + "|" + cal.SelectedCompare + "|" + cal.DisplayDate;
-                tenth.PerformClick();
-                tenth.ContextMenu.MenuItems[7].PerformClick();
-                Assert.Equal(day.ToString("yyyyMMdd") + "|Daily Board All Cases|" + day.ToString("yyyyMMdd") + "|" + day.ToString("dd/MM/yyyy"), raised);
 
                 Ui.Click(cal, "btnNext");
                 Assert.Equal(DateTime.DaysInMonth(day.AddMonths(1).Year, day.AddMonths(1).Month), days.Controls.OfType<SimpleButton>().Count());
@@ -49,8 +41,18 @@ namespace AdvocateManual.Tests
             }
         }
 
+        // Four cases with hearings: two on the day (and a disposed case's, left off the board), one ten days later.
+        internal static void AddHearings(DateTime day)
+        {
+            foreach (int id in new[] { 1, 2, 3, 4 })
+            {
+                SQLHelper.ExecuteSQLStatement("INSERT INTO ClientMaster (ClientID, ClientName, CaseDisposed) VALUES (" + id + ", 'Client " + id + "', " + (id == 4 ? 1 : 0) + ")");
+                SQLHelper.ExecuteSQLStatement("INSERT INTO CaseHistory (HistoryID, ClientID, NextHearingDate, CourtName) VALUES (" + id + ", " + id + ", '" + day.AddDays(id == 3 ? 10 : 0).ToString("yyyy-MM-dd") + " 00:00:00', 'District Court')");
+            }
+        }
+
         [Fact]
-        public void Filter_ReturnsDates_AndFontSavedAndReadBack()
+        public void Filter_ReturnsDates_AndFontsKeptAcrossAStart_AWrongSizeRefused()
         {
             TestData.NewDataFile();
             using (frmFilter filter = new frmFilter())
@@ -68,16 +70,21 @@ namespace AdvocateManual.Tests
                 fonts.Show();
                 Ui.Get<Control>(fonts, "cboFont").Text = "DejaVu Sans";
                 Ui.Get<Control>(fonts, "txtFontSize").Text = "10";
+                Ui.Get<Control>(fonts, "cboReportFont").Text = "DejaVu Serif";
                 Ui.Get<Control>(fonts, "txtReportFontSize").Text = "14";
                 Ui.Click(fonts, "btnSave");
+                // An empty size is refused before anything is written.
+                Ui.Get<Control>(fonts, "txtFontSize").Text = "";
+                Assert.Equal(new[] { "Enter a font size greater than 0." }, Ui.Answering(DialogResult.OK, () => Ui.Click(fonts, "btnSave")));
             }
-            Assert.Equal("DejaVu Sans", XmlConfog.Read("DefaultFont"));
             Assert.Equal("10", XmlConfog.Read("DefaultFontSize"));
-            Assert.Equal("14", XmlConfog.Read("ReportFontSize"));
-            Assert.Equal(10f, Functions.selectFont.Size);
-            Functions.selectFont = new System.Drawing.Font("Times New Roman", 8);
+
+            // The next start reads them; the form shows them again.
+            Functions.selectFont = Functions.ReportselectFont = new System.Drawing.Font("Times New Roman", 8);
+            Functions.ReadFonts();
             using (frmFontSelection again = new frmFontSelection())
-                Assert.Equal("14", Ui.Get<Control>(again, "txtReportFontSize").Text);
+                Assert.Equal(new[] { "DejaVu Sans", "10", "DejaVu Serif", "14" }, new[] { "cboFont", "txtFontSize", "cboReportFont", "txtReportFontSize" }.Select(c => Ui.Get<Control>(again, c).Text));
+            Functions.selectFont = Functions.ReportselectFont = new System.Drawing.Font("Times New Roman", 8);
         }
 
         [Fact]

@@ -37,6 +37,16 @@ namespace AdvocateManual.Tests
             return main;
         }
 
+        // The next start on the same config and data file, acting on the dialogs it opens.
+        internal static frmMain StartAgain(out List<string> dialogs, Action<Form> fill = null)
+        {
+            var splash = new frmSplash { doNothing = true };
+            splash.Show();
+            frmMain main = new frmMain(splash);
+            dialogs = Ui.Dismissing(() => { main.Show(); Application.DoEvents(); }, fill);
+            return main;
+        }
+
         [Fact]
         public void Start_MainWindowWithItsMenu_PersonalDetailsOnFirstRun_LayoutsSavedOnClose()
         {
@@ -49,6 +59,17 @@ namespace AdvocateManual.Tests
             BarManager bars = Ui.Get<BarManager>(main, "barManager1");
             Assert.Contains(bars.Items.OfType<BarButtonItem>(), i => i.Caption == "Client Case Entry");
             Assert.Contains(bars.Items.OfType<BarButtonItem>(), i => i.Caption == "Skin: Lilian");
+            Assert.DoesNotContain(bars.Items.OfType<BarButtonItem>(), i => i.Caption == "Case Status Query");
+
+            // The calculator: stubs/calc, on the PATH as the README starts the program, runs xcalc.
+            string stubs = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs"));
+            Environment.SetEnvironmentVariable("PATH", stubs + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
+            Navigate(main, "Calculator");
+            System.Diagnostics.Process calc = null;
+            for (int i = 0; i < 100 && calc == null; i++, System.Threading.Thread.Sleep(50))
+                calc = System.Diagnostics.Process.GetProcesses().FirstOrDefault(p => { try { return p.ProcessName.EndsWith("xcalc"); } catch (InvalidOperationException) { return false; } });
+            Assert.NotNull(calc);
+            calc.Kill();
 
             // The chosen skin is kept in the config.
             bars.Items.OfType<BarButtonItem>().First(i => i.Caption == "Skin: Caramel").PerformClick();
@@ -61,10 +82,8 @@ namespace AdvocateManual.Tests
             new System.Drawing.Bitmap(4, 4).Save(logo);
             XmlConfog.Write("LogoImage", logo);
             SQLHelper.ExecuteSQLStatement("INSERT INTO PersonalDet (Name, EngTitle) VALUES ('R. Kulkarni', 'Kulkarni Associates')");
-            var splash = new frmSplash { doNothing = true };
-            splash.Show();
-            main = new frmMain(splash);
-            Assert.Empty(Ui.Dismissing(() => { main.Show(); Application.DoEvents(); }));
+            main = StartAgain(out dialogs);
+            Assert.Empty(dialogs);
             Assert.Equal("Kulkarni Associates", main.Text);
             Assert.True(Ui.Get<Control>(main, "pictureEdit1").Visible);
             Assert.Equal("Remove the logo from the main window?", Ui.Answering(DialogResult.Yes, () => Navigate(main, "Remove Background Logo")).Single());
@@ -72,6 +91,60 @@ namespace AdvocateManual.Tests
             Assert.False(Ui.Get<Control>(main, "pictureEdit1").Visible);
             Ui.Dismissing(() => main.Close());
         }
+        [Fact]
+        public void LoginSetUp_AskedAtTheNextStart_CalendarShownAsSet()
+        {
+            List<string> dialogs;
+            frmMain main = Start(out dialogs);
+            Action<Form, string> login = (form, password) =>
+            {
+                Ui.Get<Control>(form, "txtLoginID").Text = "admin";
+                Ui.Get<Control>(form, "txtPassword").Text = password;
+                Ui.Get<Control>(form, "txtNewPassword").Text = password;
+                Ui.Get<Button>(form, "btnOk").PerformClick();
+            };
+            Assert.Equal(new[] { "frmLogin", "frmLogin", "Settings are changed & saved successfully!" },
+                Ui.Dismissing(() => Navigate(main, "Login Setup"), form => login(form, "secret")));
+            Ui.Dismissing(() => main.Close());
+
+            // The next start asks for the login: a wrong password is refused, the right one lets in; the calendar opens as set.
+            Assert.Equal("", SQLHelper.ExecuteSQLStatement("INSERT INTO PersonalDet (Name, ShowCalendar) VALUES ('R. Kulkarni', 'TRUE')"));
+            main = StartAgain(out dialogs, form =>
+            {
+                login(form, "wrong");
+                login(form, "secret");
+            });
+            Assert.Equal(new[] { "frmLogin", "Invalid login id or password!" }, dialogs);
+            Assert.True(main.Visible);
+            Assert.True(Ui.Get<ucCalander>(main, "calander1").Visible);
+            Ui.Dismissing(() => main.Close());
+        }
+
+        [Fact]
+        public void CalendarForm_DateShowsItsBoard_DatesMenuRunsItsReport()
+        {
+            List<string> dialogs;
+            frmMain main = Start(out dialogs);
+            DateTime day = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 10);
+            BoardFormsTests.AddHearings(day);
+            Func<Form, Button> tenth = form => Ui.Get<Control>(Ui.Get<ucCalander>(form, "calander1"), "pnlCalander").Controls.OfType<DevExpress.XtraEditors.SimpleButton>().Single(b => b.Text == "10");
+            Assert.Equal(new[] { "frmCalander" }, Ui.Dismissing(() => Navigate(main, "Calendar"), form => tenth(form).PerformClick()));
+            Assert.Equal(day, Ui.Get<DevExpress.XtraEditors.DateEdit>(main, "dateEdit3").DateTime);
+            Assert.Equal(2, Ui.Get<GridView>(main, "gridView4").RowCount);
+
+            // A right click on the day, then the day's report from its menu.
+            Ui.Dismissing(() => Navigate(main, "Calendar"), form =>
+            {
+                Ui.Mouse(tenth(form), new System.Drawing.Point(5, 5), Ui.RightButtonDown);
+                tenth(form).ContextMenu.MenuItems[7].PerformClick();
+                form.Close();
+            });
+            string[] texts = Ui.CloseViewer().Pages.SelectMany(p => p.Items).Select(i => i.Text).Where(t => t != null).ToArray();
+            Assert.Contains("Client 2", texts);
+            Assert.DoesNotContain("Client 3", texts);
+            Ui.Dismissing(() => main.Close());
+        }
+
         [Fact]
         public void Board_ClientEnteredFromTheMenu_NextDateFollowedUp_HearingList_CalendarDay()
         {

@@ -81,13 +81,19 @@ namespace AdvocateManual.Tests
             return document;
         }
 
-        public const int ButtonDown = 0x201, ButtonUp = 0x202, DoubleClick = 0x203;
+        public const int ButtonDown = 0x201, ButtonUp = 0x202, DoubleClick = 0x203, RightButtonDown = 0x204;
 
-        /// <summary>Sends a grid the mouse's messages (button down, up, double-click) at the middle of a cell.</summary>
+        /// <summary>Sends a grid the mouse's messages at the middle of a cell.</summary>
         public static void Mouse(DataGridView grid, string column, int row, params int[] messages)
         {
             Rectangle cell = grid.GetCellDisplayRectangle(grid.Columns[column].Index, row, false);
-            foreach (int message in messages) Send(grid, message, message == ButtonUp ? 0 : 1, ((cell.Y + cell.Height / 2) << 16) | (cell.X + cell.Width / 2));
+            Mouse(grid, new Point(cell.X + cell.Width / 2, cell.Y + cell.Height / 2), messages);
+        }
+
+        /// <summary>Sends a control the mouse's messages (a button down, up, double-click) at a point.</summary>
+        public static void Mouse(Control control, Point at, params int[] messages)
+        {
+            foreach (int message in messages) Send(control, message, message == ButtonUp ? 0 : message == RightButtonDown ? 2 : 1, (at.Y << 16) | at.X);
             Application.DoEvents();
         }
 

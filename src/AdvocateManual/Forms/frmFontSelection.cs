@@ -6,9 +6,10 @@ using DevExpress.XtraEditors;
 namespace AdvocateManual.Forms
 {
     /// <summary>
-    /// The program's font and the reports' font (frmMain's "Font Selection" menu). Save keeps the program's font in
-    /// the config keys DefaultFont and DefaultFontSize that the start reads into Functions.selectFont, the reports'
-    /// heading size in the keys the reports read, and sets Functions.selectFont and Functions.ReportselectFont.
+    /// The program's font and the reports' font (frmMain's "Font Selection" menu). Save refuses an empty or wrong size,
+    /// then keeps the program's font in the config keys DefaultFont and DefaultFontSize and the reports' font in
+    /// ReportFont, which the start reads (Functions.ReadFonts), the reports' heading size in the keys the reports read,
+    /// and sets Functions.selectFont and Functions.ReportselectFont.
     /// </summary>
     public class frmFontSelection : XtraForm
     {
@@ -46,11 +47,19 @@ namespace AdvocateManual.Forms
 
         private void btnSave_Click(object sender, EventArgs e)
         {
+            float size, reportSize;
+            if (!float.TryParse(txtFontSize.Text, out size) || size <= 0 || !float.TryParse(txtReportFontSize.Text, out reportSize) || reportSize <= 0)
+            {
+                MessageBox.Show("Enter a font size greater than 0.", "Font Selection", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                DialogResult = DialogResult.None;
+                return;
+            }
             XmlConfog.Write("DefaultFont", cboFont.Text);
             XmlConfog.Write("DefaultFontSize", txtFontSize.Text);
+            XmlConfog.Write("ReportFont", cboReportFont.Text);
             foreach (string key in ReportSizeKeys)
                 XmlConfog.Write(key, txtReportFontSize.Text);
-            Functions.selectFont = new Font(cboFont.Text, Convert.ToSingle(txtFontSize.Text));
+            Functions.selectFont = new Font(cboFont.Text, size);
             Functions.ReportselectFont = new Font(cboReportFont.Text, Functions.ReportselectFont.Size);
         }
     }
