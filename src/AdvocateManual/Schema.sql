@@ -95,7 +95,7 @@ CREATE TABLE TaskMaster (
 CREATE VIEW Tasks AS
 SELECT id AS AppId, duration AS CommitTime, filledby AS CommitTo,
     substr(taskdate, 7, 4) || substr(taskdate, 4, 2) || substr(taskdate, 1, 2) AS EntryDate,
-    Task AS Matter, IsNotification AS Remarks, CategoryType AS RespondingTo, taskdate AS RoDueDate,
+    Task AS Matter, CategoryType AS Remarks, IsNotification AS RespondingTo, taskdate AS RoDueDate,
     priority AS Staff, status AS Status
 FROM TaskMaster;
 

@@ -61,8 +61,8 @@ namespace AdvocateManual.Tests
         {
             TestData.NewDataFile();
             AddCourts();
-            SQLHelper.ExecuteSQLStatement("INSERT INTO TaskMaster (id, Task, duration, priority, taskdate, filledby, status, CategoryType, IsNotification, TransNo) VALUES (1, 'Draft plaint', '2', 'Advocate', '05/12/2026', 'RK', 'Open', 'Vakalat', 'File by Friday', 'T1')");
-            SQLHelper.ExecuteSQLStatement("INSERT INTO TaskMaster (id, Task, duration, priority, taskdate, filledby, status, CategoryType, IsNotification, TransNo) VALUES (2, 'Reply notice', '1', 'Client', '20/12/2026', 'SK', 'Done', 'Others', 'Later task', 'T2')");
+            SQLHelper.ExecuteSQLStatement("INSERT INTO TaskMaster (id, Task, duration, priority, taskdate, filledby, status, IsNotification, CategoryType, TransNo) VALUES (1, 'Draft plaint', '2', 'Advocate', '05/12/2026', 'RK', 'Open', 'Vakalat', 'File by Friday', 'T1')");
+            SQLHelper.ExecuteSQLStatement("INSERT INTO TaskMaster (id, Task, duration, priority, taskdate, filledby, status, IsNotification, CategoryType, TransNo) VALUES (2, 'Reply notice', '1', 'Client', '20/12/2026', 'SK', 'Done', 'Others', 'Later task', 'T2')");
             string[][] pages = Run(new rptTasks("20261210", "10/12/2026"));
             Assert.Contains("Print Date : 10/12/2026", pages[0]);
             Assert.Contains("File by Friday", pages[0]);

@@ -1,4 +1,8 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
+using AdvocateManual.Reports;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
 
@@ -7,6 +11,36 @@ namespace AdvocateManual.Tests
     public class TaskAndLibraryTests
     {
         private static void Type(object form, string field, string text) { Ui.Get<Control>(form, field).Text = text; }
+
+        private static IEnumerable<Control> All(Control control) { return control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c))); }
+
+        // The box a user types into beside a label: the nearest one to its right on its line.
+        private static Control Beside(Control form, string label)
+        {
+            Control caption = All(form).Single(c => c is Label && c.Text == label);
+            return caption.Parent.Controls.Cast<Control>().Where(c => !(c is Label) && c.Left > caption.Left && Math.Abs(c.Top - caption.Top) < 8).OrderBy(c => c.Left).First();
+        }
+
+        // Types each "label=value" beside its label.
+        private static void TypeByLabels(Control form, params string[] typed)
+        {
+            foreach (string t in typed)
+                Beside(form, t.Split('=')[0]).Text = t.Split('=')[1];
+        }
+
+        // What the grid's first row shows under each caption.
+        private static string[] GridRow(GridView view, params string[] captions)
+        {
+            return captions.Select(c => Convert.ToString(view.GetRowCellValue(0, view.Columns.First(k => k.Caption == c)))).ToArray();
+        }
+
+        // What a report printed on its first page under each heading (first line below it).
+        private static string[] Printed(DataDynamics.ActiveReports.ActiveReport3 report, params string[] headings)
+        {
+            report.Run();
+            var items = report.Document.Pages[0].Items.Where(i => i.Text != null).ToList();
+            return headings.Select(h => items.First(i => i.Text == h)).Select(h => items.First(i => i.Bounds.X == h.Bounds.X && i.Bounds.Y > h.Bounds.Y).Text).ToArray();
+        }
 
         [Fact]
         public void Tasks_SaveEditDelete()
@@ -40,6 +74,35 @@ namespace AdvocateManual.Tests
             Assert.Equal("Exit", Ui.Get<Control>(form, "btn_Exit").Text);
             Ui.Click(form, "btn_Exit");
             Assert.True(form.IsDisposed || !form.Visible);
+        }
+
+        // Job 23: each value typed beside its label is stored in the column of that name, shown under it in the grid and
+        // printed under it in the Tasks report; the notification box edited leaves the task's number as it is.
+        [Fact]
+        public void Tasks_EachValueTypedByItsLabelIsStoredShownAndPrintedUnderIt()
+        {
+            TestData.NewDataFile();
+            var form = new frmTaskMaster();
+            form.Show();
+            Ui.Click(form, "btn_New");
+            TypeByLabels(form, "Task=Draft plaint", "Filled By=Adavocate", "Task Duration(H)=3", "Priority/Level=High", "Status=Written Statement", "Remarks: =File by Friday", "Is Notification Send ?=Yes");
+            Ui.Answering(DialogResult.OK, () => Ui.Click(form, "btn_Save"));
+            Assert.Equal(new[] { "Adavocate", "3", "High", "Written Statement", "Yes" }, SQLHelper.GetMultipleFieldValue("TaskMaster", "filledby, duration, priority, status, IsNotification", "id = 1"));
+            GridView view = Ui.Get<GridView>(form, "gv_Notes");
+            Assert.Equal(new[] { "Adavocate", "3", "High" }, GridRow(view, "Filled By", "Duration(H)", "Priority"));
+            view.FocusedRowHandle = 0;
+            Ui.Click(form, "btn_Edit");
+            Assert.Equal("High", Beside(form, "Priority/Level").Text);
+            TypeByLabels(form, "Is Notification Send ?=No");
+            Ui.Answering(DialogResult.OK, () => Ui.Click(form, "btn_Save"));
+            Ui.Click(form, "btn_New");
+            TypeByLabels(form, "Task=File reply");
+            Assert.Equal(new[] { "Record saved successfully." }, Ui.Answering(DialogResult.OK, () => Ui.Click(form, "btn_Save")));
+            Assert.Equal("No", SQLHelper.GetFieldValue("TaskMaster", "IsNotification", "id = 1"));
+            Assert.Equal("File reply", SQLHelper.GetFieldValue("TaskMaster", "Task", "id = 2"));
+            Assert.Equal(new[] { "Adavocate", "High", "Written Statement", "File by Friday" },
+                Printed(new rptTasks(DateTime.Now.AddDays(1).ToString("yyyyMMdd"), ""), "FILLED BY", "PRIORITY", "STATUS", "REMARKS"));
+            form.Close();
         }
 
         [Fact]

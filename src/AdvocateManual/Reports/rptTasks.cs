@@ -252,7 +252,7 @@ namespace AdvocateManual.Reports
 			this.lblApplicationNumber.Location = ((System.Drawing.PointF)(resources.GetObject("lblApplicationNumber.Location")));
 			this.lblApplicationNumber.Name = "lblApplicationNumber";
 			this.lblApplicationNumber.Size = new System.Drawing.SizeF(1F, 0.1875F);
-			this.lblApplicationNumber.Text = "COMMIT TO";
+			this.lblApplicationNumber.Text = "FILLED BY";
 			this.lblApplicationNumber.VerticalAlignment = DataDynamics.ActiveReports.VerticalTextAlignment.Middle;
 			// 
 			// lblStaff
@@ -266,7 +266,7 @@ namespace AdvocateManual.Reports
 			this.lblStaff.Location = ((System.Drawing.PointF)(resources.GetObject("lblStaff.Location")));
 			this.lblStaff.Name = "lblStaff";
 			this.lblStaff.Size = new System.Drawing.SizeF(1F, 0.1875F);
-			this.lblStaff.Text = "STAFF";
+			this.lblStaff.Text = "PRIORITY";
 			this.lblStaff.VerticalAlignment = DataDynamics.ActiveReports.VerticalTextAlignment.Middle;
 			// 
 			// line1

@@ -39,7 +39,7 @@ public partial class frmTaskMaster : DevExpress.XtraEditors.XtraForm
     {
         if (gv_Notes.FocusedRowHandle >= 0)
         {
-            List<string> strList = Functions.GetTableValues("TaskMaster", "Task,duration,priority,taskdate,filledby,status,id,CategoryType, IsNotification , TransNo", "Id=" + intSelectedItem);
+            List<string> strList = Functions.GetTableValues("TaskMaster", "Task,id,filledby,taskdate,duration,priority,IsNotification,status,CategoryType,TransNo", "Id=" + intSelectedItem);
             txt_Cid.Text = strList[0];
             txt_id.Text = strList[1];
             cbo_pid.Text = strList[2];
@@ -140,14 +140,14 @@ public partial class frmTaskMaster : DevExpress.XtraEditors.XtraForm
             SQLHelper.CurrentCommand = new OleDbCommand();
             SQLHelper.CurrentCommand.Parameters.Clear();
             SQLHelper.CurrentCommand.Parameters.AddWithValue("task", txt_Cid.Text);
-            SQLHelper.CurrentCommand.Parameters.AddWithValue("duration", txt_id.Text);
-            SQLHelper.CurrentCommand.Parameters.AddWithValue("priority", cbo_pid.Text);
+            SQLHelper.CurrentCommand.Parameters.AddWithValue("duration", txt_Bno.Text);
+            SQLHelper.CurrentCommand.Parameters.AddWithValue("priority", txt_Petition.Text);
             SQLHelper.CurrentCommand.Parameters.AddWithValue("taskdate", DTP_date.DateTime.ToString("dd/MM/yyyy"));
-            SQLHelper.CurrentCommand.Parameters.AddWithValue("filledby", txt_Bno.Text);
-            SQLHelper.CurrentCommand.Parameters.AddWithValue("status", txt_Petition.Text);
-            SQLHelper.CurrentCommand.Parameters.AddWithValue("id", txt_serno.Text);
-            SQLHelper.CurrentCommand.Parameters.AddWithValue("CategoryType", cbo_Title.Text);
-            SQLHelper.CurrentCommand.Parameters.AddWithValue("IsNotification", txt_Remark.Text);
+            SQLHelper.CurrentCommand.Parameters.AddWithValue("filledby", cbo_pid.Text);
+            SQLHelper.CurrentCommand.Parameters.AddWithValue("status", cbo_Title.Text);
+            SQLHelper.CurrentCommand.Parameters.AddWithValue("id", intSelectedItem);
+            SQLHelper.CurrentCommand.Parameters.AddWithValue("CategoryType", txt_Remark.Text);
+            SQLHelper.CurrentCommand.Parameters.AddWithValue("IsNotification", txt_serno.Text);
             SQLHelper.CurrentCommand.Parameters.AddWithValue("Remarks", txt_Title.Text);
 
             if (intSaveMode == Convert.ToInt16(Functions.Savemode.newmode))
