@@ -139,5 +139,28 @@ namespace AdvocateManual.Tests
             Ui.Click(form, "btn_Exit");
             Assert.True(form.IsDisposed || !form.Visible);
         }
+
+        // Job 23: each value typed beside its label is stored in the column of that name, shown under it in the grid and
+        // printed under it in the Library Books report; an empty required box is named by its label; the date shows as a date.
+        [Fact]
+        public void Books_EachValueTypedByItsLabelIsStoredShownAndPrintedUnderIt()
+        {
+            TestData.NewDataFile();
+            var form = new frmLibraryMaster();
+            form.Show();
+            Ui.Click(form, "btn_New");
+            Assert.Equal(DateTime.Now.ToString("dd/MM/yyyy"), Beside(form, "Book Date *").Text);
+            Assert.Equal(new[] { "Please fill rack no" }, Ui.Answering(DialogResult.OK, () => Ui.Click(form, "btn_Save")));
+            TypeByLabels(form, "Rack No=R-3");
+            Assert.Equal(new[] { "Please fill book place" }, Ui.Answering(DialogResult.OK, () => Ui.Click(form, "btn_Save")));
+            TypeByLabels(form, "Book Place=Shelf A", "Book Title=Evidence Act", "Author Name=Sarkar", "Course=LLB", "Publisher=LexisNexis", "Subject=Evidence", "Category=Acts", "Edition No=5", "Count=2");
+            Ui.Answering(DialogResult.OK, () => Ui.Click(form, "btn_Save"));
+            Assert.Equal(new[] { "Shelf A", "Evidence Act", "Sarkar", "LexisNexis", "Evidence", "Acts", "LLB", "5", "2" },
+                SQLHelper.GetMultipleFieldValue("LibraryBooks", "BookPlace, BookTitle, BookAuthor, Publisher, Subject, Category, ReferenceMode, Pages, [Count]", "LibraryBookID = 1"));
+            Assert.Equal(new[] { "Shelf A", "Evidence Act", "Sarkar", "LexisNexis", "Evidence", "Acts", "LLB", "5", "2" },
+                GridRow(Ui.Get<GridView>(form, "gridView1"), "Book Place", "Book Title", "Author", "Publisher", "Subject", "Category", "Course", "Edition No", "Count"));
+            Assert.Equal(new[] { "Evidence Act", "Sarkar", "LexisNexis", "Evidence", "R-3" }, Printed(new rptBooks(), "Book Title", "Author", "Publisher", "Subject", "Rack No"));
+            form.Close();
+        }
     }
 }

@@ -136,21 +136,21 @@ public class frmLibraryMaster : XtraForm
         lbl_billdate.Name = "lbl_billdate";
         lbl_billdate.Size = new Size(0x34, 13);
         lbl_billdate.TabIndex = 0xf5;
-        lbl_billdate.Text = "Category";
+        lbl_billdate.Text = "Edition No";
         lbl_rate.AutoSize = true;
         lbl_rate.Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
         lbl_rate.Location = new Point(44, 0x70);
         lbl_rate.Name = "lbl_rate";
         lbl_rate.Size = new Size(0x28, 13);
         lbl_rate.TabIndex = 0xf3;
-        lbl_rate.Text = "Course";
+        lbl_rate.Text = "Author Name";
         lbl_plstno.AutoSize = true;
         lbl_plstno.Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
         lbl_plstno.Location = new Point(200, 80);
         lbl_plstno.Name = "lbl_plstno";
         lbl_plstno.Size = new Size(50, 13);
         lbl_plstno.TabIndex = 240;
-        lbl_plstno.Text = "Edition No";
+        lbl_plstno.Text = "Count";
         txt_openingning.Location = new Point(0xfd, 0x4c);
         txt_openingning.Name = "txt_openingning";
         txt_openingning.Properties.Appearance.Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -169,14 +169,14 @@ public class frmLibraryMaster : XtraForm
         lbl_itname.Name = "lbl_itname";
         lbl_itname.Size = new Size(0x3c, 13);
         lbl_itname.TabIndex = 0xee;
-        lbl_itname.Text = "Book Title";
+        lbl_itname.Text = "Book Place";
         lbl_acccode.AutoSize = true;
         lbl_acccode.Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
         lbl_acccode.Location = new Point(0x190, 13);
         lbl_acccode.Name = "lbl_acccode";
         lbl_acccode.Size = new Size(50, 13);
         lbl_acccode.TabIndex = 0xec;
-        lbl_acccode.Text = "Publisher";
+        lbl_acccode.Text = "Subject";
         lbl_unit.AutoSize = true;
         lbl_unit.Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
         lbl_unit.Location = new Point(10, 13);
@@ -190,7 +190,7 @@ public class frmLibraryMaster : XtraForm
         lbl_stime.Name = "lbl_stime";
         lbl_stime.Size = new Size(50, 13);
         lbl_stime.TabIndex = 0xe8;
-        lbl_stime.Text = "Book Place";
+        lbl_stime.Text = "Rack No";
         txt_Rblib.Location = new Point(0xfd, 9);
         txt_Rblib.Name = "txt_Rblib";
         txt_Rblib.Properties.Appearance.Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -260,11 +260,11 @@ public class frmLibraryMaster : XtraForm
         txt_yearEdition.Properties.Appearance.Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
         txt_yearEdition.Properties.Appearance.Options.UseFont = true;
         txt_yearEdition.Properties.Buttons.AddRange(new EditorButton[] { new EditorButton(ButtonPredefines.Combo) });
-        txt_yearEdition.Properties.DisplayFormat.FormatString = "HH:mm";
+        txt_yearEdition.Properties.DisplayFormat.FormatString = "dd/MM/yyyy";
         txt_yearEdition.Properties.DisplayFormat.FormatType = FormatType.DateTime;
-        txt_yearEdition.Properties.EditFormat.FormatString = "HH:mm";
+        txt_yearEdition.Properties.EditFormat.FormatString = "dd/MM/yyyy";
         txt_yearEdition.Properties.EditFormat.FormatType = FormatType.DateTime;
-        txt_yearEdition.Properties.Mask.EditMask = "t";
+        txt_yearEdition.Properties.Mask.EditMask = "d";
         txt_yearEdition.Properties.VistaTimeProperties.Buttons.AddRange(new EditorButton[] { new EditorButton() });
         txt_yearEdition.Size = new Size(0x5b, 20);
         txt_yearEdition.TabIndex = 1;
@@ -274,21 +274,21 @@ public class frmLibraryMaster : XtraForm
         label1.Name = "label1";
         label1.Size = new Size(0x26, 13);
         label1.TabIndex = 0xf7;
-        label1.Text = "Count";
+        label1.Text = "Course";
         label2.AutoSize = true;
         label2.Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
         label2.Location = new Point(0x15f, 0x92);
         label2.Name = "label2";
         label2.Size = new Size(0x63, 13);
         label2.TabIndex = 0xf9;
-        label2.Text = "Subject";
+        label2.Text = "Category";
         label5.AutoSize = true;
         label5.Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
         label5.Location = new Point(0x24, 0xb3);
         label5.Name = "label5";
         label5.Size = new Size(0x30, 13);
         label5.TabIndex = 0xfb;
-        label5.Text = "Author Name";
+        label5.Text = "Book Title";
         txt_GenreName.Location = new Point(0x56, 0xaf);
         txt_GenreName.Name = "txt_GenreName";
         txt_GenreName.Properties.Appearance.Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -320,7 +320,7 @@ public class frmLibraryMaster : XtraForm
         label7.Name = "label7";
         label7.Size = new Size(0x27, 13);
         label7.TabIndex = 0xff;
-        label7.Text = "Edition Year";
+        label7.Text = "Publisher";
         panelControl1.BorderStyle = BorderStyles.Office2003;
         panelControl1.Controls.Add(txt_CatgName);
         panelControl1.Controls.Add(txt_CourseName);
@@ -523,7 +523,7 @@ public class frmLibraryMaster : XtraForm
             //Hide PK field
             this.gridView1.Columns[LibraryEntities.LibraryBookID]
                 .VisibleIndex = -1;
-            this.gridView1.Columns[LibraryEntities.BillDate].Caption = "Edition Year";
+            this.gridView1.Columns[LibraryEntities.BillDate].Caption = "Book Date";
             this.gridView1.Columns[LibraryEntities.Count].Caption = "Count";
             this.gridView1.Columns[LibraryEntities.ReferenceMode].Caption = "Course";
             this.gridView1.Columns[LibraryEntities.BookTitle].Caption = "Book Title";
@@ -805,7 +805,7 @@ public class frmLibraryMaster : XtraForm
     {
         if (txt_Rblib.Text.Trim().Length == 0)
         {
-            MessageBox.Show("Please fill book title",
+            MessageBox.Show("Please fill rack no",
                             "Data Validation", MessageBoxButtons.OK,
                             MessageBoxIcon.Warning);
             txt_Rblib.Focus();
@@ -813,7 +813,7 @@ public class frmLibraryMaster : XtraForm
         }
         if (txt_place.Text.Trim().Length == 0)
         {
-            MessageBox.Show("Please fill author name",
+            MessageBox.Show("Please fill book place",
                             "Data Validation", MessageBoxButtons.OK,
                             MessageBoxIcon.Warning);
             txt_place.Focus();
