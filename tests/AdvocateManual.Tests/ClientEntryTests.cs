@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -60,6 +61,37 @@ namespace AdvocateManual.Tests
             Assert.Equal("RCS 101/2025", SQLHelper.GetFieldValue("ClientMaster", "CourtCaseNo", "ClientID = 1"));
             Assert.Equal("Ramesh Patil", SQLHelper.GetFieldValue("ClientMaster", "ClientName", "ClientID = 1"));
             Assert.Equal(2, SQLHelper.GetRecordCount("ClientMaster"));
+        }
+
+        private static IEnumerable<Control> All(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+
+        // The box a user types into for a caption: on the named tab, the nearest control right of the label, on its row.
+        private static Control Box(Form form, string tab, string caption)
+        {
+            Label label = All(All(form).Single(c => c is DevExpress.XtraTab.XtraTabPage && c.Text == tab)).OfType<Label>().Single(l => l.Text == caption);
+            int middle = label.Top + label.Height / 2;
+            return label.Parent.Controls.Cast<Control>().Where(c => !(c is Label) && c.Left > label.Left && c.Top <= middle && c.Bottom >= middle).OrderBy(c => c.Left).First();
+        }
+
+        [Fact]
+        public void EachValueTypedBesideItsCaptionIsSavedInTheColumnItNames()
+        {
+            Masters();
+            var form = Open(Functions.Savemode.newmode, 0);
+            var typed = new[]
+            {
+                ("Client Info", "Client Name", "Ramesh Patil", "ClientName"), ("Client Info", "Appear For", "Petitioner", "AppFor"),
+                ("Client Info", "Court Code", "BHC", "CourtCd"), ("Client Info", "Court Name", "Bombay High Court", "CourtName"),
+                ("Client Info", "Case Nature", "Civil Suit", "CaseNature"), ("Client Info", "Case No.", "RCS 101", "CourtCaseNo"),
+                ("Client Info", "Case Year", "2025", "CaseYear"), ("Client Info", "Hearing Date", "15-Jan-2027", null),
+                ("Post Enquiry Action", "Agreed Fee", "25000", "AgreedFeeAmt"), ("Enquiry Agent", "Address", "Shivaji Nagar", "Address"),
+                ("Enquiry Agent", "Mobile", "9822012345", "Mobile"), ("Enquiry Agent", "Father", "Vasant Patil", "FathersName"),
+            };
+            foreach (var (tab, caption, value, column) in typed) Box(form, tab, caption).Text = value;
+            Assert.Equal(new[] { "Record saved successfully" }, Ui.Answering(DialogResult.OK, () => Ui.Click(form, "cancelButton")));
+            foreach (var (tab, caption, value, column) in typed.Where(t => t.Item4 != null))
+                Assert.Equal(value, SQLHelper.GetFieldValue("ClientMaster", column, "ClientID = 1"));
+            Assert.Equal(1, SQLHelper.GetRecordCount("CaseHistory", "ClientID = 1 AND NextHearingDate = '2027-01-15 00:00:00'"));
         }
 
         [Fact]
