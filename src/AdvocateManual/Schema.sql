@@ -19,7 +19,6 @@ CREATE TABLE Court (
     State VARCHAR(50),
     Zip VARCHAR(20),
     Phone VARCHAR(50),
-    Generatedby VARCHAR(100),
     Tagline VARCHAR(255)
 );
 

@@ -58,7 +58,7 @@ namespace AdvocateManual.Tests
             Assert.DoesNotContain("700", page);
             Assert.True(Array.IndexOf(page, "12012.5") < Array.IndexOf(page, "10512.5"));
             Assert.Contains("Page 1 / 1", page);
-            Assert.Contains("Justice for all", page);
+            Assert.Contains("Kulkarni Associates", page);
         }
 
         [Fact]
@@ -80,7 +80,7 @@ namespace AdvocateManual.Tests
             Assert.Contains("Kulkarni Associates", page);
             Assert.Contains("Adv. R. Kulkarni", page);
             Assert.Contains("Professional fee (as agreed) : Rs. 25000", page);
-            Assert.Contains("Justice for all", page);
+            Assert.Equal(3, page.Count(t => t == "Kulkarni Associates")); // the bill's, and the letter head's name and title
             Assert.Equal("Twelve Thousand Five Hundred Rupees", new nmNumToWord.nmNumToWord.ModNumToWord().NumToWord(12500m));
             Assert.Equal("One Lakh Two Thousand Three Rupees and Fifty Paise", new nmNumToWord.nmNumToWord.ModNumToWord().NumToWord(102003.5m));
         }

@@ -14,6 +14,7 @@ namespace AdvocateManual.Tests
         {
             TestData.NewDataFile();
             ReportTests.AddCourts();
+            ReportTests.AddOffice();
             SQLHelper.ExecuteSQLStatement("INSERT INTO Mst_areaworking VALUES (1, 'Pune', 1)");
             SQLHelper.ExecuteSQLStatement("INSERT INTO Mst_areaworking VALUES (2, 'Mumbai', 1)");
             SQLHelper.ExecuteSQLStatement("INSERT INTO mstCourtCaseType VALUES (1, 'Civil', 1)");
@@ -51,7 +52,7 @@ namespace AdvocateManual.Tests
             string[] page = Ui.CloseViewer("saWTU dSturt D{tAOja{").Pages[0].Items.Select(i => i.Text).ToArray();
             Assert.Contains("Pune", page);
             Assert.Contains("D-7", page);
-            Assert.Contains("Bombay High Court", page);
+            Assert.Contains("Kulkarni Associates", page);
             string rtf = Path.Combine(Path.GetDirectoryName(XmlConfog.path), "entry");
             Ui.Dismissing(() => Ui.Click(form, "btnPrint"), dialog => MainWindowTests.Choose(dialog, rtf));
             Assert.Contains("D-7", File.ReadAllText(rtf + ".rtf"));

@@ -1,6 +1,8 @@
+using System.Drawing;
 using System.Linq;
 using AdvocateManual.Reports;
 using DataDynamics.ActiveReports;
+using DataDynamics.ActiveReports.Document;
 using Xunit;
 
 namespace AdvocateManual.Tests
@@ -16,8 +18,14 @@ namespace AdvocateManual.Tests
 
         internal static void AddCourts()
         {
-            SQLHelper.ExecuteSQLStatement("INSERT INTO Court (CourtId, CourtName, CourtLevel, Area, Ddist, Distcty, State, Zip, Phone, Generatedby, Tagline) VALUES (1, 'City Civil Court', 'District', 'Fort', 'Mumbai', 'Mumbai City', 'MH', '400001', '22620000', 'Adv. R. Kulkarni', 'Justice for all')");
-            SQLHelper.ExecuteSQLStatement("INSERT INTO Court (CourtId, CourtName, CourtLevel, Area, Ddist, Distcty, State, Zip, Phone, Generatedby, Tagline) VALUES (2, 'Bombay High Court', 'High', 'Fort', 'Mumbai', 'Mumbai City', 'MH', '400032', '22670000', 'Adv. R. Kulkarni', 'Justice for all')");
+            SQLHelper.ExecuteSQLStatement("INSERT INTO Court (CourtId, CourtName, CourtLevel, Area, Ddist, Distcty, State, Zip, Phone, Tagline) VALUES (1, 'City Civil Court', 'District', 'Fort', 'Mumbai', 'Mumbai City', 'MH', '400001', '22620000', 'Justice for all')");
+            SQLHelper.ExecuteSQLStatement("INSERT INTO Court (CourtId, CourtName, CourtLevel, Area, Ddist, Distcty, State, Zip, Phone, Tagline) VALUES (2, 'Bombay High Court', 'High', 'Fort', 'Mumbai', 'Mumbai City', 'MH', '400032', '22670000', 'Justice for all')");
+        }
+
+        // The office as Personal Details keeps it: the letter head of the reports.
+        internal static void AddOffice()
+        {
+            SQLHelper.ExecuteSQLStatement("INSERT INTO PersonalDet (Name, Address, Telephone, Mobile, EngTitle) VALUES ('R. Kulkarni', 'FC Road, Pune', '020-2550000', '9822000000', 'Kulkarni Associates')");
         }
 
         // Two cases of two clients in two courts, each with a hearing.
@@ -35,25 +43,35 @@ namespace AdvocateManual.Tests
         {
             TestData.NewDataFile();
             AddCourts();
+            AddOffice();
             string[][] pages = Run(new rptCourts());
             Assert.Single(pages);
             Assert.Contains("City Civil Court", pages[0]);
             Assert.Contains("22620000", pages[0]);
             Assert.Contains("Page 1 of 1", pages[0]);
-            Assert.Equal(2, pages[0].Count(t => t == "Bombay High Court"));
+            Assert.Equal(1, pages[0].Count(t => t == "Bombay High Court"));
             Assert.Contains(pages[0], t => t.Contains("Fort"));
-            Assert.Contains("Justice for all", pages[0]);
+            Assert.Contains("Kulkarni Associates", pages[0]);
         }
     
         [Fact]
-        public void LetterHead_PrintsTheCourtOfTheLetterHead()
+        public void LetterHead_PrintsTheOfficeOfPersonalDetails()
         {
             TestData.NewDataFile();
             AddCourts();
-            string[][] pages = Run(new rptLetterHead());
+            AddOffice();
+            var report = new rptLetterHead();
+            string[][] pages = Run(report);
             Assert.Single(pages);
-            Assert.Contains("Bombay High Court", pages[0]);
-            Assert.Contains("Adv. R. Kulkarni", pages[0]);
+            Assert.Contains("R. Kulkarni", pages[0]);
+            Assert.Contains("Kulkarni Associates", pages[0]);
+            Assert.DoesNotContain("Bombay High Court", pages[0]);
+            // the address and both phones, whole in the address's box
+            PageItem address = report.Document.Pages[0].Items.Single(i => i.Text != null && i.Text.Contains("FC Road, Pune"));
+            Assert.Contains("020-2550000", address.Text);
+            Assert.Contains("9822000000", address.Text);
+            using (Graphics g = Graphics.FromImage(new Bitmap(1, 1)))
+                Assert.True(g.MeasureString(address.Text, address.Font, (int)(address.Bounds.Width * 96)).Height <= address.Bounds.Height * 96);
         }
 
         [Fact]
@@ -61,6 +79,7 @@ namespace AdvocateManual.Tests
         {
             TestData.NewDataFile();
             AddCourts();
+            AddOffice();
             SQLHelper.ExecuteSQLStatement("INSERT INTO TaskMaster (id, Task, duration, priority, taskdate, filledby, status, IsNotification, CategoryType, TransNo) VALUES (1, 'Draft plaint', '2', 'Advocate', '05/12/2026', 'RK', 'Open', 'Vakalat', 'File by Friday', 'T1')");
             SQLHelper.ExecuteSQLStatement("INSERT INTO TaskMaster (id, Task, duration, priority, taskdate, filledby, status, IsNotification, CategoryType, TransNo) VALUES (2, 'Reply notice', '1', 'Client', '20/12/2026', 'SK', 'Done', 'Others', 'Later task', 'T2')");
             string[][] pages = Run(new rptTasks("20261210", "10/12/2026"));
@@ -68,7 +87,7 @@ namespace AdvocateManual.Tests
             Assert.Contains("File by Friday", pages[0]);
             Assert.Contains("Open", pages[0]);
             Assert.DoesNotContain("Later task", pages[0]);
-            Assert.Contains("Bombay High Court", pages[0]);
+            Assert.Contains("Kulkarni Associates", pages[0]);
         }
     
         [Fact]
@@ -90,13 +109,14 @@ namespace AdvocateManual.Tests
         {
             TestData.NewDataFile();
             AddCases();
+            AddOffice();
             string[] page = Run(new rptCaseDetails_WithNextDt(1))[0];
             Assert.Contains("RCS 101", page);
             Assert.Contains("10/12/2026 Cross examination", page);
             Assert.Contains("Adv. R. Kulkarni", page);
             Assert.Contains("Ramesh Patil", page);
             Assert.DoesNotContain("CRA 7", page);
-            Assert.Contains("Justice for all", page);
+            Assert.Contains("Kulkarni Associates", page);
         }
     
         [Fact]
@@ -104,11 +124,12 @@ namespace AdvocateManual.Tests
         {
             TestData.NewDataFile();
             AddCases();
+            AddOffice();
             string[] page = Run(new rptClientView(Localization.ProcessMemoryHelper.ResolveText(36350)))[0];
             Assert.Contains("Ramesh Patil", page);
             Assert.Contains("RCS 101", page);
             Assert.Contains("Arguments", page);
-            Assert.Contains("Justice for all", page);
+            Assert.Contains("Kulkarni Associates", page);
             Assert.Contains(new System.DateTime(2026, 12, 10).ToShortDateString(), page);
             int court = System.Array.IndexOf(page, "City Civil Court"), client = System.Array.IndexOf(page, "Ramesh Patil");
             Assert.True(court >= 0 && court < client);
@@ -119,6 +140,7 @@ namespace AdvocateManual.Tests
         {
             TestData.NewDataFile();
             AddCases();
+            AddOffice();
             SQLHelper.ExecuteSQLStatement("INSERT INTO CaseTypeMaster (IntCaseTypeId, CaseTypeName) VALUES (3, 'Civil')");
             SQLHelper.ExecuteSQLStatement("INSERT INTO ClientMaster (ClientID, ClientName, CourtCaseNo, CaseYear, CourtName) VALUES (3, 'Not Asked', 'X 1', '2020', 'City Civil Court')");
             string[] page = Run(new rptCasesViews("1,2"))[0];
@@ -127,7 +149,7 @@ namespace AdvocateManual.Tests
             Assert.Contains("Sunita Joshi", page);
             Assert.Contains("Bombay High Court", page);
             Assert.DoesNotContain("Not Asked", page);
-            Assert.Contains("Justice for all", page);
+            Assert.Contains("Kulkarni Associates", page);
         }
     
         [Fact]
@@ -150,6 +172,7 @@ namespace AdvocateManual.Tests
         {
             TestData.NewDataFile();
             AddCases();
+            AddOffice();
             SQLHelper.ExecuteSQLStatement("INSERT INTO ClientCitation (CitationID, ClientID, WhoHasCase, PartyName, FirmName, AttorneyName, CaseNumber, IsSelfRepresented, IsActive, LastCommunicationDate, Priority) VALUES (1, 2, 'Opponent', 'Mahesh Rao', 'Rao and Co', 'Adv. K. Rao', 'CRA 7', 0, 1, '2026-11-01', 1)");
             SQLHelper.ExecuteSQLStatement("INSERT INTO ClientCitation (CitationID, ClientID, WhoHasCase, PartyName, IsSelfRepresented, IsActive, LastCommunicationDate, Priority) VALUES (2, 1, 'Litigant', 'Later Party', 0, 1, '2026-12-01', 1)");
             SQLHelper.ExecuteSQLStatement("INSERT INTO ClientCitation (CitationID, ClientID, WhoHasCase, PartyName, IsSelfRepresented, IsActive, LastCommunicationDate, Priority) VALUES (3, 1, 'Litigant', 'Inactive Party', 0, 0, '2026-01-01', 1)");
@@ -159,7 +182,7 @@ namespace AdvocateManual.Tests
             Assert.Contains("Adv. K. Rao", page);
             Assert.Contains("CRA 7", page);
             Assert.DoesNotContain("Later Party", page);
-            Assert.Contains("Justice for all", page);
+            Assert.Contains("Kulkarni Associates", page);
             Assert.DoesNotContain("Inactive Party", page);
         }
     
@@ -169,12 +192,13 @@ namespace AdvocateManual.Tests
         {
             TestData.NewDataFile();
             AddCourts();
+            AddOffice();
             SQLHelper.ExecuteSQLStatement("INSERT INTO LibraryBooks (LibraryBookID, BookTitle, BookAuthor, Publisher, [Count], Price) VALUES (1, 'Evidence Act', 'Sarkar', 'LexisNexis', 2, 450)");
             string[] page = Run(new rptBooks())[0];
             Assert.Contains("Library Books", page);
             Assert.Contains("Evidence Act", page);
             Assert.Contains("Sarkar", page);
-            Assert.Contains("Bombay High Court", page);
+            Assert.Contains("Kulkarni Associates", page);
         }
     }
 }

@@ -1,6 +1,6 @@
 namespace AdvocateManual.Forms
 {
-    // The courts (the Court table that rptCourts, rptSubHeader and frmExchangeCourts read): new, edit,
+    // The courts (the Court table that rptCourts and frmExchangeCourts read): new, edit,
     // save, delete (frmMain's court master menu).
     public class frmCourtMaster : MasterGridForm
     {

@@ -101,7 +101,7 @@ namespace AdvocateManual.Reports
 			this.txtAddress.HyperLink = null;
 			this.txtAddress.Location = ((System.Drawing.PointF)(resources.GetObject("txtAddress.Location")));
 			this.txtAddress.Name = "txtAddress";
-			this.txtAddress.Size = new System.Drawing.SizeF(7.3125F, 0.1875F);
+			this.txtAddress.Size = new System.Drawing.SizeF(7.3125F, 0.5625F);
 			this.txtAddress.Text = "Address";
 			this.txtAddress.VerticalAlignment = DataDynamics.ActiveReports.VerticalTextAlignment.Middle;
 
@@ -242,7 +242,7 @@ namespace AdvocateManual.Reports
 		{
             string logoPath = "";
 
-            DataTable dtCompany = Functions.GetTableData("select * from Court where CourtId = 2");
+            DataTable dtCompany = Functions.GetTableData("select Name as CourtName, Address as Area, Telephone as Ddist, Mobile as Distcty, '' as Generatedby, EngTitle as Tagline from PersonalDet");
             if (dtCompany != null && dtCompany.Rows.Count > 0)
             {
                 Fields["LONG_NAME"].Value = dtCompany.Rows[0]["CourtName"].ToString() + dtCompany.Rows[0]["CourtName"].ToString();
