@@ -210,7 +210,7 @@ SELECT m.CourtCaseNo AS CaseCode, m.ClientName AS CASETITLE, m.District AS STATI
     (SELECT MAX(h.NextHearingDate) FROM CaseHistory h WHERE h.ClientID = m.ClientID) AS NEXTACTIONDATE,
     m.Advocate AS LAWFIRMNAME, m.AgreedFeeAmt AS TFESTIMATE, m.DisposeDate AS LIMITATIONDATE, m.AssignedAdv AS RESPMAINUSER,
     m.NatureOfDisposal AS ARCHIVETYPE, m.CaseTypName AS BRANCHNAME
-FROM ClientMaster m;
+FROM ClientMaster m ORDER BY m.CourtName;
 
 -- The hearings of each case (rptCaseDetails_WithNextDt).
 CREATE VIEW vWRPTHearingSchedule AS

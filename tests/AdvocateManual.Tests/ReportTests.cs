@@ -96,8 +96,11 @@ namespace AdvocateManual.Tests
             TestData.NewDataFile();
             AddCases();
             SQLHelper.ExecuteSQLStatement("INSERT INTO PersonalDet (Name, Address, Telephone) VALUES ('Kulkarni Associates', 'FC Road, Pune', '020-255')");
+            SQLHelper.ExecuteSQLStatement("INSERT INTO ClientMaster (ClientID, ClientName, CourtCaseNo, CaseYear, CourtName) VALUES (3, 'Anil Pawar', 'RCS 205', '2025', 'City Civil Court')");
             string[] page = Run(new rptCaseDetails())[0];
             Assert.Contains("RCS 101", page);
+            // the court's group once (its head and its two cases' rows)
+            Assert.Equal(3, page.Count(t => t == "City Civil Court"));
             Assert.Contains("Sunita Joshi", page);
             Assert.Contains("Bombay High Court", page);
             Assert.Contains("Adv. S. Deshmukh", page);
