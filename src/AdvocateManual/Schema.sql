@@ -188,18 +188,19 @@ CREATE INDEX CaseHistoryNextDate ON CaseHistory (NextHearingDate);
 -- The hearings as the daily boards read them (DailyBoardReport5/6/7, AllDailyBoardReport): HearingDay is the
 -- hearing's day as yyyyMMdd text, compared with the calendar's date; HearingDate the same day as dd/MM/yyyy.
 -- (strftime is SQLite; the Access form of this saved query is Format(NextHearingDate, 'yyyymmdd') and
--- Format(NextHearingDate, 'dd/mm/yyyy'). The queries that read it stay plain SQL.)
+-- Format(NextHearingDate, 'dd/mm/yyyy'). The queries that read it stay plain SQL.) CourtName is the case's court
+-- in the case register (ClientMaster), which a court's rename and a case's exchange change.
 CREATE VIEW HearingDays AS
 SELECT HistoryID, ClientID, strftime('%Y%m%d', NextHearingDate) AS HearingDay,
-    strftime('%d/%m/%Y', NextHearingDate) AS HearingDate, CourtName, HearingStage, PurposeOfHearing, PresidingJudge
+    strftime('%d/%m/%Y', NextHearingDate) AS HearingDate, (SELECT m.CourtName FROM ClientMaster m WHERE m.ClientID = CaseHistory.ClientID) AS CourtName, HearingStage, PurposeOfHearing, PresidingJudge
 FROM CaseHistory;
 
 -- The main window's board of due cases (frmMain.Cases_LoadDueCases) and its hearing-dates list (LoadDueDates):
--- one row per hearing of a case not disposed of; a day's board is the rows whose HistoryID HearingDays gives.
+-- one row per hearing of a case not disposed of, in the case's court; a day's board is the rows whose HistoryID HearingDays gives.
 CREATE VIEW DueCases AS
 SELECT h.HistoryID, m.ClientID, m.CourtCaseNo AS CaseNum, h.NextHearingDate AS HearDate, m.ClientName AS PartyName,
     h.PurposeOfHearing AS Purpose, m.OppositeCounsel AS Counsel, m.CaseNature, h.PresidingJudge, m.CaseTypName, m.Advocate,
-    m.CurStage, m.AssignedAdv, h.Proceedings, m.DateOfPresentation, h.HearingStage, h.CourtName, m.ClientOrgName
+    m.CurStage, m.AssignedAdv, h.Proceedings, m.DateOfPresentation, h.HearingStage, m.CourtName, m.ClientOrgName
 FROM ClientMaster m INNER JOIN CaseHistory h ON h.ClientID = m.ClientID
 WHERE m.CaseDisposed IS NULL OR m.CaseDisposed = 0;
 
