@@ -88,7 +88,7 @@ namespace AdvocateManual.Forms
             frmcl.ShowDialog();
             if (frmcl.clientID > 0)
             {
-                cbClients.SelectedValue = frmcl.clientID;
+                cbClients.SelectedValue = frmcl.clientID.ToString();
             }
             frmcl.Dispose();
         }

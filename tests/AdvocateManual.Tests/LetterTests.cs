@@ -15,6 +15,7 @@ namespace AdvocateManual.Tests
         {
             TestData.NewDataFile();
             Assert.Equal("", SQLHelper.ExecuteSQLStatement("INSERT INTO ClientMaster (ClientID, ClientName, FathersName, Address, City) VALUES (1, 'Ram Shankar Patil', 'Shankar Patil', '12 MG Road', 'Pune')"));
+            Assert.Equal("", SQLHelper.ExecuteSQLStatement("INSERT INTO ClientMaster (ClientID, ClientName, FathersName, Address, City) VALUES (2, 'Sunita Joshi', 'Vinod Joshi', 'Dadar', 'Mumbai')"));
             string folder = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + @"\BD Management\Letters";
             Directory.CreateDirectory(folder);
             string template = Path.Combine(folder, "Notice " + Guid.NewGuid().ToString("N") + ".rtf");
@@ -49,9 +50,19 @@ namespace AdvocateManual.Tests
 
                 // Choosing the client fills the fields with the client's name, address and city.
                 ComboBox clients = Ui.Get<ComboBox>(form, "cbClients");
-                clients.SelectedValue = 1;
+                clients.SelectedValue = "1";
                 Assert.Equal("Shankar Patil", Ui.Get<Control>(form, "txtSalutation").Text);
                 Assert.Equal("To Ram Shankar Patil, 12 MG Road, Pune.", Ui.Get<RichEditControl>(form, "reLetter").Text.Trim());
+
+                // Select Client: the second client of its list, chosen with OK, is the combo's client and the letter's.
+                Ui.Dismissing(() => Ui.Click(form, "btnClientSelect"), select =>
+                {
+                    DataGridView list = Ui.Get<DataGridView>(select, "grid");
+                    list.CurrentCell = list.Rows[1].Cells[0];
+                    ((Button)select.AcceptButton).PerformClick();
+                });
+                Assert.Equal("Sunita Joshi", clients.Text);
+                Assert.Equal("To Sunita Joshi, Dadar, Mumbai.", Ui.Get<RichEditControl>(form, "reLetter").Text.Trim());
 
                 Assert.Equal(new[] { "Do you want to delete selected document?" },
                     Ui.Answering(DialogResult.Yes, () => Ui.Get<ToolStripButton>(form, "btnDelete").PerformClick()));
