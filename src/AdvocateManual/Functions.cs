@@ -98,14 +98,15 @@ public static class Functions
         }
     }
 
-    // Empties the entry fields: text boxes, combos and check boxes.
+    // Empties the entry fields: text boxes, combos and check boxes. A combo tagged "Picker" chooses what the
+    // form shows (its case, say) and keeps its choice.
     public static void ClearAllFields(Control parent)
     {
         foreach (Control control in parent.Controls)
         {
             if (control is TextBoxBase)
                 control.Text = "";
-            else if (control is ComboBox)
+            else if (control is ComboBox && !"Picker".Equals(control.Tag))
             {
                 ((ComboBox)control).SelectedIndex = -1;
                 control.Text = "";

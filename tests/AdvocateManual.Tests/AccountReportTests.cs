@@ -103,6 +103,38 @@ namespace AdvocateManual.Tests
             Assert.DoesNotContain("Sunita Joshi", expenses);
         }
         [Fact]
+        public void Transactions_ChoosingAnotherCaseShowsItsTransactions_AnEntryIsSavedForTheCaseChosen()
+        {
+            AddAccounts();
+            SQLHelper.ExecuteSQLStatement("INSERT INTO ClientMaster (ClientID, ClientName) VALUES (3, 'Zubair Shaikh')");
+            frmAccountTrans form = null;
+            Ui.Answering(DialogResult.OK, () => { form = new frmAccountTrans(0); form.Show(); });
+            ComboBox cases = Ui.Get<ComboBox>(form, "cbxType");
+            GridView view = Ui.Get<GridView>(form, "grvBalance");
+            // A case with no transactions; then from a case with rows to another with rows.
+            cases.SelectedIndex = 2;
+            Assert.Equal("Zubair Shaikh", cases.Text);
+            Assert.Equal(0, view.RowCount);
+            cases.SelectedIndex = 0;
+            Assert.Equal(4, view.RowCount);
+            cases.SelectedIndex = 1;
+            Assert.Equal("Sunita Joshi (CRA 7/2024)", cases.Text);
+            Assert.Equal(1, view.RowCount);
+            Assert.Equal("700", Ui.Get<Label>(form, "lblIn").Text);
+
+            Ui.Click(form, "btn_Add");
+            Ui.Get<Control>(form, "cbxCase").Text = "Sunita Joshi";
+            Ui.Get<Control>(form, "cbxTranType").Text = "وصولی";
+            Ui.Get<Control>(form, "txtAmount").Text = "300";
+            Ui.Get<Control>(form, "txtRemark").Text = "Hearing fee";
+            Assert.Equal(new[] { "Record saved successfully." }, Ui.Answering(DialogResult.OK, () => Ui.Click(form, "btn_Save")));
+            Assert.Equal("2", SQLHelper.GetFieldValue("AccTrans", "ID_Case", "Remarks = 'Hearing fee'"));
+            Assert.Equal(2, view.RowCount);
+            Assert.Equal("1000", Ui.Get<Label>(form, "lblIn").Text);
+            form.Close();
+        }
+
+        [Fact]
         public void Transactions_ReceiptAndPaymentSavedEditedDeleted_ReceiptButtonPrintsTheStatement()
         {
             TestData.NewDataFile();

@@ -177,6 +177,7 @@ public class frmAccountTrans : DevExpress.XtraEditors.XtraForm
             grvBalance.Columns["StatusDate"].Caption = "تاریخ مقدمہ";
             grvBalance.Columns["Status"].Caption = "حیثیت مقدمہ";
             grvBalance_FocusedRowChanged(null, null);
+            txtStatus_SelectedValueChanged(null, null);
         }
     }
     #endregion ///END ShowCaseDetils()
@@ -1008,6 +1009,7 @@ public class frmAccountTrans : DevExpress.XtraEditors.XtraForm
         this.cbxType.Name = "cbxType";
         this.cbxType.Size = new System.Drawing.Size(178, 21);
         this.cbxType.TabIndex = 1;
+        this.cbxType.Tag = "Picker";
         this.cbxType.SelectedIndexChanged += new System.EventHandler(this.txtStatus_SelectedValueChanged);
         // 
         // lblBaki
