@@ -98,9 +98,17 @@ namespace AdvocateManual.Tests
             Assert.Contains("9512.5", page);
             Assert.Contains("12712.5", page);
             Assert.Contains("10212.5", page);
-            string[] expenses = ReportTests.Run(new rptAcctTypeWise("2"))[0];
+
+            // Opened from Account Heads: a double click on a head's row shows its ledger.
+            var heads = new frmAccHeadsMaster();
+            heads.Show();
+            Ui.Mouse(Ui.Get<GridView>(heads, "gridView1").GridControl, "colName", 1, Ui.ButtonDown, Ui.ButtonUp, Ui.DoubleClick, Ui.ButtonUp);
+            string[] expenses = Ui.CloseViewer("Account Type Wise Ledger").Pages[0].Items.Select(i => i.Text).ToArray();
+            Assert.Contains("خرچہ", expenses);
             Assert.Contains("Ramesh Patil", expenses);
+            Assert.Contains("9512.5", expenses);
             Assert.DoesNotContain("Sunita Joshi", expenses);
+            heads.Close();
         }
         [Fact]
         public void Transactions_ChoosingAnotherCaseShowsItsTransactions_AnEntryIsSavedForTheCaseChosen()

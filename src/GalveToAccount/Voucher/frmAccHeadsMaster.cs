@@ -262,6 +262,15 @@ public class frmAccHeadsMaster : DevExpress.XtraEditors.XtraForm
     }
   }
 
+  private void gridView1_DoubleClick(object sender, EventArgs e)
+  {
+    if (this.gridView1.FocusedRowHandle < 0)
+      return;
+    AdvocateManual.Reports.rptAcctTypeWise rptobj = new AdvocateManual.Reports.rptAcctTypeWise(this.accHeadId.ToString());
+    rptobj.Run();
+    Functions.openReport(rptobj.Document, "Account Type Wise Ledger");
+  }
+
   private void AccountHead_Click(object sender, EventArgs e)
   {
     this.Close();
@@ -386,6 +395,7 @@ public class frmAccHeadsMaster : DevExpress.XtraEditors.XtraForm
     this.gridView1.ShowButtonMode = ShowButtonModeEnum.ShowForFocusedRow;
     this.gridView1.FocusedRowChanged += new FocusedRowChangedEventHandler(this.gridView1_FocusedRowChanged);
     this.gridView1.Click += new EventHandler(this.gridView1_Click);
+    this.gridView1.DoubleClick += new EventHandler(this.gridView1_DoubleClick);
     this.btnNew.Appearance.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Bold, GraphicsUnit.Point, (byte) 0);
     this.btnNew.Appearance.Options.UseFont = true;
     this.btnNew.Location = new Point(185, 224);
