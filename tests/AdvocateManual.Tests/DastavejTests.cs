@@ -56,11 +56,34 @@ namespace AdvocateManual.Tests
             string rtf = Path.Combine(Path.GetDirectoryName(XmlConfog.path), "entry");
             Ui.Dismissing(() => Ui.Click(form, "btnPrint"), dialog => MainWindowTests.Choose(dialog, rtf));
             Assert.Contains("D-7", File.ReadAllText(rtf + ".rtf"));
-            Assert.Equal(new[] { "frmDastavejDetails" }, Ui.Dismissing(() => Ui.Click(form, "btnDetails")));
+            // a document type (with its sides) added through the entry's Details
+            string side = Path.Combine(Path.GetDirectoryName(XmlConfog.path), "side.png");
+            new Bitmap(20, 10).Save(side);
+            Ui.Dismissing(() => Ui.Click(form, "btnDetails"), dialog =>
+            {
+                if (!(dialog is frmDastavejDetails)) { MainWindowTests.Choose(dialog, side); return; }
+                Ui.Click(dialog, "btnNew");
+                Ui.Get<Control>(dialog, "txtDastavejType").Text = "Sale Deed (registered)";
+                Ui.Click(dialog, "btnImageBrowse");
+                Ui.Click(dialog, "btnFileBrowse");
+                Ui.Click(dialog, "btnPrint");
+                dialog.Close();
+            });
+            Assert.Equal(1, SQLHelper.GetRecordCount("DastavejMaster", "ParentDastavejID = 1"));
 
             view.FocusedRowHandle = 0;
             Ui.Answering(DialogResult.Yes, () => Ui.Click(form, "btnDelete"));
             Assert.Equal(0, SQLHelper.GetRecordCount("tbldastavej"));
+            // a new entry takes the deleted one's id: its Details list none of the deleted entry's document types
+            Ui.Click(form, "btnNew");
+            Ui.Get<ComboBox>(form, "cmbCourtName").Text = "Mumbai";
+            Ui.Get<ComboBox>(form, "cmbCaseType").Text = "Civil";
+            Ui.Get<ComboBox>(form, "cmbClaimAmount").Text = "10000";
+            Ui.Answering(DialogResult.OK, () => Ui.Click(form, "btnOk"));
+            view.FocusedRowHandle = 0;
+            int listed = -1;
+            Ui.Dismissing(() => Ui.Click(form, "btnDetails"), dialog => { listed = Ui.Get<GridView>(dialog, "gridView1").RowCount; dialog.Close(); });
+            Assert.Equal(0, listed);
             form.Close();
         }
 

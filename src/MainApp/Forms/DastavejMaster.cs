@@ -596,6 +596,7 @@ namespace AdvocateManual.Forms
             {
                 SQLHelper.ExecuteSQLStatement("Delete from tbldastavej where dastavejid = " + gridDastavejView.GetFocusedRowCellValue("Id").ToString());
                 SQLHelper.ExecuteSQLStatement("Delete from tbldastavejPlaintiff_Defender where DastavejID = " + gridDastavejView.GetFocusedRowCellValue("Id").ToString());
+                SQLHelper.ExecuteSQLStatement("Delete from DastavejMaster where ParentDastavejID = " + gridDastavejView.GetFocusedRowCellValue("Id").ToString());
                 ViewAllRecords();
             }
 		}
