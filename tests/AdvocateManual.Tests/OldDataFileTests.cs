@@ -43,7 +43,9 @@ namespace AdvocateManual.Tests
                 connection.Open();
                 var command = connection.CreateCommand();
                 command.CommandText = "CREATE TABLE Court (CourtId INT PRIMARY KEY, CourtName VARCHAR(100)); INSERT INTO Court VALUES (7, 'Old Court');"
-                    + "CREATE TABLE ClientMaster (ClientID INT PRIMARY KEY, ClientName VARCHAR(100)); INSERT INTO ClientMaster VALUES (1, 'Old Client')";
+                    + "CREATE TABLE ClientMaster (ClientID INT PRIMARY KEY, ClientName VARCHAR(100)); INSERT INTO ClientMaster VALUES (1, 'Old Client');"
+                    + "CREATE VIEW DueCases AS SELECT NextHearingDate AS HearDate FROM CaseHistory;"
+                    + "CREATE TABLE BackupSetting (ID INT PRIMARY KEY, AutoBackup BIT, LastBackupTaken DATETIME); INSERT INTO BackupSetting VALUES (1, 1, '2020-01-01')";
                 command.ExecuteNonQuery();
             }
 
@@ -63,6 +65,10 @@ namespace AdvocateManual.Tests
             Assert.Equal("Old Court", SQLHelper.GetFieldValue("Court", "CourtName"));
             Assert.Equal("Old Client", SQLHelper.GetFieldValue("ClientMaster", "ClientName"));
             Assert.Equal(0, SQLHelper.GetRecordCount("CaseHistory"));
+            // the next start on it, automatic backup on and the last backup long ago, reminds of the backup
+            List<string> dialogs;
+            MainWindowTests.StartAgain(out dialogs).Close();
+            Assert.Contains("frmBackup", dialogs);
             XmlConfog.Write("databaseLocation", current + "-" + DateTime.Today.ToString("yyyyMMdd"));
             Assert.Equal("", Functions.OpenDataFile());
             Assert.Equal("Current Court", SQLHelper.GetFieldValue("Court", "CourtName"));

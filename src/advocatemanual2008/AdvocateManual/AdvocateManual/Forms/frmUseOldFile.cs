@@ -53,6 +53,7 @@ namespace AdvocateManual.Forms
 						this.ExecuteSilently(global::Localization.ProcessMemoryHelper.ResolveText(102800), oleDbCommand);
 						this.ExecuteSilently(global::Localization.ProcessMemoryHelper.ResolveText(102920), oleDbCommand);
 						this.ExecuteSilently(global::Localization.ProcessMemoryHelper.ResolveText(103048), oleDbCommand);
+						this.ExecuteSilently("CREATE VIEW BackupAge AS SELECT CAST(julianday('now') - julianday(LastBackupTaken) AS INTEGER) AS Days FROM BackupSetting", oleDbCommand);
 						this.ExecuteSilently(global::Localization.ProcessMemoryHelper.ResolveText(103246), oleDbCommand);
 						this.ExecuteSilently(global::Localization.ProcessMemoryHelper.ResolveText(103360), oleDbCommand);
 						this.ExecuteSilently(global::Localization.ProcessMemoryHelper.ResolveText(103486), oleDbCommand);
