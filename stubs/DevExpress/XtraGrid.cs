@@ -470,15 +470,13 @@ namespace DevExpress.XtraGrid.Views.Grid
             // A link column raises its editor's Click on a click in the cell; a date column opens its editor's popup, which may set the least date.
             GridControl.CellClick += (s, e) =>
             {
-                GridColumn column = Columns.FirstOrDefault(c => c.Column.Index == e.ColumnIndex);
-                DevExpress.XtraEditors.Repository.RepositoryItemHyperLinkEdit link = column == null ? null : column.ColumnEdit as DevExpress.XtraEditors.Repository.RepositoryItemHyperLinkEdit;
+                DevExpress.XtraEditors.Repository.RepositoryItemHyperLinkEdit link = EditorAt<DevExpress.XtraEditors.Repository.RepositoryItemHyperLinkEdit>(e.ColumnIndex);
                 if (link != null && e.RowIndex >= 0) link.OnClick(GridControl);
             };
             DevExpress.XtraEditors.DateEdit popup = null;
             GridControl.CellBeginEdit += (s, e) =>
             {
-                GridColumn column = Columns.FirstOrDefault(c => c.Column.Index == e.ColumnIndex);
-                DevExpress.XtraEditors.Repository.RepositoryItemDateEdit date = column == null ? null : column.ColumnEdit as DevExpress.XtraEditors.Repository.RepositoryItemDateEdit;
+                DevExpress.XtraEditors.Repository.RepositoryItemDateEdit date = EditorAt<DevExpress.XtraEditors.Repository.RepositoryItemDateEdit>(e.ColumnIndex);
                 popup = date == null ? null : new DevExpress.XtraEditors.DateEdit();
                 if (date != null) date.OnPopup(popup);
             };
@@ -498,19 +496,28 @@ namespace DevExpress.XtraGrid.Views.Grid
             GridControl.DoubleClick += (s, e) => { if (DoubleClick != null) DoubleClick(this, e); };
             GridControl.CellValueChanged += (s, e) =>
             {
-                GridColumn column = Columns.FirstOrDefault(c => c.Column.Index == e.ColumnIndex);
+                GridColumn column = ColumnAt(e.ColumnIndex);
                 if (CellValueChanged != null && column != null && e.RowIndex >= 0)
                     CellValueChanged(this, new CellValueChangedEventArgs(e.RowIndex, column, GridControl.Rows[e.RowIndex].Cells[e.ColumnIndex].Value));
             };
             GridControl.CellFormatting += (s, e) =>
             {
                 if (RowStyle != null && e.RowIndex >= 0) RowStyle(this, new RowStyleEventArgs(e.RowIndex, e.CellStyle));
-                GridColumn column = Columns.FirstOrDefault(c => c.Column.Index == e.ColumnIndex);
+                GridColumn column = ColumnAt(e.ColumnIndex);
                 if (RowCellStyle != null && column != null && e.RowIndex >= 0) RowCellStyle(this, new RowCellStyleEventArgs(e.RowIndex, column, e.CellStyle));
                 // An empty link cell shows the link's text.
-                DevExpress.XtraEditors.Repository.RepositoryItemHyperLinkEdit link = column == null ? null : column.ColumnEdit as DevExpress.XtraEditors.Repository.RepositoryItemHyperLinkEdit;
+                DevExpress.XtraEditors.Repository.RepositoryItemHyperLinkEdit link = EditorAt<DevExpress.XtraEditors.Repository.RepositoryItemHyperLinkEdit>(e.ColumnIndex);
                 if (link != null && Convert.ToString(e.Value) == "") { e.Value = link.NullText; e.FormattingApplied = true; }
             };
+        }
+
+        // The view's column shown as the grid's column at that index, and that column's editor of the given kind.
+        private GridColumn ColumnAt(int index) { return Columns.FirstOrDefault(c => c.Column.Index == index); }
+
+        private T EditorAt<T>(int index) where T : class
+        {
+            GridColumn column = ColumnAt(index);
+            return column == null ? null : column.ColumnEdit as T;
         }
 
         protected internal override void OnDataSourceChanged()

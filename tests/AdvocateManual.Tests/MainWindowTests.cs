@@ -30,17 +30,14 @@ namespace AdvocateManual.Tests
             var splash = new frmSplash();
             Assert.Equal(DialogResult.OK, splash.ShowDialog());
             new UniqueEntries().TransferEntries();
-            splash.doNothing = true;
-            splash.Show();
-            frmMain main = new frmMain(splash);
-            dialogs = Ui.Dismissing(() => { main.Show(); Application.DoEvents(); });
-            return main;
+            return StartAgain(out dialogs, null, splash);
         }
 
-        // The next start on the same config and data file, acting on the dialogs it opens.
-        internal static frmMain StartAgain(out List<string> dialogs, Action<Form> fill = null)
+        // The main window started on the config and data file (a next start has a splash of its own), acting on the dialogs it opens.
+        internal static frmMain StartAgain(out List<string> dialogs, Action<Form> fill = null, frmSplash splash = null)
         {
-            var splash = new frmSplash { doNothing = true };
+            splash = splash ?? new frmSplash();
+            splash.doNothing = true;
             splash.Show();
             frmMain main = new frmMain(splash);
             dialogs = Ui.Dismissing(() => { main.Show(); Application.DoEvents(); }, fill);

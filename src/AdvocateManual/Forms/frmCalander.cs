@@ -30,7 +30,6 @@ namespace AdvocateManual.Forms
             };
             calander1.ContextMenuClicked += (s, e) =>
             {
-                mainCalendar.SelectedDate = calander1.SelectedDate;
                 mainCalendar.SelectedCompare = calander1.SelectedCompare;
                 mainCalendar.DisplayDate = calander1.DisplayDate;
                 mainCalendar.SelectedReport = calander1.SelectedReport;
