@@ -260,6 +260,7 @@ public class ucCalander : System.Windows.Forms.UserControl
 					if (Functions.GetInt32(strHoliday)>0) 
 					{
 						Label lblHoliday =new Label () ;
+						lblHoliday.UseCompatibleTextRendering =true ; // under Mono a text-rendered AutoSize label leaves its border out, and its count is not drawn
 						lblHoliday.AutoSize =true ;
 						lblHoliday.Text=GetHoliday (cnt) ;
 						lblHoliday.Visible = true ;

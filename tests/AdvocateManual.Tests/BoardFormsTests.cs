@@ -41,6 +41,29 @@ namespace AdvocateManual.Tests
             }
         }
 
+        [Fact]
+        public void Calendar_CountDrawnWithTheProgramsTextRendering()
+        {
+            TestData.NewDataFile();
+            AddHearings(new DateTime(DateTime.Today.Year, DateTime.Today.Month, 10));
+            Application.SetCompatibleTextRenderingDefault(false); // as Program.Main sets it
+            try
+            {
+                using (frmCalander form = new frmCalander(new ucCalander(), null, null))
+                {
+                    form.Show();
+                    Label count = Ui.Get<Control>(Ui.Get<ucCalander>(form, "calander1"), "pnlCalander").Controls.OfType<Label>().Single(l => l.Text == "2");
+                    using (var drawn = new System.Drawing.Bitmap(count.Width, count.Height))
+                    {
+                        count.DrawToBitmap(drawn, new System.Drawing.Rectangle(0, 0, count.Width, count.Height));
+                        // The count's dark text, inside the border.
+                        Assert.Contains(from x in Enumerable.Range(2, count.Width - 4) from y in Enumerable.Range(2, count.Height - 4) select drawn.GetPixel(x, y), pixel => pixel.GetBrightness() < 0.3);
+                    }
+                }
+            }
+            finally { Application.SetCompatibleTextRenderingDefault(true); }
+        }
+
         // Four cases with hearings: two on the day (and a disposed case's, left off the board), one ten days later.
         internal static void AddHearings(DateTime day)
         {
