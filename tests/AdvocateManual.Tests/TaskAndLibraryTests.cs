@@ -77,7 +77,7 @@ namespace AdvocateManual.Tests
         }
 
         // Job 23: each value typed beside its label is stored in the column of that name, shown under it in the grid and
-        // printed under it in the Tasks report; the notification box edited leaves the task's number as it is.
+        // printed under it in the Tasks report, the task's text under TASK; the notification box edited leaves the task's number as it is.
         [Fact]
         public void Tasks_EachValueTypedByItsLabelIsStoredShownAndPrintedUnderIt()
         {
@@ -100,8 +100,8 @@ namespace AdvocateManual.Tests
             Assert.Equal(new[] { "Record saved successfully." }, Ui.Answering(DialogResult.OK, () => Ui.Click(form, "btn_Save")));
             Assert.Equal("No", SQLHelper.GetFieldValue("TaskMaster", "IsNotification", "id = 1"));
             Assert.Equal("File reply", SQLHelper.GetFieldValue("TaskMaster", "Task", "id = 2"));
-            Assert.Equal(new[] { "Adavocate", "High", "Written Statement", "File by Friday" },
-                Printed(new rptTasks(DateTime.Now.AddDays(1).ToString("yyyyMMdd"), ""), "FILLED BY", "PRIORITY", "STATUS", "REMARKS"));
+            Assert.Equal(new[] { "Draft plaint", "Adavocate", "High", "Written Statement", "File by Friday" },
+                Printed(new rptTasks(DateTime.Now.AddDays(1).ToString("yyyyMMdd"), ""), "TASK", "FILLED BY", "PRIORITY", "STATUS", "REMARKS"));
             form.Close();
         }
 

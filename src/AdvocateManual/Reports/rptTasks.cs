@@ -224,7 +224,7 @@ namespace AdvocateManual.Reports
 			this.lblPreparedFor.Location = ((System.Drawing.PointF)(resources.GetObject("lblPreparedFor.Location")));
 			this.lblPreparedFor.Name = "lblPreparedFor";
 			this.lblPreparedFor.Size = new System.Drawing.SizeF(0.9375F, 0.1875F);
-			this.lblPreparedFor.Text = "CASE NO.";
+			this.lblPreparedFor.Text = "TASK";
 			this.lblPreparedFor.VerticalAlignment = DataDynamics.ActiveReports.VerticalTextAlignment.Middle;
 			// 
 			// lblPreparedAppDate
@@ -385,7 +385,7 @@ namespace AdvocateManual.Reports
 			this.txtStaff.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
 			this.txtStaff.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
 			this.txtStaff.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.txtStaff.DataField = "AppId";
+			this.txtStaff.DataField = "Matter";
 			this.txtStaff.DistinctField = null;
 			this.txtStaff.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.txtStaff.Location = ((System.Drawing.PointF)(resources.GetObject("txtStaff.Location")));
