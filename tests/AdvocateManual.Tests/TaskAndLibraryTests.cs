@@ -119,7 +119,7 @@ namespace AdvocateManual.Tests
                 Type(form, "txt_GenreName", title);
                 Type(form, "txt_openingning", "2");
                 Type(form, "txt_price", "450");
-                Ui.Answering(DialogResult.OK, () => Ui.Click(form, "btn_Save"));
+                Assert.Equal(new[] { "A new book has been saved." }, Ui.Answering(DialogResult.OK, () => Ui.Click(form, "btn_Save")));
             }
             Assert.Equal(2, SQLHelper.GetRecordCount("LibraryBooks"));
             Assert.Equal("Evidence Act", SQLHelper.GetFieldValue("LibraryBooks", "BookTitle", "LibraryBookID = 2"));
@@ -130,11 +130,11 @@ namespace AdvocateManual.Tests
             Ui.Click(form, "btn_Edit");
             Assert.Equal("CPC Commentary", Ui.Get<Control>(form, "txt_GenreName").Text);
             Type(form, "txt_openingning", "5");
-            Ui.Answering(DialogResult.OK, () => Ui.Click(form, "btn_Save"));
+            Assert.Equal(new[] { "The selected book has been updated." }, Ui.Answering(DialogResult.OK, () => Ui.Click(form, "btn_Save")));
             Assert.Equal("5", SQLHelper.GetFieldValue("LibraryBooks", "[Count]", "LibraryBookID = 1"));
             Assert.Equal(2, SQLHelper.GetRecordCount("LibraryBooks"));
             view.FocusedRowHandle = 1;
-            Ui.Answering(DialogResult.Yes, () => Ui.Click(form, "btn_Delete"));
+            Assert.Contains("The selected book has been deleted.", Ui.Answering(DialogResult.Yes, () => Ui.Click(form, "btn_Delete")));
             Assert.Equal(1, SQLHelper.GetRecordCount("LibraryBooks"));
             Ui.Click(form, "btn_Exit");
             Assert.True(form.IsDisposed || !form.Visible);

@@ -619,7 +619,7 @@ public class frmLibraryMaster : XtraForm
                 else
                 {
                     FillGrid();
-                    MessageBox.Show(Functions.Message("A new"), "Sucessfully saved!",
+                    MessageBox.Show(Functions.Message("A new book has been saved."), "Sucessfully saved!",
                                    MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
             }
@@ -644,7 +644,7 @@ public class frmLibraryMaster : XtraForm
                 else
                 {
                     FillGrid();
-                    MessageBox.Show(Functions.Message("The selected"),
+                    MessageBox.Show(Functions.Message("The selected book has been updated."),
                                     "Sucessfully updated!",
                                     MessageBoxButtons.OK,
                                     MessageBoxIcon.Asterisk);
@@ -708,7 +708,7 @@ public class frmLibraryMaster : XtraForm
                     SQLHelper.CurrentCommand.Parameters.Clear();
                     FillGrid();
                     MessageBox.Show(
-                        Functions.Message("The selected"), "Sucessfully deleted!",
+                        Functions.Message("The selected book has been deleted."), "Sucessfully deleted!",
                         MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
 
