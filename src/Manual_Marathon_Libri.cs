@@ -147,7 +147,7 @@ namespace AdvocateManual.Forms
                         DataTable dtClient = Functions.GetTableData("SELECT c.*, c.AppFor AS RefValue1, c.ClientName AS Name, c.FathersName AS Salutation, '' AS Surname, c.PhoneNo AS Phone, '' AS Fax, '' AS DateOfBirth, c.Profession AS Occupation, "
                             + "(SELECT MIN(Name) FROM PersonalDet) AS ShortName, (SELECT MIN(Telephone) FROM PersonalDet) AS StandardPhoneNo, (SELECT MIN(FAX) FROM PersonalDet) AS FaxNo, c.City AS AddressLocality, c.State AS AddressRegion, c.Pin AS PostalCode, c.District AS Town, '' AS TownPhoneNo, c.FileNo AS LastFileNo, '' AS VATNo, '' AS DXNo, "
                             + "c.ClientName AS [Client Name], c.ClientName AS [Sir Full Name], c.FathersName AS [Sir RelationName], c.Mobile AS [Client Mobile], c.Email AS [Client Email], c.Taluka AS Landmark, c.FileNo AS [CaseFile No], c.DateOfPresentation AS [Case Registration Date], c.CourtCaseNo AS CaseDecription, c.CurStage AS [Stage Of Case], c.AppearanceDt AS [Court Entry Date], "
-                            + "(SELECT MAX(NextHearingDate) FROM CaseHistory h WHERE h.ClientID = c.ClientID) AS [Next Hearing Date] FROM ClientMaster c WHERE c.ClientID=" + clientid);
+                            + "h.NextHearingDate AS [Next Hearing Date] FROM ClientMaster c LEFT JOIN CaseHistory h ON h.ClientID = c.ClientID AND h.NextHearingDate = (SELECT MAX(NextHearingDate) FROM CaseHistory WHERE ClientID = c.ClientID) WHERE c.ClientID=" + clientid);
 
                         try
                         {

@@ -16,10 +16,7 @@ namespace AdvocateManual.Tests
             TestData.NewDataFile();
             Assert.Equal("", SQLHelper.ExecuteSQLStatement("INSERT INTO ClientMaster (ClientID, ClientName, FathersName, Address, City) VALUES (1, 'Ram Shankar Patil', 'Shankar Patil', '12 MG Road', 'Pune')"));
             Assert.Equal("", SQLHelper.ExecuteSQLStatement("INSERT INTO ClientMaster (ClientID, ClientName, FathersName, Address, City) VALUES (2, 'Sunita Joshi', 'Vinod Joshi', 'Dadar', 'Mumbai')"));
-            string folder = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + @"\BD Management\Letters";
-            Directory.CreateDirectory(folder);
-            string template = Path.Combine(folder, "Notice " + Guid.NewGuid().ToString("N") + ".rtf");
-            File.WriteAllText(template, @"{\rtf1 }");
+            string template = NewTemplate(@"{\rtf1 }");
             try
             {
                 var form = new frmGenerateLetter();
@@ -68,6 +65,42 @@ namespace AdvocateManual.Tests
                     Ui.Answering(DialogResult.Yes, () => Ui.Get<ToolStripButton>(form, "btnDelete").PerformClick()));
                 Assert.False(File.Exists(template));
                 Assert.Empty(tree.Nodes.Find(template, true));
+                form.Close();
+            }
+            finally
+            {
+                File.Delete(template);
+            }
+        }
+
+        // A letter template in the folder the Generate Letters form lists.
+        private static string NewTemplate(string rtf)
+        {
+            string folder = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + @"\BD Management\Letters";
+            Directory.CreateDirectory(folder);
+            string template = Path.Combine(folder, "Notice " + Guid.NewGuid().ToString("N") + ".rtf");
+            File.WriteAllText(template, rtf);
+            return template;
+        }
+
+        // {Next Hearing Date} is the client's latest hearing date, printed as the letter's other dates are.
+        [Fact]
+        public void Letter_NextHearingDatePrintedAsTheOtherDates()
+        {
+            TestData.NewDataFile();
+            Assert.Equal("", SQLHelper.ExecuteSQLStatement("INSERT INTO ClientMaster (ClientID, ClientName, DateOfPresentation) VALUES (1, 'Ram Patil', '2026-01-05 00:00:00')"));
+            foreach (int day in new[] { 24, 10 })
+                Assert.Equal("", SQLHelper.ExecuteSQLStatement("INSERT INTO CaseHistory (HistoryID, ClientID, NextHearingDate) VALUES (" + day + ", 1, '2026-12-" + day + " 00:00:00')"));
+            string template = NewTemplate(@"{\rtf1 Filed \{Case Registration Date\}, next hearing \{Next Hearing Date\}.}");
+            try
+            {
+                var form = new frmGenerateLetter();
+                form.Show();
+                TreeView tree = Ui.Get<TreeView>(form, "tvLetters");
+                tree.SelectedNode = tree.Nodes.Find(template, true)[0];
+                Ui.Get<ComboBox>(form, "cbClients").SelectedValue = "1";
+                Assert.Equal("Filed " + new DateTime(2026, 1, 5).ToShortDateString() + ", next hearing " + new DateTime(2026, 12, 24).ToShortDateString() + ".",
+                    Ui.Get<RichEditControl>(form, "reLetter").Text.Trim());
                 form.Close();
             }
             finally
