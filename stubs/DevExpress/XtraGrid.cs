@@ -474,19 +474,28 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (link != null && e.RowIndex >= 0) link.OnClick(GridControl);
             };
             DevExpress.XtraEditors.DateEdit popup = null;
+            object before = null;
+            bool refused = false;
             GridControl.CellBeginEdit += (s, e) =>
             {
                 DevExpress.XtraEditors.Repository.RepositoryItemDateEdit date = EditorAt<DevExpress.XtraEditors.Repository.RepositoryItemDateEdit>(e.ColumnIndex);
                 popup = date == null ? null : new DevExpress.XtraEditors.DateEdit();
                 if (date != null) date.OnPopup(popup);
+                before = GridControl[e.ColumnIndex, e.RowIndex].Value;
             };
             GridControl.CellValidating += (s, e) =>
             {
                 DateTime value;
-                if (popup != null && popup.Properties.MinValue != DateTime.MinValue && DateTime.TryParse(Convert.ToString(e.FormattedValue), out value) && value < popup.Properties.MinValue)
-                    e.Cancel = true;
+                refused = popup != null && popup.Properties.MinValue != DateTime.MinValue && DateTime.TryParse(Convert.ToString(e.FormattedValue), out value) && value < popup.Properties.MinValue;
+                // A date before the editor's least date is refused: the user is told why, and the cell keeps its value.
+                if (refused) MessageBox.Show("The date must be " + popup.Properties.MinValue.ToShortDateString() + " or later.", "Invalid Value", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             };
-            GridControl.CellEndEdit += (s, e) => popup = null;
+            GridControl.CellEndEdit += (s, e) =>
+            {
+                if (refused) GridControl[e.ColumnIndex, e.RowIndex].Value = before;
+                refused = false;
+                popup = null;
+            };
             foreach (GridColumn column in Columns) ShowColumn(column);
             GridControl.CurrentCellChanged += (s, e) =>
             {
@@ -497,7 +506,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             GridControl.CellValueChanged += (s, e) =>
             {
                 GridColumn column = ColumnAt(e.ColumnIndex);
-                if (CellValueChanged != null && column != null && e.RowIndex >= 0)
+                if (CellValueChanged != null && column != null && e.RowIndex >= 0 && !refused)
                     CellValueChanged(this, new CellValueChangedEventArgs(e.RowIndex, column, GridControl.Rows[e.RowIndex].Cells[e.ColumnIndex].Value));
             };
             GridControl.CellFormatting += (s, e) =>

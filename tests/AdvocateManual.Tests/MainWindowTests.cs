@@ -198,6 +198,29 @@ namespace AdvocateManual.Tests
             Assert.Equal(day, Ui.Get<DevExpress.XtraEditors.DateEdit>(main, "dateEdit3").DateTime);
             Ui.Dismissing(() => main.Close());
         }
+        // A next date not later than the hearing's is refused with a word: the cell is left, and Update writes nothing.
+        [Fact]
+        public void Board_NextDateNotLaterThanTheHearingRefusedAndNotWritten()
+        {
+            List<string> dialogs;
+            frmMain main = Start(out dialogs);
+            DateTime day = DateTime.Today.AddDays(1);
+            BoardFormsTests.AddHearings(day);
+            Ui.Get<DevExpress.XtraEditors.DateEdit>(main, "dateEdit3").DateTime = day;
+            GridView board = Ui.Get<GridView>(main, "gridView4");
+            DataGridView grid = board.GridControl;
+            Assert.Equal(2, board.RowCount);
+            Ui.Mouse(grid, "colNextDate", 0, Ui.ButtonDown, Ui.ButtonUp);
+            Ui.Type(grid, day.ToString("d"));
+            Assert.Equal(new[] { "The date must be " + day.AddDays(1).ToShortDateString() + " or later." },
+                Ui.Answering(DialogResult.OK, () => Ui.Mouse(grid, "colPartyName", 0, Ui.ButtonDown, Ui.ButtonUp)));
+            Assert.False(grid.IsCurrentCellInEditMode);
+            Assert.Equal("", board.GetRowCellValue(0, "NextDate").ToString());
+            Ui.Answering(DialogResult.OK, () => Ui.Mouse(grid, "colSave", 0, Ui.ButtonDown, Ui.ButtonUp));
+            Assert.Equal(4, SQLHelper.GetRecordCount("CaseHistory"));
+            Ui.Dismissing(() => main.Close());
+        }
+
         [Fact]
         public void Reports_DailyBoardAndTasksFromTheMenu()
         {
