@@ -428,18 +428,19 @@ CREATE VIEW vwAccTrans AS
 SELECT t.*, m.ClientID, m.ClientName, m.CourtCaseNo, m.CaseYear, m.CourtName, m.AgreedFeeAmt, h.AccHeadid
 FROM (AccTrans t INNER JOIN ClientMaster m ON m.ClientID = t.ID_Case) LEFT JOIN AccHeads h ON h.Name = t.TranType;
 
--- rptAcctTypeWise: the ledgers of an account type (Acode = an account head; a ledger = a case with
--- transactions of that head; Sr_No = the case id = LCode of the amounts), and the ledger amounts
--- (LedAmount < 0: money received, LedAmount > 0: money paid out).
+-- rptAcctTypeWise: the ledgers of an account type (Acode = an account head; a ledger = a case's
+-- transactions of that head; Sr_No = the ledger's first transaction id = LCode of its amounts), and the
+-- ledger amounts (LedAmount < 0: money received, LedAmount > 0: money paid out).
 CREATE VIEW SdlkdlViewLedger_mast AS
-SELECT h.AccHeadid AS Acode, t.ID_Case AS Sr_No, MAX(t.TransactionDate) AS vDate, MAX(t.ID_AccTrans) AS SegS,
+SELECT h.AccHeadid AS Acode, MIN(t.ID_AccTrans) AS Sr_No, MAX(t.TransactionDate) AS vDate, MAX(t.ID_AccTrans) AS SegS,
     m.ClientName AS LedgerName
 FROM (AccTrans t INNER JOIN AccHeads h ON h.Name = t.TranType) INNER JOIN ClientMaster m ON m.ClientID = t.ID_Case
 GROUP BY h.AccHeadid, t.ID_Case, m.ClientName;
 
 CREATE VIEW SdlkdlViewLedger_info AS
-SELECT ID_Case AS LCode, ID_AccTrans, COALESCE(Withdrawal, 0) - COALESCE(Amount, 0) AS LedAmount
-FROM AccTrans;
+SELECT (SELECT MIN(u.ID_AccTrans) FROM AccTrans u WHERE u.ID_Case = t.ID_Case AND u.TranType = t.TranType) AS LCode,
+    ID_AccTrans, COALESCE(Withdrawal, 0) - COALESCE(Amount, 0) AS LedAmount
+FROM AccTrans t;
 
 -- Dastavej (document) register, its document types with their scanned sides, and the lookups.
 -- Areas of working (courts) for the register's first combo (frmDastavejMaster.btnNew_Click).

@@ -85,31 +85,33 @@ namespace AdvocateManual.Tests
             Assert.Equal("One Lakh Two Thousand Three Rupees and Fifty Paise", new nmNumToWord.nmNumToWord.ModNumToWord().NumToWord(102003.5m));
         }
 
+        // Each head's ledger, opened from Account Heads (a double click on its row), shows each case's entries of that head, with their totals.
         [Fact]
-        public void AccountTypeLedger_ListsEachCaseOfTheHeadWithCreditDebitAndTotals()
+        public void AccountTypeLedger_EachHeadFromAccountHeadsShowsItsOwnEntriesOfEachCase()
         {
             AddAccounts();
-            string[] page = ReportTests.Run(new rptAcctTypeWise("1"))[0];
-            Assert.Contains("Account Type Wise Ledger", page);
-            Assert.Contains("وصولی", page);
-            Assert.Contains("Ramesh Patil", page);
-            Assert.Contains("Sunita Joshi", page);
-            Assert.Contains("12012.5", page);
-            Assert.Contains("9512.5", page);
-            Assert.Contains("12712.5", page);
-            Assert.Contains("10212.5", page);
-
-            // Opened from Account Heads: a double click on a head's row shows its ledger.
             var heads = new frmAccHeadsMaster();
             heads.Show();
-            Ui.Mouse(Ui.Get<GridView>(heads, "gridView1").GridControl, "colName", 1, Ui.ButtonDown, Ui.ButtonUp, Ui.DoubleClick, Ui.ButtonUp);
-            string[] expenses = Ui.CloseViewer("Account Type Wise Ledger").Pages[0].Items.Select(i => i.Text).ToArray();
+            Func<int, string[]> ledger = row =>
+            {
+                Ui.Mouse(Ui.Get<GridView>(heads, "gridView1").GridControl, "colName", row, Ui.ButtonDown, Ui.ButtonUp, Ui.DoubleClick, Ui.ButtonUp);
+                return Ui.CloseViewer("Account Type Wise Ledger").Pages[0].Items.Select(i => i.Text).Where(t => t != null).ToArray();
+            };
+            Func<string[], string, string[]> after = (page, name) => page.SkipWhile(t => t != name).Skip(1).Take(6).ToArray();
+            // Receipts: each case's receipts as credit (case 1's payments left out), then the totals.
+            string[] receipts = ledger(0);
+            Assert.Contains("Account Type Wise Ledger", receipts);
+            Assert.Contains("وصولی", receipts);
+            Assert.Equal(new[] { "12012.5", "0", "12012.5" }, after(receipts, "Ramesh Patil").Take(3));
+            Assert.Equal(new[] { "700", "0", "700", "12712.5", "0", "12712.5" }, after(receipts, "Sunita Joshi"));
+            // Expenses: case 1's payments as debit (its receipts left out); case 2 has none.
+            string[] expenses = ledger(1);
             Assert.Contains("خرچہ", expenses);
-            Assert.Contains("Ramesh Patil", expenses);
-            Assert.Contains("9512.5", expenses);
+            Assert.Equal(new[] { "0", "2500", "-2500", "0", "2500", "-2500" }, after(expenses, "Ramesh Patil"));
             Assert.DoesNotContain("Sunita Joshi", expenses);
             heads.Close();
         }
+
         [Fact]
         public void Transactions_ChoosingAnotherCaseShowsItsTransactions_AnEntryIsSavedForTheCaseChosen()
         {
