@@ -216,7 +216,7 @@ namespace AdvocateManual.Tests
                 Ui.Answering(DialogResult.OK, () => Ui.Mouse(grid, "colPartyName", 0, Ui.ButtonDown, Ui.ButtonUp)));
             Assert.False(grid.IsCurrentCellInEditMode);
             Assert.Equal("", board.GetRowCellValue(0, "NextDate").ToString());
-            Ui.Answering(DialogResult.OK, () => Ui.Mouse(grid, "colSave", 0, Ui.ButtonDown, Ui.ButtonUp));
+            Assert.Empty(Ui.Answering(DialogResult.OK, () => Ui.Mouse(grid, "colSave", 0, Ui.ButtonDown, Ui.ButtonUp)));
             Assert.Equal(4, SQLHelper.GetRecordCount("CaseHistory"));
             Ui.Dismissing(() => main.Close());
         }
