@@ -937,7 +937,7 @@ namespace AdvocateManual.Reports
                 Fields["Text4081"].Value = SQLHelper.GetFieldValue("HearingDays", "PresidingJudge", "HearingDay='" + EscapeSqlText(compareDate) + "' AND ClientID = " + Functions.GetInt32(GetValue("Text14128")));
                 Fields["Text4075"].Value = GetValue("Text4075");
                 Fields["Text4080"].Value = SQLHelper.GetFieldValue("ClientMaster", "ClerkName", "ClientID=" + Functions.GetInt32(GetValue("Text4078")));
-                Fields["Text4082"].Value = SQLHelper.GetFieldValue("ClientMaster", "CourtJudge", "ClientID=" + Functions.GetInt32(GetValue("Text4079")));
+                Fields["Text4076"].Value = SQLHelper.GetFieldValue("ClientMaster", "CourtJudge", "ClientID=" + Functions.GetInt32(GetValue("Text4079")));
                 Fields["Text4087"].Value = GetValue("Text17767");
                 eArgs.EOF = false;
             }
