@@ -253,7 +253,7 @@ namespace AdvocateManual.Reports
 
                 if (dtCompany.Rows[0]["Area"].ToString().Length > 0)
                 {
-                    Fields["ADDRESS"].Value = Fields["ADDRESS"].Value + ", " + dtCompany.Rows[0]["Area"].ToString();
+                    Fields["ADDRESS"].Value = dtCompany.Rows[0]["Area"].ToString();
                 }
 
                 if (Fields["ADDRESS"].Value.ToString().Length > 0)
@@ -315,7 +315,8 @@ namespace AdvocateManual.Reports
 
             }
 
-            dtCompany.Dispose();
+            if (dtCompany != null)
+                dtCompany.Dispose();
 
             if (System.IO.File.Exists(logoPath))
             {
