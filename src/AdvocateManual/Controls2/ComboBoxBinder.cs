@@ -33,7 +33,7 @@ namespace Controls2
         {
             get
             {
-                if (_objCMB != null)
+                if (_objCMB != null && _lstid != null && _objCMB.SelectedIndex >= 0 && _objCMB.SelectedIndex < _lstid.Count)
                     return _lstid[_objCMB.SelectedIndex];
                 else return -1;
             }
@@ -54,7 +54,7 @@ namespace Controls2
         {
             get
             {
-                if (_objCMB != null)
+                if (_objCMB != null && _lstTextData != null && _objCMB.SelectedIndex >= 0 && _objCMB.SelectedIndex < _lstTextData.Count)
                     return _lstTextData[_objCMB.SelectedIndex];
                 else return "";
             }
@@ -119,7 +119,7 @@ namespace Controls2
             {
                 for (int i = 0; i < _dtl.Rows.Count; i++)
                 {
-                    if ((_dtl.Rows[i][_valueColumnName] != null) && (_dtl.Rows[i][_idColumnName] != null))
+                    if ((_dtl.Rows[i][_valueColumnName] != null) && (_dtl.Rows[i][_idColumnName] != null) && (_dtl.Rows[i][_idColumnName] != DBNull.Value))
                     {
                         _objCMB.Properties.Items.Add(_dtl.Rows[i][_valueColumnName].ToString());
                         _lstid.Add(long.Parse(_dtl.Rows[i][_idColumnName].ToString()));
@@ -156,7 +156,7 @@ namespace Controls2
             {
                 for (int i = 0; i < dtl.Rows.Count; i++)
                 {
-                    if ((dtl.Rows[i][_valueColumnName] != null) && (dtl.Rows[i][_idColumnName] != null))
+                    if ((dtl.Rows[i][_valueColumnName] != null) && (dtl.Rows[i][_idColumnName] != null) && (dtl.Rows[i][_idColumnName] != DBNull.Value))
                     {
                         _objCMB.Properties.Items.Add(dtl.Rows[i][_valueColumnName].ToString());
                         _lstid.Add(long.Parse(dtl.Rows[i][_idColumnName].ToString()));
