@@ -39,7 +39,7 @@ namespace AdvocateManual.Forms
         {
             SubDocument doc = letterEditor.Document;
 
-            doc.InsertText(letterEditor.Document.CaretPosition, "<<" + e.Item.Caption + "}");
+            doc.InsertText(letterEditor.Document.CaretPosition, "<<" + e.Item.Caption + ">>");
             letterEditor.Focus();
         }
     }
