@@ -178,8 +178,9 @@ namespace AdvocateManual
                     }
                     DialogResult = DialogResult.OK;
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show(ex.Message, ex.Source, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
 
 
