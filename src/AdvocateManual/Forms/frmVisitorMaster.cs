@@ -36,6 +36,9 @@ namespace AdvocateManual.Forms
             string code = SQLHelper.GetFieldValue(table, "Code", nameField + " = '" + name + "'");
             if (code != "")
                 return code;
+            string baseCode = newCode;
+            for (int n = 1; SQLHelper.GetFieldValue(table, "Code", "Code = '" + newCode + "'") != ""; n++)
+                newCode = baseCode + "-" + n;
             SQLHelper.ExecuteSQLStatement("INSERT INTO " + table + " (Code, " + nameField + ") VALUES ('" + newCode + "', '" + name + "')");
             return newCode;
         }
