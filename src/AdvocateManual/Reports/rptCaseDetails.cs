@@ -99,7 +99,7 @@ namespace AdvocateManual.Reports
 				{
 					string strValue = rdrData[strColumnName].ToString();
 					DateTime dt;
-					if (DateTime.TryParse(strValue, out dt))//if its a date
+					if (strColumnName.ToUpper().EndsWith("DATE") && DateTime.TryParse(strValue, out dt))//if its a date
 					{
 						if (strColumnName.ToUpper() != "CASETITLE")
 						{
