@@ -449,7 +449,7 @@ namespace AdvocateManual.Reports
             // rptCaseDetails
             // 
             this.PageSettings.Margins.Bottom = 0.2F;
-            this.PageSettings.Margins.Left = 0.2F;
+            this.PageSettings.Margins.Left = 0.0625F;
             this.PageSettings.Margins.Right = 0F;
             this.PageSettings.Margins.Top = 0.2F;
             this.PageSettings.Orientation = DataDynamics.ActiveReports.Document.PageOrientation.Landscape;
