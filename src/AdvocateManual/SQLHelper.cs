@@ -207,9 +207,9 @@ public class SQLHelper
 
             return objO;
         }
-        catch (Exception ex)
+        catch (Exception)
         {
-            return ex.Message;
+            return null;
         }
     }
 
@@ -338,7 +338,7 @@ public class SQLHelper
             if (con == null) con = new OleDbConnection();
             if (con.State == System.Data.ConnectionState.Closed || con.State == System.Data.ConnectionState.Broken)
             {
-                con.Open();
+                OpenConnection();
                 blnIsOpen = true;
             }
 
@@ -350,13 +350,14 @@ public class SQLHelper
                 CurrentCommand.CommandText = "SELECT MAX(" + strFieldName + ") FROM " + strTableName;
             }
 
-            int intUniqueId = Convert.ToInt32(CurrentCommand.ExecuteScalar()) + 1;
+            object objMax = CurrentCommand.ExecuteScalar();
+            int intUniqueId = (objMax == null || objMax == DBNull.Value) ? 1 : Convert.ToInt32(objMax) + 1;
             return intUniqueId;
 
         }
         catch
         {
-            return 1;
+            return -1;
         }
         finally
         {
