@@ -1569,13 +1569,18 @@ namespace AdvocateManual
                 if (!target.EndsWith(ProcessMemoryHelper.ResolveText(49820)))
                     target += ProcessMemoryHelper.ResolveText(49832);
 
-                System.IO.File.Copy(source, target, true);
-                if (WaitForFile(15, target))
-                    MessageBox.Show(ProcessMemoryHelper.ResolveText(49844) + target, ProcessMemoryHelper.ResolveText(49886), MessageBoxButtons.OK, MessageBoxIcon.Information);
-
-                result = SQLHelper.OpenConnection();
-                if (result.Length > 0)
-                    MessageBox.Show(result, ProcessMemoryHelper.ResolveText(49922), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                try
+                {
+                    System.IO.File.Copy(source, target, true);
+                    if (WaitForFile(15, target))
+                        MessageBox.Show(ProcessMemoryHelper.ResolveText(49844) + target, ProcessMemoryHelper.ResolveText(49886), MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+                finally
+                {
+                    result = SQLHelper.OpenConnection();
+                    if (result.Length > 0)
+                        MessageBox.Show(result, ProcessMemoryHelper.ResolveText(49922), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
             }
             else
             {
