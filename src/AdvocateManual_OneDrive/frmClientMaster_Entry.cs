@@ -88,11 +88,13 @@ public partial class frmClientMaster_Entry : DevExpress.XtraEditors.XtraForm
         {
             items = new object[c1.Items.Count];
             c1.Items.CopyTo(items, 0);
+            foreach (object o in items) vals.Add(c1.GetItemText(o));
             vals.Add(str);
         }
 
         c1.DataSource = null;
-        if (c1.Items.Count.Equals(0))
+        c1.Items.Clear();
+        if (vals.Count.Equals(0))
         {
             c1.Items.Add(str);
         }
