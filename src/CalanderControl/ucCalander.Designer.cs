@@ -194,7 +194,7 @@ public class ucCalander : System.Windows.Forms.UserControl
 				string strHoliday="";
 				string strColor="";
 			
-				this.pnlCalander.Controls.Clear () ;		
+				this.ClearAndDispose (this.pnlCalander.Controls) ;		
 				for (int cnt =1 ; cnt <= DaysInMonth ;cnt++ )
 				{
 					//daybutton
@@ -275,7 +275,7 @@ public class ucCalander : System.Windows.Forms.UserControl
 						this.pnlCalander.Controls.Add (lblHoliday)		;
 					}
 				}
-				this.panelHeader.Controls.Clear();
+				this.ClearAndDispose(this.panelHeader.Controls);
 				this.panel1.BorderStyle=DevExpress.XtraEditors.Controls.BorderStyles .NoBorder  ;
 				this.pnlCalander.BorderStyle =DevExpress.XtraEditors.Controls.BorderStyles.NoBorder  ;
 				this.panelHeader.BorderStyle =DevExpress.XtraEditors.Controls.BorderStyles.NoBorder  ;
@@ -604,6 +604,18 @@ public class ucCalander : System.Windows.Forms.UserControl
 			else if (strStyle ==DevExpress.XtraEditors.Controls.BorderStyles.Style3D.ToString() ) mButtonStyle=DevExpress.XtraEditors.Controls.BorderStyles.Style3D;
 			else if (strStyle ==DevExpress.XtraEditors.Controls.BorderStyles.UltraFlat.ToString() ) mButtonStyle=DevExpress.XtraEditors.Controls.BorderStyles.UltraFlat;
 			Std_butt=XmlConfog.Read(ProcessMemoryHelper.ResolveText(264284)).ToUpper()==ProcessMemoryHelper.ResolveText(264314) ? true : false ;
+		}
+		private void ClearAndDispose(Control.ControlCollection controls)
+		{
+			while (controls.Count > 0)
+			{
+				Control ctl = controls[0];
+				Font fnt = ctl.Font;
+				bool ownFont = fnt != null && !object.ReferenceEquals(fnt, controls.Owner.Font);
+				controls.RemoveAt(0);
+				ctl.Dispose();
+				if (ownFont) fnt.Dispose();
+			}
 		}
 		private int int32Parse(string strVal)
 		{
