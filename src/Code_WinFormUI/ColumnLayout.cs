@@ -239,7 +239,9 @@ public static class ColumnLayout
         {
             System.Windows.Forms.Cursor currCursor = Cursor.Current;
             Cursor.Current = Cursors.WaitCursor;
-            IExportProvider provider = new ExportXlsProvider(saveDialog.FileName);
+            IExportProvider provider = string.Equals(System.IO.Path.GetExtension(saveDialog.FileName), ".xlsx", StringComparison.OrdinalIgnoreCase)
+                ? (IExportProvider)new ExportXlsxProvider(saveDialog.FileName)
+                : new ExportXlsProvider(saveDialog.FileName);
             DevExpress.XtraGrid.Export.BaseExportLink link = GridName.CreateExportLink(provider);
             (link as DevExpress.XtraGrid.Export.GridViewExportLink).ExpandAll = false;
             link.ExportTo(true);
