@@ -766,7 +766,7 @@ namespace AdvocateManual.Reports
             this.textBox18.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
             this.textBox18.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
             this.textBox18.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-            this.textBox18.DataField = "VisitorSeqNo";
+            this.textBox18.DataField = "ActionToBeTaken";
             this.textBox18.DistinctField = null;
             this.textBox18.Font = new System.Drawing.Font("Courier New", 8.25F);
             this.textBox18.Location = ((System.Drawing.PointF)(resources.GetObject("textBox18.Location")));
@@ -774,7 +774,7 @@ namespace AdvocateManual.Reports
             this.textBox18.OutputFormat = null;
             this.textBox18.Size = new System.Drawing.SizeF(0.3125F, 0.1875F);
             this.textBox18.Text = "textBox2";
-            this.textBox18.Visible = false;
+            this.textBox18.Visible = true;
             // 
             // Line15
             // 
