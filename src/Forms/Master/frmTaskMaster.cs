@@ -148,7 +148,7 @@ public partial class frmTaskMaster : DevExpress.XtraEditors.XtraForm
             SQLHelper.CurrentCommand.Parameters.AddWithValue("id", intSelectedItem);
             SQLHelper.CurrentCommand.Parameters.AddWithValue("CategoryType", txt_Remark.Text);
             SQLHelper.CurrentCommand.Parameters.AddWithValue("IsNotification", txt_serno.Text);
-            SQLHelper.CurrentCommand.Parameters.AddWithValue("Remarks", txt_Title.Text);
+            SQLHelper.CurrentCommand.Parameters.AddWithValue("TransNo", txt_Title.Text);
 
             if (intSaveMode == Convert.ToInt16(Functions.Savemode.newmode))
             {
