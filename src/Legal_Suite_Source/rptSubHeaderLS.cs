@@ -56,8 +56,8 @@ namespace AdvocateManual.Reports
                     this.Fields["Phon1"].Value = this.Fields["Phon1"].Value + "P.: " + dt.Rows[0]["PhoneNo1"].ToString();
                 if(this.Fields["Phon1"].Value.ToString().Length > 0)
                     this.Fields["Phon1"].Value = this.Fields["Phon1"].Value + ", ";
-                if (dt.Rows[0]["PhoneNo1"].ToString().Length > 0)
-                    this.Fields["Phon1"].Value = this.Fields["Phon1"].Value + dt.Rows[0]["PhoneNo1"].ToString();
+                if (dt.Rows[0]["PhoneNo2"].ToString().Length > 0)
+                    this.Fields["Phon1"].Value = this.Fields["Phon1"].Value + dt.Rows[0]["PhoneNo2"].ToString();
                 if(this.Fields["Phon1"].Value.ToString().Length > 0 && !this.Fields["Phon1"].Value.ToString().EndsWith(", "))
                     this.Fields["Phon1"].Value = this.Fields["Phon1"].Value + ", ";
 
@@ -72,7 +72,8 @@ namespace AdvocateManual.Reports
                 this.Fields["FirmAdd2"].Value = dt.Rows[0]["Address4"].ToString();
                 imagePath = Functions.getLogoImagePath();
             }
-            dt.Dispose();
+            if (dt != null)
+                dt.Dispose();
             if (System.IO.File.Exists(imagePath))
             {
                 if (alreadyFetched)
