@@ -472,10 +472,10 @@ public class frmLibraryMaster : XtraForm
     {
         Functions.Fill_Combo_Distict(txt_authorname, LibraryEntities.LibraryBooks, LibraryEntities.BookAuthor);
         Functions.Fill_Combo_Distict(txt_Publisher, LibraryEntities.LibraryBooks, LibraryEntities.Publisher);
-        Functions.Fill_Combo_Distict(txt_CatgName, LibraryEntities.LibraryBooks, LibraryEntities.Subject);
+        Functions.Fill_Combo_Distict(txt_CatgName, LibraryEntities.LibraryBooks, LibraryEntities.Category);
         Functions.Fill_Combo_Distict(txt_CourseName, LibraryEntities.LibraryBooks, LibraryEntities.ReferenceMode);
         Functions.Fill_Combo_Distict(txt_place, LibraryEntities.LibraryBooks, LibraryEntities.BookPlace);
-        Functions.Fill_Combo_Distict(txt_Subject, LibraryEntities.LibraryBooks, LibraryEntities.Category);
+        Functions.Fill_Combo_Distict(txt_Subject, LibraryEntities.LibraryBooks, LibraryEntities.Subject);
         Functions.Fill_Combo_Distict(txt_edition, LibraryEntities.LibraryBooks, LibraryEntities.edition);
     }
 
