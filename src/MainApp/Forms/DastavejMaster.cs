@@ -426,6 +426,7 @@ namespace AdvocateManual.Forms
 		private void SetFormState(bool Enable)
 		{
             pnlEditing.Enabled = Enable;
+            gridDastavej.Enabled = !Enable;
 
             btnNew.Enabled = !Enable;
             btnEdit.Enabled = !Enable;
@@ -493,7 +494,7 @@ namespace AdvocateManual.Forms
 
 		private void btnOk_Click(object sender, System.EventArgs e)
 		{
-            if (cmbCourtName.Text.Trim().Length == 0)
+            if (cmbCourtName.Text.Trim().Length == 0 || cmbCourtName.SelectedValue == null)
             {
                 MessageBox.Show("kLpa advk cu¿n",
                     "SmJwTuDw",
@@ -503,7 +504,7 @@ namespace AdvocateManual.Forms
                 return;
             }
 
-            if (cmbCaseType.Text.Trim().Length == 0)
+            if (cmbCaseType.Text.Trim().Length == 0 || cmbCaseType.SelectedValue == null)
             {
                 MessageBox.Show("kLpa advk vk÷rI cu¿n",
                     "SmJwTuDw",
@@ -513,7 +514,7 @@ namespace AdvocateManual.Forms
                 return;
             }
 
-            if (cmbClaimAmount.Text.Trim().Length == 0)
+            if (cmbClaimAmount.Text.Trim().Length == 0 || cmbClaimAmount.SelectedValue == null)
             {
                 MessageBox.Show("kLpa advk gLm[x cu¿n",
                     "SmJwTuDw",
@@ -594,7 +595,12 @@ namespace AdvocateManual.Forms
 		{
             if (gridDastavejView.FocusedRowHandle >= 0 && MessageBox.Show("aaph hdesAMvat krxa cab>o A@* aaNxa§MjI py»tu? KoI pCI rkmooMvat ivd[mxI phoWO&, lpf aaPkoo SvOkarjoXTa nwq", "JpkTI asLla", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                SQLHelper.ExecuteSQLStatement("Delete from tbldastavej where dastavejid = " + gridDastavejView.GetFocusedRowCellValue("Id").ToString());
+                string strMessage = SQLHelper.ExecuteSQLStatement("Delete from tbldastavej where dastavejid = " + gridDastavejView.GetFocusedRowCellValue("Id").ToString());
+                if (strMessage != "")
+                {
+                    MessageBox.Show(strMessage, "SmJwTuDw", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
                 SQLHelper.ExecuteSQLStatement("Delete from tbldastavejPlaintiff_Defender where DastavejID = " + gridDastavejView.GetFocusedRowCellValue("Id").ToString());
                 SQLHelper.ExecuteSQLStatement("Delete from DastavejMaster where ParentDastavejID = " + gridDastavejView.GetFocusedRowCellValue("Id").ToString());
                 ViewAllRecords();
