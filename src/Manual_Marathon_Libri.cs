@@ -229,8 +229,8 @@ namespace AdvocateManual.Forms
                                 {
                                     if (dtContact != null && dtContact.Rows.Count > 0)
                                     {
-                                        dictValues.Add("<txt_contactsalutation2>", dtContact.Rows[0]["Name"].ToString());
-                                        dictValues.Add("<txt_contactname2>", dtContact.Rows[0]["Salutation"].ToString());
+                                        dictValues.Add("<txt_contactsalutation2>", dtContact.Rows[0]["Salutation"].ToString());
+                                        dictValues.Add("<txt_contactname2>", dtContact.Rows[0]["Name"].ToString());
                                         dictValues.Add("<txt_contactsurname2>", dtContact.Rows[0]["Surname"].ToString());
                                         dictValues.Add("<txt_contactphone2>", dtContact.Rows[0]["Phone"].ToString());
                                         dictValues.Add("<txt_contactemail2>", dtContact.Rows[0]["Email"].ToString());
