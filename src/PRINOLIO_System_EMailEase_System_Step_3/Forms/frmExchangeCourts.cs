@@ -371,6 +371,8 @@ namespace AdvocateManual.Forms
                         result = SQLHelper.ExecuteSQLStatement(sql);
                         if (result.Length > 0)
                         {
+                            if (isRunning)
+                                throw new Exception(result);
                             MessageBox.Show("There was an error updating the courts." + System.Environment.NewLine + result, 
                                         "Court Exchanger", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             break;
@@ -385,6 +387,8 @@ namespace AdvocateManual.Forms
             }
             catch (Exception ex)
             {
+                if (isRunning)
+                    throw;
                 MessageBox.Show(ex.Message, ex.Source, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
