@@ -183,7 +183,7 @@ namespace AdvocateManual.Reports
                 {
                     string val = dr[fieldName].ToString();
                     DateTime dt;
-                    if (DateTime.TryParse(val, out dt) && fieldName.ToUpper() != "BOXDATE" && fieldName.ToUpper() != "AGCLOSEDATE")
+                    if (dr[fieldName] is DateTime && DateTime.TryParse(val, out dt) && fieldName.ToUpper() != "BOXDATE" && fieldName.ToUpper() != "AGCLOSEDATE")
                     {
                         return dt.ToShortDateString();
                     }
