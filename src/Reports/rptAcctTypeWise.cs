@@ -153,7 +153,7 @@ namespace AdvocateManual.Reports
                 {
                     string str = drRpt[columnName].ToString();
                     DateTime date;
-                    if (DateTime.TryParse(str, out date))
+                    if ((drRpt[columnName] is DateTime || columnName == "vDate") && DateTime.TryParse(str, out date))
                         return date.ToShortDateString();
                     else
                         return str;
