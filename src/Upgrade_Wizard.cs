@@ -339,7 +339,7 @@ namespace AdvocateManual.Forms
                     if (grvSQL.GetRowCellValue(i, "apply").ToString().ToUpper() == "TRUE")
                     {
                         _ = SQLHelper.ExecuteSQLStatement("Update UpgradeWizardSQL SET APPLIED=1 " +
-                        "WHERE UpgradeID = " + wizardID + " and Description = '" + grvSQL.GetRowCellValue(i, "description").ToString().Replace("'", "''") + "'");
+                        "WHERE UpgradeID = " + grvSQL.GetRowCellValue(i, "UpgradeID").ToString() + " and Description = '" + grvSQL.GetRowCellValue(i, "description").ToString().Replace("'", "''") + "'");
                     }
                 }
                 MessageBox.Show("Applied Patch Updated.", "Update Done", MessageBoxButtons.OK, MessageBoxIcon.Information);
