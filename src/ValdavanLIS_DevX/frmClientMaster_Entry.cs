@@ -37,7 +37,7 @@ public partial class frmClientMaster_Entry : DevExpress.XtraEditors.XtraForm
     {
         try
         {
-            object val = Functions.GetSingleValue("select count(*) from ClientMaster");
+            object val = Functions.GetSingleValue("select max(FileNo * 1) from ClientMaster");
             if (val != null)
             {
                 int rno = Functions.GetInt32(val.ToString());
