@@ -170,6 +170,8 @@ namespace AdvocateManual.Forms
 						this.labelControl3.Refresh();
 						Application.DoEvents();
 						string text3 = XmlConfog.Read("databaseLocation", System.IO.Path.Combine(XmlConfog.path, Functions.DataFileName));
+						string backupName = text3 + "-" + DateTime.Today.ToString("yyyyMMdd");
+						bool movedCurrent = File.Exists(text3);
 						if (File.Exists(text3))
 						{
 							if (File.Exists(text3 + "-" + DateTime.Today.ToString("yyyyMMdd")))
@@ -190,7 +192,23 @@ namespace AdvocateManual.Forms
 						this.progressBarControl1.Refresh();
 						this.labelControl3.Refresh();
 						Application.DoEvents();
-						File.Copy(this.labelControl2.Text, text3);
+						try
+						{
+							File.Copy(this.labelControl2.Text, text3);
+						}
+						catch
+						{
+							if (movedCurrent && File.Exists(backupName))
+							{
+								if (File.Exists(text3))
+								{
+									File.Delete(text3);
+								}
+								File.Move(backupName, text3);
+							}
+							Functions.OpenDataFile();
+							throw;
+						}
 						Functions.OpenDataFile();
 						this.labelControl3.Text = "เสร็จสิ้นกระบวนการ";
 						this.progressBarControl1.Properties.Step = this.progressBarControl1.Properties.Maximum;
