@@ -82,7 +82,7 @@ namespace AdvocateManual.Reports
 				{
 					string str = _dReader[fieldName].ToString();
 					DateTime dt;
-					if (DateTime.TryParse(str, out dt) && fieldName.ToUpper() != "LITCLAIMAMT")
+					if (_dReader[fieldName] is DateTime && DateTime.TryParse(str, out dt) && fieldName.ToUpper() != "LITCLAIMAMT")
 					{
 						return dt.ToShortDateString();
 					}

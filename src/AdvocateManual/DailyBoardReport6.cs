@@ -162,7 +162,7 @@ namespace AdvocateManual.Reports {
                 if (reader[fName] == DBNull.Value || reader[fName] == null) return "";
                 string dt_ = reader[fName].ToString();
                 DateTime xDt;
-                if (DateTime.TryParse(dt_, out xDt))
+                if (reader[fName] is DateTime && DateTime.TryParse(dt_, out xDt))
                 {
                     if (fName.ToUpper() == "DAILYSTATUS" || fName.ToUpper() == "S1_NEXT_DATE_POST_FOR") return dt_;
                     return xDt.ToShortDateString();

@@ -994,7 +994,7 @@ namespace AdvocateManual.Reports
                 {
                     string value = dataReader[fieldName].ToString();
                     System.DateTime date;
-                    if (System.DateTime.TryParse(value, out date) && fieldName.ToUpper() != "CASERADIODATE" && fieldName.ToUpper() != "HEARINGRADIODATE") return date.ToShortDateString();
+                    if (dataReader[fieldName] is System.DateTime && System.DateTime.TryParse(value, out date) && fieldName.ToUpper() != "CASERADIODATE" && fieldName.ToUpper() != "HEARINGRADIODATE") return date.ToShortDateString();
                     return value;
                 }
             return "";

@@ -875,7 +875,7 @@ namespace AdvocateManual.Reports
                 {
                     string value = dataReader[fieldName].ToString();
                     DateTime date;
-                    if (DateTime.TryParse(value, out date) &&
+                    if (dataReader[fieldName] is DateTime && DateTime.TryParse(value, out date) &&
                         fieldName.ToUpper() != "SEque23n" &&
                         fieldName.ToUpper() != "PictureDate")
                         return date.ToShortDateString();
