@@ -35,7 +35,7 @@ namespace AdvocateManual.Tests
         private static void AddBoard()
         {
             ReportTests.AddCases();
-            SQLHelper.ExecuteSQLStatement("UPDATE ClientMaster SET ClientCategoryID = ClientID, OppositeCounsel = 'Adv. P. Shinde', AppFor = 'Plaintiff'");
+            SQLHelper.ExecuteSQLStatement("UPDATE ClientMaster SET ClientCategoryID = ClientID, OppositeCounsel = 'Adv. P. Shinde', AppFor = 'Plaintiff', CourtJudge = 'Justice A. Rao'");
             SQLHelper.ExecuteSQLStatement("INSERT INTO ClientCategoryMaster (CategoryCode, CategoryName, CategoryStatus) VALUES (1, 'Civil matters', 'Active')");
             SQLHelper.ExecuteSQLStatement("INSERT INTO ClientMaster (ClientID, ClientName, CourtCaseNo, CaseYear, CourtName, ClientCategoryID) VALUES (3, 'Next Day Client', 'RCS 300', '2026', 'City Civil Court', 1)");
             SQLHelper.ExecuteSQLStatement("INSERT INTO CaseHistory (HistoryID, ClientID, NextHearingDate, CourtName, PurposeOfHearing) VALUES (3, 3, '2026-12-11 00:00:00', 'City Civil Court', 'Next day purpose')");
@@ -73,6 +73,7 @@ namespace AdvocateManual.Tests
             AssertBoard(texts, "Ramesh Patil( RCS 101 )", "Sunita Joshi( CRA 7 )");
             Assert.Contains("Cross examination", texts);
             Assert.Contains("Adv. R. Kulkarni", texts);
+            Assert.Contains("Justice A. Rao", texts);           // under Judges' Name
             Assert.Contains(Shown, texts);
         }
 

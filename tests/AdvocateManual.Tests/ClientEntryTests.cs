@@ -95,6 +95,15 @@ namespace AdvocateManual.Tests
         }
 
         [Fact]
+        public void ANewClientsFileNumberFollowsTheHighest()
+        {
+            Masters();
+            foreach (int i in new[] { 1, 2, 4, 9, 10 })
+                SQLHelper.ExecuteSQLStatement("INSERT INTO ClientMaster (ClientID, ClientName, FileNo) VALUES (" + i + ", 'Client " + i + "', '" + i + "')");
+            Assert.Equal("11", Ui.Get<Control>(Open(Functions.Savemode.newmode, 0), "GeneratedCode").Text);
+        }
+
+        [Fact]
         public void TheFiftyFirstClientIsRefusedInTheTrial()
         {
             Masters();

@@ -68,6 +68,7 @@ namespace AdvocateManual.Tests
             Assert.DoesNotContain("Bombay High Court", pages[0]);
             // the address and both phones, whole in the address's box
             PageItem address = report.Document.Pages[0].Items.Single(i => i.Text != null && i.Text.Contains("FC Road, Pune"));
+            Assert.StartsWith("FC Road, Pune", address.Text);
             Assert.Contains("020-2550000", address.Text);
             Assert.Contains("9822000000", address.Text);
             using (Graphics g = Graphics.FromImage(new Bitmap(1, 1)))
@@ -95,8 +96,8 @@ namespace AdvocateManual.Tests
         {
             TestData.NewDataFile();
             AddCases();
-            SQLHelper.ExecuteSQLStatement("INSERT INTO PersonalDet (Name, Address, Telephone) VALUES ('Kulkarni Associates', 'FC Road, Pune', '020-255')");
-            SQLHelper.ExecuteSQLStatement("INSERT INTO ClientMaster (ClientID, ClientName, CourtCaseNo, CaseYear, CourtName) VALUES (3, 'Anil Pawar', 'RCS 205', '2025', 'City Civil Court')");
+            SQLHelper.ExecuteSQLStatement("INSERT INTO PersonalDet (Name, Address, Telephone, Mobile) VALUES ('Kulkarni Associates', 'FC Road, Pune', '020-255', '9822000000')");
+            SQLHelper.ExecuteSQLStatement("INSERT INTO ClientMaster (ClientID, ClientName, CourtCaseNo, CaseYear, CourtName) VALUES (3, 'Anil Pawar', '5/2025', '2025', 'City Civil Court')");
             string[] page = Run(new rptCaseDetails())[0];
             Assert.Contains("RCS 101", page);
             // the court's group once (its head and its two cases' rows)
@@ -105,6 +106,8 @@ namespace AdvocateManual.Tests
             Assert.Contains("Bombay High Court", page);
             Assert.Contains("Adv. S. Deshmukh", page);
             Assert.Contains("Kulkarni Associates", page);
+            Assert.Contains("5/2025", page);                    // a case number that reads as a date
+            Assert.Contains("P.: 020-255, 9822000000, @ B.: 020-255, Email: 020-255", page); // both phones of the office
         }
 
         [Fact]

@@ -159,6 +159,8 @@ namespace AdvocateManual.Tests
                 SQLHelper.GetMultipleFieldValue("LibraryBooks", "BookPlace, BookTitle, BookAuthor, Publisher, Subject, Category, ReferenceMode, Pages, [Count]", "LibraryBookID = 1"));
             Assert.Equal(new[] { "Shelf A", "Evidence Act", "Sarkar", "LexisNexis", "Evidence", "Acts", "LLB", "5", "2" },
                 GridRow(Ui.Get<GridView>(form, "gridView1"), "Book Place", "Book Title", "Author", "Publisher", "Subject", "Category", "Course", "Edition No", "Count"));
+            Assert.Equal(new object[] { "Acts" }, ((ComboBox)Beside(form, "Category")).Items.Cast<object>());
+            Assert.Equal(new object[] { "Evidence" }, ((ComboBox)Beside(form, "Subject")).Items.Cast<object>());
             Assert.Equal(new[] { "Evidence Act", "Sarkar", "LexisNexis", "Evidence", "R-3" }, Printed(new rptBooks(), "Book Title", "Author", "Publisher", "Subject", "Rack No"));
             form.Close();
         }

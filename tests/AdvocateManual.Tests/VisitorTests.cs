@@ -18,7 +18,7 @@ namespace AdvocateManual.Tests
             SQLHelper.ExecuteSQLStatement("INSERT INTO Users (Code, Name) VALUES ('U1', 'Clerk Sharma')");
             SQLHelper.ExecuteSQLStatement("INSERT INTO LegalVisitors (Code, FullName, Phone1, MobileNo, Email, VisitorType) VALUES ('V1', 'Anil Mehta', '020-2551234', '9822000001', 'anil@example.com', 'Client')");
             SQLHelper.ExecuteSQLStatement("INSERT INTO LegalVisitors (Code, FullName, Phone1, VisitorType) VALUES ('V2', 'Kavita Rao', '022-2660000', 'Witness')");
-            SQLHelper.ExecuteSQLStatement("INSERT INTO VisitorPresence (ID, Code, VisitDate, VisitTime, VisitorName, VisitorCode, ContactPerson, UserCode, VisitPurpose, VisitPlace) VALUES (1, 'P-1', '2026-12-10 00:00:00', '10:30', 'Anil Mehta', 'V1', 'Clerk Sharma', 'U1', 'Property dispute', 'Office')");
+            SQLHelper.ExecuteSQLStatement("INSERT INTO VisitorPresence (ID, Code, VisitDate, VisitTime, VisitorName, VisitorCode, ContactPerson, UserCode, VisitPurpose, VisitPlace, ActionToBeTaken) VALUES (1, 'P-1', '2026-12-10 00:00:00', '10:30', 'Anil Mehta', 'V1', 'Clerk Sharma', 'U1', 'Property dispute', 'Office', 'Send the sale deed')");
             SQLHelper.ExecuteSQLStatement("INSERT INTO VisitorPresence (ID, Code, VisitDate, VisitorName, VisitorCode, ContactPerson, UserCode, VisitPurpose, VisitPlace) VALUES (2, 'P-2', '2026-12-11 00:00:00', 'Anil Mehta', 'V1', 'Clerk Sharma', 'U1', 'Documents', 'Court')");
             SQLHelper.ExecuteSQLStatement("INSERT INTO VisitorPresence (ID, Code, VisitDate, VisitorName, VisitorCode, ContactPerson, UserCode, VisitPurpose) VALUES (3, 'P-3', '2026-12-10 00:00:00', 'Kavita Rao', 'V2', 'Clerk Sharma', 'U1', 'Statement')");
             SQLHelper.ExecuteSQLStatement("INSERT INTO VisitorPresence (ID, Code, VisitDate, VisitorName, UserCode) VALUES (4, 'P-4', '2026-12-10 00:00:00', 'Deleted Visitor', '0-0')");
@@ -107,6 +107,7 @@ namespace AdvocateManual.Tests
             Assert.Single(name, "Anil Mehta");
             Assert.Contains("9822000001", name);
             Assert.Contains("anil@example.com", name);
+            Assert.Contains("Send the sale deed", name);      // under Action To Take
             Assert.Contains(Tenth, name);
             Assert.Contains(Eleventh, name);
             Assert.DoesNotContain(name, t => t.Contains("Kavita Rao"));
