@@ -7,7 +7,7 @@ using Xunit;
 
 namespace AdvocateManual.Tests
 {
-    // The board's forms (Step 10): the calendar, the date filter, the font selection, the client case view and the case details
+    // The board's forms: the calendar, the date filter, the font selection, the client case view and the case details
     public class BoardFormsTests
     {
         [Fact]

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace AdvocateManual.Tests
 {
-    // The daily boards (Step 8): each report run on the query that frmMain builds for it from its hidden strings,
+    // The daily boards: each report run on the query that frmMain builds for it from its hidden strings,
     // and the date and group of frmDailyReportFilter.
     public class BoardTests
     {

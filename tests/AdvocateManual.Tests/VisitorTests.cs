@@ -7,7 +7,7 @@ using Xunit;
 
 namespace AdvocateManual.Tests
 {
-    // The visitors reports (Step 8) as frmVisitorReportFilter shows them from frmMain's menu.
+    // The visitors reports as frmVisitorReportFilter shows them from frmMain's menu.
     public class VisitorTests
     {
         // Two visitors: Anil Mehta on 10/12/2026 at 10:30 and again on 11/12/2026, Kavita Rao on 10/12/2026;
