@@ -66,27 +66,27 @@ namespace AdvocateManual.Reports {
 				Fields.Add(Localization.ProcessMemoryHelper.ResolveText(64126));
 				Fields.Add(Localization.ProcessMemoryHelper.ResolveText(64134));
 				DataTable dtTemp = new DataTable();
-				dtTemp = Functions.GetTableData(this.nrUMQO8f3);
-				FYffD7MF8 = dtTemp.CreateDataReader();
+				dtTemp = Functions.GetTableData(this.commandText);
+				dataReader = dtTemp.CreateDataReader();
 				
-				Functions.ChangeFont(this.tQS8rh1sA.Controls);
-				Functions.ChangeFont(this.XKYVC5tpm3.Controls);
-				Functions.ChangeFont(this.QkYqljyf3.Controls);
+				Functions.ChangeFont(this.pageHeader.Controls);
+				Functions.ChangeFont(this.groupHeader1.Controls);
+				Functions.ChangeFont(this.detail.Controls);
 				
-				Functions.ChangeFont(this.dYGVHcEG4M.Controls);
-				Functions.ChangeFont(this.FFIhYQwoY.Controls);
+				Functions.ChangeFont(this.groupFooter1.Controls);
+				Functions.ChangeFont(this.pageFooter.Controls);
 				
-				this.BCOVGpembt.Font = Functions.EnglishFont;
-				this.Ij3VRbrTwm.Font = Functions.EnglishFont;
+				this.txtMobile.Font = Functions.EnglishFont;
+				this.txtNextDate.Font = Functions.EnglishFont;
 
 			}
 		}
 		private string GetData(string e) {
 
-			if(FYffD7MF8 != null)
-				if(FYffD7MF8[e] != DBNull.Value || FYffD7MF8[e] != null) {
+			if(dataReader != null)
+				if(dataReader[e] != DBNull.Value || dataReader[e] != null) {
 
-					string dade = FYffD7MF8[e].ToString();
+					string dade = dataReader[e].ToString();
 					DateTime dt1;
 					if(DateTime.TryParse(dade, out dt1))
 						if(e.ToUpper() != Localization.ProcessMemoryHelper.ResolveText(64146))
@@ -102,16 +102,16 @@ namespace AdvocateManual.Reports {
 		}
 
 		private void subrptpartnerhearingTakingProf_ReportStart(object sender, EventArgs eArgs) {
-			if((object)df == null) {
-				df = new rptSubHeader();
-				this.T9qV2hO5w0.Report = (ActiveReport3)df;
+			if((object)subHeaderReport == null) {
+				subHeaderReport = new rptSubHeader();
+				this.subReport1.Report = (ActiveReport3)subHeaderReport;
 			}
 		}
 
 		private void subrptpartnerhearingTakingProf_Unload(object sender, EventArgs eArgs) {
 			
-			((ARControl)this.T9qV2hO5w0).Dispose();
-			df = null;
+			((ARControl)this.subReport1).Dispose();
+			subHeaderReport = null;
 		}
 
 		private void GroupHeader1_Format(object sender, EventArgs eArgs) {
@@ -119,8 +119,8 @@ namespace AdvocateManual.Reports {
 		}
 
 		protected override void Dispose(bool disposing) {
-			if(disposing && dg != null)
-				dg.Dispose();
+			if(disposing && components != null)
+				components.Dispose();
 			base.Dispose(disposing);
 		}
 	}

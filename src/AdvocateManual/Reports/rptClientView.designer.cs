@@ -7,12 +7,12 @@ namespace AdvocateManual.Reports
     /// </summary>
     partial class rptClientView
     {
-        private DataDynamics.ActiveReports.PageHeader tQS8rh1sA;
-        private DataDynamics.ActiveReports.GroupHeader XKYVC5tpm3;
-        private DataDynamics.ActiveReports.Detail QkYqljyf3;
-        private DataDynamics.ActiveReports.GroupFooter dYGVHcEG4M;
-        private DataDynamics.ActiveReports.PageFooter FFIhYQwoY;
-        private DataDynamics.ActiveReports.SubReport T9qV2hO5w0;
+        private DataDynamics.ActiveReports.PageHeader pageHeader;
+        private DataDynamics.ActiveReports.GroupHeader groupHeader1;
+        private DataDynamics.ActiveReports.Detail detail;
+        private DataDynamics.ActiveReports.GroupFooter groupFooter1;
+        private DataDynamics.ActiveReports.PageFooter pageFooter;
+        private DataDynamics.ActiveReports.SubReport subReport1;
         private DataDynamics.ActiveReports.Line line1;
         private DataDynamics.ActiveReports.Line line2;
         private DataDynamics.ActiveReports.ReportInfo reportInfo1;
@@ -23,7 +23,7 @@ namespace AdvocateManual.Reports
         private DataDynamics.ActiveReports.Label lblF4;
         private DataDynamics.ActiveReports.TextBox txtAddress;
         private DataDynamics.ActiveReports.Label lblF10;
-        private DataDynamics.ActiveReports.TextBox BCOVGpembt;
+        private DataDynamics.ActiveReports.TextBox txtMobile;
         private DataDynamics.ActiveReports.Label lblF38;
         private DataDynamics.ActiveReports.TextBox txtCaseNo;
         private DataDynamics.ActiveReports.Label lblYear;
@@ -31,32 +31,32 @@ namespace AdvocateManual.Reports
         private DataDynamics.ActiveReports.Label lblF1;
         private DataDynamics.ActiveReports.TextBox txtStage;
         private DataDynamics.ActiveReports.Label lblNext;
-        private DataDynamics.ActiveReports.TextBox Ij3VRbrTwm;
+        private DataDynamics.ActiveReports.TextBox txtNextDate;
         private DataDynamics.ActiveReports.Label lblTitle;
         private DataDynamics.ActiveReports.TextBox txtCourt;
-        private System.ComponentModel.IContainer dg;
-        private rptSubHeader df;
-        private string nrUMQO8f3;
-        private DataTableReader FYffD7MF8;
+        private System.ComponentModel.IContainer components;
+        private rptSubHeader subHeaderReport;
+        private string commandText;
+        private DataTableReader dataReader;
         private int serialNumber;
 
         public rptClientView(string sql)
         {
             InitializeComponent();
-            this.nrUMQO8f3 = sql;
+            this.commandText = sql;
         }
 
         // Each row of the query: SNo, the columns of the case as F1..F42 and the named fields.
         private void rptClientView_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport3.FetchEventArgs eArgs)
         {
-            if (FYffD7MF8 == null || !FYffD7MF8.Read())
+            if (dataReader == null || !dataReader.Read())
             {
                 eArgs.EOF = true;
                 return;
             }
             Fields[Localization.ProcessMemoryHelper.ResolveText(63662)].Value = ++serialNumber;
-            for (int i = 1; i <= 42 && i < FYffD7MF8.FieldCount; i++)
-                Fields["F" + i].Value = GetData(FYffD7MF8.GetName(i));
+            for (int i = 1; i <= 42 && i < dataReader.FieldCount; i++)
+                Fields["F" + i].Value = GetData(dataReader.GetName(i));
             Fields[Localization.ProcessMemoryHelper.ResolveText(64074)].Value = GetData("CaseYear");
             Fields[Localization.ProcessMemoryHelper.ResolveText(64086)].Value = GetData("CaseTypName");
             Fields[Localization.ProcessMemoryHelper.ResolveText(64098)].Value = GetData("AgreedFeeAmt");
@@ -70,12 +70,12 @@ namespace AdvocateManual.Reports
         #region ActiveReports Designer generated code
         private void InitializeComponent()
         {
-            this.tQS8rh1sA = new DataDynamics.ActiveReports.PageHeader();
-            this.XKYVC5tpm3 = new DataDynamics.ActiveReports.GroupHeader();
-            this.QkYqljyf3 = new DataDynamics.ActiveReports.Detail();
-            this.dYGVHcEG4M = new DataDynamics.ActiveReports.GroupFooter();
-            this.FFIhYQwoY = new DataDynamics.ActiveReports.PageFooter();
-            this.T9qV2hO5w0 = new DataDynamics.ActiveReports.SubReport();
+            this.pageHeader = new DataDynamics.ActiveReports.PageHeader();
+            this.groupHeader1 = new DataDynamics.ActiveReports.GroupHeader();
+            this.detail = new DataDynamics.ActiveReports.Detail();
+            this.groupFooter1 = new DataDynamics.ActiveReports.GroupFooter();
+            this.pageFooter = new DataDynamics.ActiveReports.PageFooter();
+            this.subReport1 = new DataDynamics.ActiveReports.SubReport();
             this.line1 = new DataDynamics.ActiveReports.Line();
             this.line2 = new DataDynamics.ActiveReports.Line();
             this.reportInfo1 = new DataDynamics.ActiveReports.ReportInfo();
@@ -86,7 +86,7 @@ namespace AdvocateManual.Reports
             this.lblF4 = new DataDynamics.ActiveReports.Label();
             this.txtAddress = new DataDynamics.ActiveReports.TextBox();
             this.lblF10 = new DataDynamics.ActiveReports.Label();
-            this.BCOVGpembt = new DataDynamics.ActiveReports.TextBox();
+            this.txtMobile = new DataDynamics.ActiveReports.TextBox();
             this.lblF38 = new DataDynamics.ActiveReports.Label();
             this.txtCaseNo = new DataDynamics.ActiveReports.TextBox();
             this.lblYear = new DataDynamics.ActiveReports.Label();
@@ -94,14 +94,14 @@ namespace AdvocateManual.Reports
             this.lblF1 = new DataDynamics.ActiveReports.Label();
             this.txtStage = new DataDynamics.ActiveReports.TextBox();
             this.lblNext = new DataDynamics.ActiveReports.Label();
-            this.Ij3VRbrTwm = new DataDynamics.ActiveReports.TextBox();
+            this.txtNextDate = new DataDynamics.ActiveReports.TextBox();
             this.lblTitle = new DataDynamics.ActiveReports.Label();
             this.txtCourt = new DataDynamics.ActiveReports.TextBox();
             // 
-            // tQS8rh1sA
+            // pageHeader
             // 
-            this.tQS8rh1sA.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
-            this.T9qV2hO5w0,
+            this.pageHeader.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
+            this.subReport1,
             this.line1,
             this.lblTitle,
             this.lblSNo,
@@ -112,16 +112,16 @@ namespace AdvocateManual.Reports
             this.lblYear,
             this.lblF1,
             this.lblNext});
-            this.tQS8rh1sA.Height = 2.1875F;
-            this.tQS8rh1sA.Name = "PageHeader";
-            this.tQS8rh1sA.Format += new System.EventHandler(this.subrptpartnerhearingTakingProf_ReportStart);
+            this.pageHeader.Height = 2.1875F;
+            this.pageHeader.Name = "PageHeader";
+            this.pageHeader.Format += new System.EventHandler(this.subrptpartnerhearingTakingProf_ReportStart);
             // 
-            // T9qV2hO5w0
+            // subReport1
             // 
-            this.T9qV2hO5w0.Location = new System.Drawing.PointF(0F, 0F);
-            this.T9qV2hO5w0.Name = "subReport1";
-            this.T9qV2hO5w0.ReportName = "subReport1";
-            this.T9qV2hO5w0.Size = new System.Drawing.SizeF(7.375F, 1.5F);
+            this.subReport1.Location = new System.Drawing.PointF(0F, 0F);
+            this.subReport1.Name = "subReport1";
+            this.subReport1.ReportName = "subReport1";
+            this.subReport1.Size = new System.Drawing.SizeF(7.375F, 1.5F);
             // 
             // line1
             // 
@@ -191,14 +191,14 @@ namespace AdvocateManual.Reports
             this.lblF10.Size = new System.Drawing.SizeF(0.875F, 0.1875F);
             this.lblF10.Text = "Mobile";
             // 
-            // BCOVGpembt
+            // txtMobile
             // 
-            this.BCOVGpembt.DataField = "F10";
-            this.BCOVGpembt.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Regular);
-            this.BCOVGpembt.Location = new System.Drawing.PointF(3.5F, 0.03125F);
-            this.BCOVGpembt.Name = "BCOVGpembt";
-            this.BCOVGpembt.Size = new System.Drawing.SizeF(0.875F, 0.1875F);
-            this.BCOVGpembt.Text = "BCOVGpembt";
+            this.txtMobile.DataField = "F10";
+            this.txtMobile.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Regular);
+            this.txtMobile.Location = new System.Drawing.PointF(3.5F, 0.03125F);
+            this.txtMobile.Name = "txtMobile";
+            this.txtMobile.Size = new System.Drawing.SizeF(0.875F, 0.1875F);
+            this.txtMobile.Text = "txtMobile";
             // 
             // lblF38
             // 
@@ -259,14 +259,14 @@ namespace AdvocateManual.Reports
             this.lblNext.Size = new System.Drawing.SizeF(0.875F, 0.1875F);
             this.lblNext.Text = "Next Date";
             // 
-            // Ij3VRbrTwm
+            // txtNextDate
             // 
-            this.Ij3VRbrTwm.DataField = "Next";
-            this.Ij3VRbrTwm.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Regular);
-            this.Ij3VRbrTwm.Location = new System.Drawing.PointF(6.5F, 0.03125F);
-            this.Ij3VRbrTwm.Name = "Ij3VRbrTwm";
-            this.Ij3VRbrTwm.Size = new System.Drawing.SizeF(0.875F, 0.1875F);
-            this.Ij3VRbrTwm.Text = "Ij3VRbrTwm";
+            this.txtNextDate.DataField = "Next";
+            this.txtNextDate.Font = new System.Drawing.Font("Times New Roman", 8.25F, System.Drawing.FontStyle.Regular);
+            this.txtNextDate.Location = new System.Drawing.PointF(6.5F, 0.03125F);
+            this.txtNextDate.Name = "txtNextDate";
+            this.txtNextDate.Size = new System.Drawing.SizeF(0.875F, 0.1875F);
+            this.txtNextDate.Text = "txtNextDate";
             // 
             // lblTitle
             // 
@@ -285,36 +285,36 @@ namespace AdvocateManual.Reports
             this.txtCourt.Size = new System.Drawing.SizeF(7.375F, 0.1875F);
             this.txtCourt.Text = "txtCourt";
             // 
-            // XKYVC5tpm3
+            // groupHeader1
             // 
-            this.XKYVC5tpm3.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
+            this.groupHeader1.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
             this.txtCourt});
-            this.XKYVC5tpm3.DataField = Localization.ProcessMemoryHelper.ResolveText(64118);
-            this.XKYVC5tpm3.Height = 0.3125F;
-            this.XKYVC5tpm3.Name = "GroupHeader1";
-            this.XKYVC5tpm3.Format += new System.EventHandler(this.GroupHeader1_Format);
+            this.groupHeader1.DataField = Localization.ProcessMemoryHelper.ResolveText(64118);
+            this.groupHeader1.Height = 0.3125F;
+            this.groupHeader1.Name = "GroupHeader1";
+            this.groupHeader1.Format += new System.EventHandler(this.GroupHeader1_Format);
             // 
-            // QkYqljyf3
+            // detail
             // 
-            this.QkYqljyf3.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
+            this.detail.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
             this.txtSNo,
             this.txtClientName,
             this.txtAddress,
-            this.BCOVGpembt,
+            this.txtMobile,
             this.txtCaseNo,
             this.txtCaseYear,
             this.txtStage,
-            this.Ij3VRbrTwm});
-            this.QkYqljyf3.Height = 0.25F;
-            this.QkYqljyf3.Name = "Detail";
-            this.QkYqljyf3.Format += new System.EventHandler(this.Detail_Format);
+            this.txtNextDate});
+            this.detail.Height = 0.25F;
+            this.detail.Name = "Detail";
+            this.detail.Format += new System.EventHandler(this.Detail_Format);
             // 
-            // dYGVHcEG4M
+            // groupFooter1
             // 
-            this.dYGVHcEG4M.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
+            this.groupFooter1.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
             this.line2});
-            this.dYGVHcEG4M.Height = 0.0625F;
-            this.dYGVHcEG4M.Name = "GroupFooter1";
+            this.groupFooter1.Height = 0.0625F;
+            this.groupFooter1.Name = "GroupFooter1";
             // 
             // line2
             // 
@@ -325,12 +325,12 @@ namespace AdvocateManual.Reports
             this.line2.Y1 = 0.03125F;
             this.line2.Y2 = 0.03125F;
             // 
-            // FFIhYQwoY
+            // pageFooter
             // 
-            this.FFIhYQwoY.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
+            this.pageFooter.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
             this.reportInfo1});
-            this.FFIhYQwoY.Height = 0.25F;
-            this.FFIhYQwoY.Name = "PageFooter";
+            this.pageFooter.Height = 0.25F;
+            this.pageFooter.Name = "PageFooter";
             // 
             // reportInfo1
             // 
@@ -350,11 +350,11 @@ namespace AdvocateManual.Reports
             this.PageSettings.PaperHeight = 11F;
             this.PageSettings.PaperWidth = 8.5F;
             this.PrintWidth = 7.375F;
-            this.Sections.Add(this.tQS8rh1sA);
-            this.Sections.Add(this.XKYVC5tpm3);
-            this.Sections.Add(this.QkYqljyf3);
-            this.Sections.Add(this.dYGVHcEG4M);
-            this.Sections.Add(this.FFIhYQwoY);
+            this.Sections.Add(this.pageHeader);
+            this.Sections.Add(this.groupHeader1);
+            this.Sections.Add(this.detail);
+            this.Sections.Add(this.groupFooter1);
+            this.Sections.Add(this.pageFooter);
             this.ReportStart += new System.EventHandler(this.rptClientView_ReportStart);
             this.FetchData += new DataDynamics.ActiveReports.ActiveReport3.FetchEventHandler(this.rptClientView_FetchData);
             this.ReportEnd += new System.EventHandler(this.subrptpartnerhearingTakingProf_Unload);
