@@ -204,14 +204,14 @@ public class frmCaseTypeMaster : DevExpress.XtraEditors.XtraForm {
                     }
                     Functions.ChangeControlsStatus(this, false);
                     Functions.ClearAllFields(this);
-                    Functions.SetControls(this.pnlMain, this.btn_Save.Text.Trim().ToString());
+                    Functions.SetControls(this.pnlMain, this.btn_Save.Text.Trim());
                     SQLHelper.CurrentCommand.Parameters.Clear();
                 }
             }
         }
         catch (Exception ex)
         {
-            MessageBox.Show(ex.Message.ToString(), "System Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            MessageBox.Show(ex.Message, "System Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
         }
     }
 
@@ -260,7 +260,7 @@ public class frmCaseTypeMaster : DevExpress.XtraEditors.XtraForm {
         catch (Exception ex)
         {
             SQLHelper.RollbackTransaction();
-            MessageBox.Show(ex.Message.ToString(), "System Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            MessageBox.Show(ex.Message, "System Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
         }
     }
 

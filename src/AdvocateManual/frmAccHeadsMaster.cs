@@ -84,7 +84,7 @@ public class frmAccHeadsMaster : DevExpress.XtraEditors.XtraForm
     this.gridView1.Columns["AccHeadid"].VisibleIndex = -1;
     this.gridView1.Columns["Name"].Caption = "Account Head";
     this.gridView1.Columns["Inactive"].Caption = "Status";
-    this.gridView1_Click((object) null, (EventArgs) null);
+    this.gridView1_Click(null, null);
   }
 
   private void btn_Ok_Click(object sender, EventArgs e)
@@ -98,18 +98,18 @@ public class frmAccHeadsMaster : DevExpress.XtraEditors.XtraForm
       Functions.ClearAllFields((Control) this);
       Functions.ChangeControlsStatus((Control) this, false);
       Functions.SetControls(this.panel, this.btnOk.Text);
-      this.gridView1_Click((object) null, (EventArgs) null);
+      this.gridView1_Click(null, null);
     }
   }
 
   private void gridView1_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
   {
-    this.gridView1_Click((object) null, (EventArgs) null);
+    this.gridView1_Click(null, null);
   }
 
   private void btn_Edit_Click(object sender, EventArgs e)
   {
-    this.saveMode = Convert.ToInt16((object) Functions.Savemode.editmode);
+    this.saveMode = Convert.ToInt16(Functions.Savemode.editmode);
     if (this.gridView1.SelectedRowsCount >= 1)
       this.accHeadId = Convert.ToInt32(this.gridView1.GetFocusedRowCellValue("AccHeadid"));
     else
@@ -121,7 +121,7 @@ public class frmAccHeadsMaster : DevExpress.XtraEditors.XtraForm
 
   private void btn_New_Click(object sender, EventArgs e)
   {
-    this.saveMode = Convert.ToInt16((object) Functions.Savemode.newmode);
+    this.saveMode = Convert.ToInt16(Functions.Savemode.newmode);
     Functions.ChangeControlsStatus((Control) this, true);
     Functions.ClearAllFields((Control) this);
     Functions.SetControls(this.panel, this.btnNew.Text);
@@ -134,7 +134,7 @@ public class frmAccHeadsMaster : DevExpress.XtraEditors.XtraForm
   {
     if (this.txtName.Text.Trim().Length == 0)
     {
-      int num = (int) MessageBox.Show("Please enter the 'Name'.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+      MessageBox.Show("Please enter the 'Name'.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
       this.txtName.Focus();
       return false;
     }
@@ -150,12 +150,12 @@ public class frmAccHeadsMaster : DevExpress.XtraEditors.XtraForm
       Queries.TableName = "AccHeads";
       SQLHelper.CurrentCommand = new OleDbCommand();
       SQLHelper.CurrentCommand.Parameters.Clear();
-      if (this.saveMode == Convert.ToInt16((object) Functions.Savemode.newmode))
+      if (this.saveMode == Convert.ToInt16(Functions.Savemode.newmode))
         SQLHelper.CurrentCommand.Parameters.AddWithValue("@AccHeadid", (object) 0);
       SQLHelper.CurrentCommand.Parameters.AddWithValue("@Name", (object) this.txtName.Text);
       SQLHelper.CurrentCommand.Parameters.AddWithValue("@Rem", (object) this.txtRem.Text);
       SQLHelper.CurrentCommand.Parameters.AddWithValue("@Inactive", (object) !this.chkStatus.Checked);
-      if (this.saveMode == Convert.ToInt16((object) Functions.Savemode.newmode))
+      if (this.saveMode == Convert.ToInt16(Functions.Savemode.newmode))
       {
         int Max = Convert.ToInt32(Functions.GetMaxId("AccHeads", "AccHeadid"));
         SQLHelper.CurrentCommand.Parameters["@AccHeadid"].Value = (object) Max;
@@ -164,15 +164,15 @@ public class frmAccHeadsMaster : DevExpress.XtraEditors.XtraForm
         {
           if (!this.CheckDuplicateName(this.errorMessage))
           {
-            int num3 = (int) MessageBox.Show(this.errorMessage, "Information", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            MessageBox.Show(this.errorMessage, "Information", MessageBoxButtons.OK, MessageBoxIcon.Hand);
           }
           SQLHelper.CurrentCommand.Parameters.Clear();
           return;
         }
         this.FillGrid();
-        int num4 = (int) MessageBox.Show(Functions.Message("Record Created."), "Success", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+        MessageBox.Show(Functions.Message("Record Created."), "Success", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
       }
-      else if (this.saveMode == Convert.ToInt16((object) Functions.Savemode.editmode))
+      else if (this.saveMode == Convert.ToInt16(Functions.Savemode.editmode))
       {
         SQLHelper.CurrentCommand.Parameters.AddWithValue("@Old_AccHeadid", (object) this.accHeadId);
         this.errorMessage = Queries.Update();
@@ -180,22 +180,22 @@ public class frmAccHeadsMaster : DevExpress.XtraEditors.XtraForm
         {
           if (!this.CheckDuplicateName(this.errorMessage))
           {
-            int num6 = (int) MessageBox.Show(this.errorMessage, "Information", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            MessageBox.Show(this.errorMessage, "Information", MessageBoxButtons.OK, MessageBoxIcon.Hand);
           }
           SQLHelper.CurrentCommand.Parameters.Clear();
           return;
         }
         this.FillGrid();
-        int num7 = (int) MessageBox.Show(Functions.Message("Record Updated."), "Success", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+        MessageBox.Show(Functions.Message("Record Updated."), "Success", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
       }
       Functions.ChangeControlsStatus((Control) this, false);
       Functions.ClearAllFields((Control) this);
-      Functions.SetControls(this.panel, this.btnSave.Text.Trim().ToString());
+      Functions.SetControls(this.panel, this.btnSave.Text.Trim());
       SQLHelper.CurrentCommand.Parameters.Clear();
     }
     catch (Exception ex)
     {
-      int num8 = (int) MessageBox.Show(ex.Message.ToString(), "Information", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+      MessageBox.Show(ex.Message, "Information", MessageBoxButtons.OK, MessageBoxIcon.Hand);
     }
   }
 
@@ -203,7 +203,7 @@ public class frmAccHeadsMaster : DevExpress.XtraEditors.XtraForm
   {
     if (Functions.DBKeyErrors(error))
     {
-      int num = (int) MessageBox.Show("Account with this 'Name' already exists.\nPlease specify an different 'Name'.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+      MessageBox.Show("Account with this 'Name' already exists.\nPlease specify an different 'Name'.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
       return true;
     }
     return false;
@@ -224,7 +224,7 @@ public class frmAccHeadsMaster : DevExpress.XtraEditors.XtraForm
       {
         if (!Functions.DBKeyErrors(this.errorMessage))
         {
-          int num = (int) MessageBox.Show(this.errorMessage, "Information", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+          MessageBox.Show(this.errorMessage, "Information", MessageBoxButtons.OK, MessageBoxIcon.Hand);
         }
         SQLHelper.CurrentCommand.Parameters.Clear();
         SQLHelper.RollbackTransaction();
@@ -237,13 +237,13 @@ public class frmAccHeadsMaster : DevExpress.XtraEditors.XtraForm
         Functions.SetControls(this.panel, this.btnDelete.Text);
         SQLHelper.CurrentCommand.Parameters.Clear();
         this.FillGrid();
-        int num1 = (int) MessageBox.Show(Functions.Message("Record Deleted."), "Success", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+        MessageBox.Show(Functions.Message("Record Deleted."), "Success", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
       }
     }
     catch (Exception ex)
     {
       SQLHelper.RollbackTransaction();
-      int num = (int) MessageBox.Show(ex.Message.ToString(), "Information", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+      MessageBox.Show(ex.Message, "Information", MessageBoxButtons.OK, MessageBoxIcon.Hand);
     }
   }
 

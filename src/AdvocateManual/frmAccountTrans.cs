@@ -389,12 +389,12 @@ public class frmAccountTrans : DevExpress.XtraEditors.XtraForm
             cbxType.Enabled = cbxType.Items.Count > 1;
             Functions.ClearAllFields(this);
             cbxType.SelectedValue = CaseID.ToString();
-            Functions.SetControls(this.groupBox2, this.btn_Save.Text.Trim().ToString());
+            Functions.SetControls(this.groupBox2, this.btn_Save.Text.Trim());
             SQLHelper.CurrentCommand.Parameters.Clear();
         }
         catch (Exception ex) 
         {
-            MessageBox.Show(ex.Message.ToString(), "errSave", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            MessageBox.Show(ex.Message, "errSave", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
     }
     #endregion ///END Save
@@ -450,7 +450,7 @@ public class frmAccountTrans : DevExpress.XtraEditors.XtraForm
         catch (Exception ex)
         {
             SQLHelper.RollbackTransaction();
-            MessageBox.Show(ex.Message.ToString(), "Del1", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            MessageBox.Show(ex.Message, "Del1", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
     }
     #endregion ///END Delete

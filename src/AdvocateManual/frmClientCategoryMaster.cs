@@ -402,10 +402,10 @@ public class frmClientCategoryMaster : DevExpress.XtraEditors.XtraForm
 			}
 			Functions.ChangeControlsStatus(this, false);
 			Functions.ClearAllFields(this);
-			Functions.SetControls(this.pnlControls, this.cmdSave.Text.Trim().ToString());
+			Functions.SetControls(this.pnlControls, this.cmdSave.Text.Trim());
 			SQLHelper.CurrentCommand.Parameters.Clear();
 		} catch (Exception ex) {
-			MessageBox.Show(ex.Message.ToString(), "Client Category Master", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			MessageBox.Show(ex.Message, "Client Category Master", MessageBoxButtons.OK, MessageBoxIcon.Error);
 		}
 	}
 
@@ -456,7 +456,7 @@ public class frmClientCategoryMaster : DevExpress.XtraEditors.XtraForm
 			}
 		} catch (Exception ex) {
 			SQLHelper.RollbackTransaction();
-			MessageBox.Show(ex.Message.ToString(), "Client Category Master", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			MessageBox.Show(ex.Message, "Client Category Master", MessageBoxButtons.OK, MessageBoxIcon.Error);
 		}
 	}
 

@@ -225,7 +225,7 @@ public partial class frmClientMaster_Entry : DevExpress.XtraEditors.XtraForm
 
         categoryBox.Text = lst[41];
         ExpiryDate.EditValue = Functions.GetDate(lst[42]);
-        ApprovedCheck.Checked = (lst[43].ToUpper() == "TRUE" ? true : false);
+        ApprovedCheck.Checked = (lst[43].ToUpper() == "TRUE");
         SourceCombo.Text = lst[44];
         TypeCombo.SelectedValue = Functions.GetInt32(lst[45]);
         if (lst[46] == "") lastContactDate.EditValue = null;

@@ -184,12 +184,12 @@ public partial class frmTaskMaster : DevExpress.XtraEditors.XtraForm
             Functions.ChangeControlsStatus(this, false);
             Functions.ClearAllFields(this);
             txt_serno.Text = LigalDatabase.Properties.Resources.defall;
-            Functions.SetControls(pnl_controlpanel, btn_Save.Text.Trim().ToString());
+            Functions.SetControls(pnl_controlpanel, btn_Save.Text.Trim());
             SQLHelper.CurrentCommand.Parameters.Clear();
         }
         catch (Exception ex)
         {
-            MessageBox.Show(ex.Message.ToString(), LigalDatabase.Properties.Resources.MsgboxTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            MessageBox.Show(ex.Message, LigalDatabase.Properties.Resources.MsgboxTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
     }
     private bool HideSQLLog(string strQuery)
@@ -236,7 +236,7 @@ public partial class frmTaskMaster : DevExpress.XtraEditors.XtraForm
         catch (Exception ex)
         {
             SQLHelper.RollbackTransaction();
-            MessageBox.Show(ex.Message.ToString(), LigalDatabase.Properties.Resources.MsgboxTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            MessageBox.Show(ex.Message, LigalDatabase.Properties.Resources.MsgboxTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
     }
     private void gridView1_Click(object sender, EventArgs e)

@@ -603,7 +603,7 @@ public class ucCalander : System.Windows.Forms.UserControl
 			else if (strStyle ==DevExpress.XtraEditors.Controls.BorderStyles.Simple.ToString() ) mButtonStyle=DevExpress.XtraEditors.Controls.BorderStyles.Simple;
 			else if (strStyle ==DevExpress.XtraEditors.Controls.BorderStyles.Style3D.ToString() ) mButtonStyle=DevExpress.XtraEditors.Controls.BorderStyles.Style3D;
 			else if (strStyle ==DevExpress.XtraEditors.Controls.BorderStyles.UltraFlat.ToString() ) mButtonStyle=DevExpress.XtraEditors.Controls.BorderStyles.UltraFlat;
-			Std_butt=XmlConfog.Read(ProcessMemoryHelper.ResolveText(264284)).ToUpper()==ProcessMemoryHelper.ResolveText(264314) ? true : false ;
+			Std_butt=XmlConfog.Read(ProcessMemoryHelper.ResolveText(264284)).ToUpper()==ProcessMemoryHelper.ResolveText(264314);
 		}
 		private void ClearAndDispose(Control.ControlCollection controls)
 		{

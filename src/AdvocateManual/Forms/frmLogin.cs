@@ -206,7 +206,7 @@ namespace AdvocateManual.Forms
                     this.txtLoginID.Text = XmlConfog.Read("LoginID").ToString();
                     this.txtPassword.Text = XmlConfog.Read("Password").ToString();
                     this.txtNewPassword.Text = XmlConfog.Read("NewPassword").ToString();
-                    this.chkSaveToRememberMe.Checked = XmlConfog.Read("RememberMe").ToString().ToUpper() == "TRUE" ? true : false;
+                    this.chkSaveToRememberMe.Checked = XmlConfog.Read("RememberMe").ToUpper() == "TRUE";
                     this.Text = "Change Settings";
                 }
                 else if (_OperationMode == 3)

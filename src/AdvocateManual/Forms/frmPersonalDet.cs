@@ -89,7 +89,7 @@ namespace AdvocateManual
                 txt_EngName.Text=ls[17];
                 txt_UrduTitle.Text=ls[18];
                 txt_UrdFee.Text=ls[19];
-                chk_CNIC.Checked= (ls[20].ToUpper() == "YES" ? true : false);
+                chk_CNIC.Checked= (ls[20].ToUpper() == "YES");
                 PictureBox1_TextChanged(this, new EventArgs());
             }
         }

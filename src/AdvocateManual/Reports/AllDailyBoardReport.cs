@@ -108,11 +108,11 @@ namespace AdvocateManual.Reports
                 this.Fields["GREAKRCODE"].Value = getFieldValue("GREAKRCODE");
                 this.Fields["GREAKRNAME"].Value = getFieldValue("GREAKRNAME");
                 string remarks = "";
-                if (Functions.GetInt32(((object)this.Fields["AGNO"].Value).ToString()) > 0)
+                if (Functions.GetInt32(this.Fields["AGNO"].Value.ToString()) > 0)
                 {
-                    remarks = SQLHelper.GetFieldValue("AdvocateMaster", "Advocate", "AdvocateID=" + Functions.GetInt32(((object)this.Fields["AGNO"].Value).ToString()));
+                    remarks = SQLHelper.GetFieldValue("AdvocateMaster", "Advocate", "AdvocateID=" + Functions.GetInt32(this.Fields["AGNO"].Value.ToString()));
                     remarks = remarks + ", " + getFieldValue("AD_AGTMOBILE");
-                    remarks = remarks + ", " + SQLHelper.GetFieldValue("AdvocateMaster", "Advocate", "AdvocateID=" + Functions.GetInt32(((object)this.Fields["AGNO"].Value).ToString()));
+                    remarks = remarks + ", " + SQLHelper.GetFieldValue("AdvocateMaster", "Advocate", "AdvocateID=" + Functions.GetInt32(this.Fields["AGNO"].Value.ToString()));
                     if (getFieldValue("REMARKS").Trim().Length > 0) remarks += "," + getFieldValue("REMARKS") + ".";
                 }
                 else

@@ -65,8 +65,8 @@ namespace AdvocateManual.Reports {
                 Fields["vOpponent"].Value = GetFieldValue("OpponantOrPetitionerName");
                 if (Fields["vAdvocate"].Value != null && Fields["vAdvocate"].Value != DBNull.Value)
                 {
-                    if (((object) Fields["vAdvocate"].Value).ToString() == "सरकार" || ((object)Fields["vAdvocate"].Value).ToString() == "राष्ट्रपती" ||
-                        ((object)Fields["vAdvocate"].Value).ToString() == "महाराष्ट्राचे राज्यपाल" || ((object)Fields["vAdvocate"].Value).ToString() == "कर्मचारी राज्य विमा निगम")
+                    if (Fields["vAdvocate"].Value.ToString() == "सरकार" || Fields["vAdvocate"].Value.ToString() == "राष्ट्रपती" ||
+                        Fields["vAdvocate"].Value.ToString() == "महाराष्ट्राचे राज्यपाल" || Fields["vAdvocate"].Value.ToString() == "कर्मचारी राज्य विमा निगम")
                     {
                         Fields["vAdvocate"].Value = GetFieldValue("OpponantOrPetitionerName");
                         Fields["vOpponent"].Value = GetFieldValue("PartyName");
@@ -81,7 +81,7 @@ namespace AdvocateManual.Reports {
                 Fields["vListWhy"].Value = GetFieldValue("ListWhyDesc");
                 Fields["vDateDiff"].Value = GetFieldValue("DateDiff");
                 string days_ = "";
-                if (Functions.GetInt32(((object)Fields["vDateDiff"].Value).ToString()) > 0)
+                if (Functions.GetInt32(Fields["vDateDiff"].Value.ToString()) > 0)
                 {
                     days_ = GetFieldValue("DateDiff");
                     days_ = days_ + " दिवसांनी " + GetFieldValue("NextDateCaseListReason");

@@ -102,9 +102,9 @@ namespace AdvocateManual.Reports {
 		}
 
 		private void subrptpartnerhearingTakingProf_ReportStart(object sender, EventArgs eArgs) {
-			if((object)subHeaderReport == null) {
+			if(subHeaderReport == null) {
 				subHeaderReport = new rptSubHeader();
-				this.subReport1.Report = (ActiveReport3)subHeaderReport;
+				this.subReport1.Report = subHeaderReport;
 			}
 		}
 

@@ -374,13 +374,13 @@ namespace AdvocateManual.Reports
                 Fields["Field" + (3 + fldIndex)].Value = dtTemplate.Rows[dtCount]["FirstName"].ToString() != "" ?
                     dtTemplate.Rows[dtCount]["FirstName"].ToString() : "";
 
-                if (((object)Fields["Field" + (3 + fldIndex)].Value).ToString() != "")
+                if (Fields["Field" + (3 + fldIndex)].Value.ToString() != "")
                    Fields["Field" + (3 + fldIndex)].Value = Fields["Field" + (3 + fldIndex)].Value + ",";
 
                 Fields["Field" + (3 + fldIndex)].Value = Fields["Field" + (3 + fldIndex)].Value +
                 dtTemplate.Rows[dtCount]["Address1"].ToString();
 
-                if (((object)Fields["Field" + (3 + fldIndex)].Value).ToString() != "")
+                if (Fields["Field" + (3 + fldIndex)].Value.ToString() != "")
                     Fields["Field" + (3 + fldIndex)].Value = Fields["Field" + (3 + fldIndex)].Value + " " +
                     dtTemplate.Rows[dtCount]["Address2"].ToString();
 

@@ -653,7 +653,7 @@ public class frmLibraryMaster : XtraForm
             Functions.ChangeControlsStatus(this, false);
             Functions.ClearAllFields(this);
             fillComboBookpart();
-            Functions.SetControls(panelControl1, btn_Save.Text.Trim().ToString());
+            Functions.SetControls(panelControl1, btn_Save.Text.Trim());
             SQLHelper.CurrentCommand.Parameters.Clear();
         }
         catch (Exception exp)
