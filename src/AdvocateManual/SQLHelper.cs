@@ -374,7 +374,7 @@ public class SQLHelper
             if (con == null) con = new OleDbConnection();
             if (con.State == System.Data.ConnectionState.Closed || con.State == System.Data.ConnectionState.Broken)
             {
-                con.Open();
+                OpenConnection();
                 blnIsOpen = true;
             }
 
