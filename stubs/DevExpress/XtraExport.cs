@@ -46,17 +46,15 @@ namespace DevExpress.XtraGrid.Export
         public override void ExportTo(bool createFile)
         {
             GridColumn[] columns = view.Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToArray();
+            var rows = new[] { columns.Select(c => c.Caption) }.Concat(Enumerable.Range(0, view.RowCount).Select(row => columns.Select(c => Convert.ToString(view.GetRowCellValue(row, c)))));
             if (provider is XtraExport.ExportXlsxProvider)
             {
-                WriteWorkbook(new[] { columns.Select(c => c.Caption) }.Concat(Enumerable.Range(0, view.RowCount).Select(row => columns.Select(c => Convert.ToString(view.GetRowCellValue(row, c))))));
+                WriteWorkbook(rows);
                 return;
             }
             using (StreamWriter writer = new StreamWriter(provider.FileName))
-            {
-                writer.WriteLine(string.Join("\t", columns.Select(c => c.Caption)));
-                for (int row = 0; row < view.RowCount; row++)
-                    writer.WriteLine(string.Join("\t", columns.Select(c => Convert.ToString(view.GetRowCellValue(row, c)))));
-            }
+                foreach (var row in rows)
+                    writer.WriteLine(string.Join("\t", row));
         }
 
         private void WriteWorkbook(System.Collections.Generic.IEnumerable<System.Collections.Generic.IEnumerable<string>> rows)
