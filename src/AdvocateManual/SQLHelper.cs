@@ -494,9 +494,9 @@ public class SQLHelper
 
             return strResult;
         }
-        catch (Exception ex)
+        catch (Exception)
         {
-            return ex.Message;
+            return "";
         }
     }
 

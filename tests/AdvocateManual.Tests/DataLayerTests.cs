@@ -47,6 +47,7 @@ namespace AdvocateManual.Tests
             Assert.Equal("IPC", SQLHelper.GetFieldValue("CaseTypeMaster", "Description", "IntCaseTypeId = 2"));
             Assert.Equal("Criminal", SQLHelper.GetFieldValue("CaseTypeMaster", "TOP 1 CaseTypeName", "IntCaseTypeId > 0 ORDER BY CaseTypeName DESC"));
             Assert.Equal("Civil", SQLHelper.GetFieldValue("CaseTypeMaster", "MIN(CaseTypeName)"));
+            Assert.Equal("", SQLHelper.GetFieldValue("NoSuchTable", "Name"));
             Assert.Equal("", SQLHelper.ExecuteSQLStatement("INSERT INTO BackupSetting (ID, LastBackupTaken) VALUES (1, #12/10/2026#)"));
             Assert.Equal("1", SQLHelper.GetFieldValue("BackupSetting", "ID", "LastBackupTaken >= #2026-12-10# AND LastBackupTaken < #12/11/2026#"));
             Assert.Equal(new[] { "Criminal", "IPC" }, SQLHelper.GetMultipleFieldValue("CaseTypeMaster", "CaseTypeName,Description", "IntCaseTypeId = 2").ToArray());
