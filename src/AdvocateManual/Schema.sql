@@ -52,7 +52,7 @@ CREATE TABLE PersonalDet (
 -- The firm as the landscape letter head (rptSubHeaderLS) reads it: the personal details.
 CREATE VIEW Client AS
 SELECT 1 AS ClientID, Name AS ClientName, '' AS Address2, Address AS Address3, EngTitle AS Address4,
-    Telephone AS PhoneNo1, Mobile AS PhoneNo2
+    Telephone AS PhoneNo1, Mobile AS PhoneNo2, email AS Email
 FROM PersonalDet;
 
 CREATE TABLE ClientCategoryMaster (

@@ -96,7 +96,7 @@ namespace AdvocateManual.Tests
         {
             TestData.NewDataFile();
             AddCases();
-            SQLHelper.ExecuteSQLStatement("INSERT INTO PersonalDet (Name, Address, Telephone, Mobile) VALUES ('Kulkarni Associates', 'FC Road, Pune', '020-255', '9822000000')");
+            SQLHelper.ExecuteSQLStatement("INSERT INTO PersonalDet (Name, Address, Telephone, Mobile, email) VALUES ('Kulkarni Associates', 'FC Road, Pune', '020-255', '9822000000', 'office@kulkarni.in')");
             SQLHelper.ExecuteSQLStatement("INSERT INTO ClientMaster (ClientID, ClientName, CourtCaseNo, CaseYear, CourtName) VALUES (3, 'Anil Pawar', '5/2025', '2025', 'City Civil Court')");
             string[] page = Run(new rptCaseDetails())[0];
             Assert.Contains("RCS 101", page);
@@ -107,7 +107,7 @@ namespace AdvocateManual.Tests
             Assert.Contains("Adv. S. Deshmukh", page);
             Assert.Contains("Kulkarni Associates", page);
             Assert.Contains("5/2025", page);                    // a case number that reads as a date
-            Assert.Contains("P.: 020-255, 9822000000, @ B.: 020-255, Email: 020-255", page); // both phones of the office
+            Assert.Contains("P.: 020-255, 9822000000, @ B.: 020-255, Email: office@kulkarni.in", page); // both phones and the e-mail of the office
         }
 
         [Fact]

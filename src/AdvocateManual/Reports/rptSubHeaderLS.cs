@@ -44,7 +44,7 @@ namespace AdvocateManual.Reports
         private void detail_Format(object sender, EventArgs e)
         {
             string imagePath = "";
-            System.Data.DataTable dt = Functions.GetTableData("SELECT ClientName,Address2,Address3,Address4,PhoneNo1,PhoneNo2,ClientID FROM Client WHERE ClientID=1");
+            System.Data.DataTable dt = Functions.GetTableData("SELECT ClientName,Address2,Address3,Address4,PhoneNo1,PhoneNo2,Email,ClientID FROM Client WHERE ClientID=1");
             if (dt != null && dt.Rows.Count > 0)
             {
                 this.Fields["FirmName"].Value = dt.Rows[0]["ClientName"].ToString() + dt.Rows[0]["Address2"].ToString();
@@ -66,8 +66,8 @@ namespace AdvocateManual.Reports
                 if(this.Fields["Phon1"].Value.ToString().Length > 0 && !this.Fields["Phon1"].Value.ToString().EndsWith(", "))
                     this.Fields["Phon1"].Value = this.Fields["Phon1"].Value + ", ";
 
-                if(dt.Rows[0]["PhoneNo1"].ToString().Length > 0)
-                    this.Fields["Phon1"].Value = this.Fields["Phon1"].Value + "Email: " + dt.Rows[0]["PhoneNo1"].ToString();
+                if(dt.Rows[0]["Email"].ToString().Length > 0)
+                    this.Fields["Phon1"].Value = this.Fields["Phon1"].Value + "Email: " + dt.Rows[0]["Email"].ToString();
                 if(this.Fields["Phon1"].Value.ToString().EndsWith(", ")) this.Fields["Phon1"].Value = this.Fields["Phon1"].Value.ToString().Substring(0, this.Fields["Phon1"].Value.ToString().Length - 2);
                 this.Fields["FirmAdd2"].Value = dt.Rows[0]["Address4"].ToString();
                 imagePath = Functions.getLogoImagePath();
