@@ -621,9 +621,9 @@ CREATE TABLE VisitorPresence (
 );
 
 -- The visits with their visitor's details as rptVisitorDetails reads them (its SQL named FenteZo.dbo.TempTable):
--- VisitDateTime is the visit's time ("Not Available" when empty), Remarks the visit's report.
+-- VisitDateTime is the visit's time ("Not Available" when empty), VisitorSeqNo the visitor's code, Remarks the visit's report.
 CREATE VIEW TempTable AS
-SELECT p.VisitDate, p.VisitTime, p.VisitTime AS VisitDateTime, p.VisitorName, v.Altaddress, v.Pincode, v.Phone1, v.Phone2,
+SELECT p.VisitDate, p.VisitTime, p.VisitTime AS VisitDateTime, p.VisitorName, p.VisitorCode AS VisitorSeqNo, v.Altaddress, v.Pincode, v.Phone1, v.Phone2,
     v.MobileNo, v.Email, v.Fax, v.WebAddress, v.VisitorType, p.TeleCaller, u.Name AS VisitorUserName,
     p.VisitPurpose, p.VisitPlace, p.ActionToBeTaken, p.VReport AS Remarks
 FROM (VisitorPresence p LEFT JOIN LegalVisitors v ON v.Code = p.VisitorCode) LEFT JOIN Users u ON u.Code = p.UserCode;

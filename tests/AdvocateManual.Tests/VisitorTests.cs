@@ -105,6 +105,7 @@ namespace AdvocateManual.Tests
             AddVisits();
             List<string> name = Show("rdoName", "rdoDetails", ByName);
             Assert.Single(name, "Anil Mehta");
+            Assert.Contains("V1", name);                       // under ID
             Assert.Contains("9822000001", name);
             Assert.Contains("anil@example.com", name);
             Assert.Contains("Send the sale deed", name);      // under Action To Take

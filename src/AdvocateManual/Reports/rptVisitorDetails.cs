@@ -974,18 +974,19 @@ namespace AdvocateManual.Reports
             this.Fields.Add("ActionToBeTaken");
             this.Fields.Add("VisitRemarks");
             this.Fields.Add("VisitDateTime");
+            this.Fields.Add("VisitorSeqNo");
             System.Data.DataTable dt = new System.Data.DataTable();
             if (mReportType == 0)
             {
-                dt = Functions.GetTableData(" select VisitDate, VisitTime, VisitDateTime, VisitorName,Altaddress,Pincode,Phone1,Phone2, MobileNo, Email, Fax, WebAddress,VisitorType as Type,TeleCaller,VisitorUserName,VisitPurpose,VisitPlace,ActionToBeTaken,Remarks as VisitRemarks from TempTable ORDER BY VisitorName desc");
+                dt = Functions.GetTableData(" select VisitDate, VisitTime, VisitDateTime, VisitorSeqNo, VisitorName,Altaddress,Pincode,Phone1,Phone2, MobileNo, Email, Fax, WebAddress,VisitorType as Type,TeleCaller,VisitorUserName,VisitPurpose,VisitPlace,ActionToBeTaken,Remarks as VisitRemarks from TempTable ORDER BY VisitorName desc");
             }
             else if (mReportType == 1)
             {
-                dt = Functions.GetTableData(" select VisitDate, VisitTime, VisitDateTime, VisitorName,Altaddress,Pincode,Phone1,Phone2, MobileNo, Email, Fax, WebAddress,VisitorType as Type,TeleCaller,VisitorUserName,VisitPurpose,VisitPlace,ActionToBeTaken,Remarks as VisitRemarks from TempTable  where VisitorName= '" + (mVisitorName ?? "").Replace("'", "''") + "' ORDER BY VisitorName desc");
+                dt = Functions.GetTableData(" select VisitDate, VisitTime, VisitDateTime, VisitorSeqNo, VisitorName,Altaddress,Pincode,Phone1,Phone2, MobileNo, Email, Fax, WebAddress,VisitorType as Type,TeleCaller,VisitorUserName,VisitPurpose,VisitPlace,ActionToBeTaken,Remarks as VisitRemarks from TempTable  where VisitorName= '" + (mVisitorName ?? "").Replace("'", "''") + "' ORDER BY VisitorName desc");
             }
             else
             {
-                dt = Functions.GetTableData("select VisitDate,VisitTime, VisitDateTime, VisitorName,'' as Altaddress,'' as Pincode,Phone1,Phone2, MobileNo, Email, Fax, WebAddress,VisitorType as Type,TeleCaller,VisitorUserName,VisitPurpose,VisitPlace,ActionToBeTaken,Remarks as VisitRemarks from TempTable  where VisitDate >= #" + mVisitDate.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture) + "# AND VisitDate < #" + mVisitDate.AddDays(1).ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture) + "# ORDER BY VisitorName desc");
+                dt = Functions.GetTableData("select VisitDate,VisitTime, VisitDateTime, VisitorSeqNo, VisitorName,'' as Altaddress,'' as Pincode,Phone1,Phone2, MobileNo, Email, Fax, WebAddress,VisitorType as Type,TeleCaller,VisitorUserName,VisitPurpose,VisitPlace,ActionToBeTaken,Remarks as VisitRemarks from TempTable  where VisitDate >= #" + mVisitDate.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture) + "# AND VisitDate < #" + mVisitDate.AddDays(1).ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture) + "# ORDER BY VisitorName desc");
             }
 	        if (!(dt == null))
 	        {
@@ -1008,6 +1009,7 @@ namespace AdvocateManual.Reports
                     this.Fields["VisitDate"].Value = GetValue("VisitDate");
                     this.Fields["VisitTime"].Value = GetValue("VisitTime");
                     this.Fields["VisitorName"].Value = GetValue("VisitorName");
+                    this.Fields["VisitorSeqNo"].Value = GetValue("VisitorSeqNo");
                     this.Fields["Phone1"].Value = GetValue("Phone1");
                     this.Fields["Phone2"].Value = GetValue("Phone2");
                     this.Fields["MobileNo"].Value = GetValue("MobileNo");
